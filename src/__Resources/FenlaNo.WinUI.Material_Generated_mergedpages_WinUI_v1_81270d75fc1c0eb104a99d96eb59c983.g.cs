@@ -1,0 +1,348 @@
+#pragma warning disable 108 // new keyword hiding
+#pragma warning disable 114 // new keyword hiding
+namespace FenlaNo.UI.Material.__Resources
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
+    partial class __mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983
+    {
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
+        public partial class __ResDicΞ42_StyΞ12_Set_ValΞ0_ConTem
+        {
+            sealed partial class oz
+            {
+                /// <summary>States</summary>
+                internal void gay (global::Microsoft.UI.Xaml.VisualState __p1)
+                {
+                    fzv.__nameScope.RegisterName("Disabled", __p1 /* (Microsoft.UI.Xaml.VisualState) */ );
+                    __that.Disabled = __p1;
+                    global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
+                    ((global::Microsoft.UI.Xaml.VisualState)__p1).Name = "Disabled";
+                    ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)((global::Microsoft.UI.Xaml.VisualState)__p1).Setters).Add(new global::Microsoft.UI.Xaml.Setter{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fzv._HoverOverlaySubject, "Opacity"), Value = "0"});
+                    ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)((global::Microsoft.UI.Xaml.VisualState)__p1).Setters).Add(new global::Microsoft.UI.Xaml.Setter{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fzv._FocusedOverlaySubject, "Opacity"), Value = "0"});
+                    ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)((global::Microsoft.UI.Xaml.VisualState)__p1).Setters).Add(new global::Microsoft.UI.Xaml.Setter{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fzv._GridRootSubject, "Opacity"), Value = "0.38"}/* _rootSetter */);
+                    }
+                    );
+                }
+                /// <summary>CommonStates</summary>
+                internal void gaz (global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+                {
+                    fzv.__nameScope.RegisterName("CommonStates", __p1 /* (Microsoft.UI.Xaml.VisualStateGroup) */ );
+                    __that.CommonStates = __p1;
+                }
+                /// <summary>States</summary>
+                internal void gba (global::Microsoft.UI.Xaml.VisualState __p1)
+                {
+                    fzv.__nameScope.RegisterName("Focused", __p1 /* (Microsoft.UI.Xaml.VisualState) */ );
+                    __that.Focused = __p1;
+                    global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
+                    ((global::Microsoft.UI.Xaml.VisualState)__p1).Name = "Focused";
+                    ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)((global::Microsoft.UI.Xaml.VisualState)__p1).Setters).Add(new global::Microsoft.UI.Xaml.Setter{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fzv._FocusedOverlaySubject, "Opacity"), Value = "1"}/* _rootSetter */);
+                    }
+                    );
+                }
+                /// <summary>States</summary>
+                internal void gbb (global::Microsoft.UI.Xaml.VisualState __p1)
+                {
+                    fzv.__nameScope.RegisterName("PointerFocused", __p1 /* (Microsoft.UI.Xaml.VisualState) */ );
+                    __that.PointerFocused = __p1;
+                }
+                /// <summary>States</summary>
+                internal void gbc (global::Microsoft.UI.Xaml.VisualState __p1)
+                {
+                    fzv.__nameScope.RegisterName("Unfocused", __p1 /* (Microsoft.UI.Xaml.VisualState) */ );
+                    __that.Unfocused = __p1;
+                    global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
+                    ((global::Microsoft.UI.Xaml.VisualState)__p1).Name = "Unfocused";
+                    ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)((global::Microsoft.UI.Xaml.VisualState)__p1).Setters).Add(new global::Microsoft.UI.Xaml.Setter{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fzv._FocusedOverlaySubject, "Opacity"), Value = "0"}/* _rootSetter */);
+                    }
+                    );
+                }
+                /// <summary>FocusStates</summary>
+                internal void gbd (global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+                {
+                    fzv.__nameScope.RegisterName("FocusStates", __p1 /* (Microsoft.UI.Xaml.VisualStateGroup) */ );
+                    __that.FocusStates = __p1;
+                }
+            }
+        }
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
+        public partial class __ResDicΞ43_StyΞ11_Set_ValΞ0_ConTem
+        {
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            private const string __baseUri_prefix_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983 = "ms-appx:///FenlaNo.WinUI.Material/";
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            private const string __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983 = "ms-appx:///FenlaNo.WinUI.Material/Generated/mergedpages.WinUI.v1.xaml";
+            private object __ResourceOwner_1;
+            private global::Microsoft.UI.Xaml.UIElement __rootInstance;
+            public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+            {
+                var d = new ph();
+                d.gbt = this;
+                d.__that = this;
+                this.__ResourceOwner_1 = __ResourceOwner_1;
+                var @as = this;
+                var @by = new global::Uno.UI.Toolkit.ElevatedView()
+                {
+                    IsParsing = true,
+                    Name = "ElevatedRoot"
+                };
+                var @do = /* _rootInstance */ @by;
+                var @if = new global::Microsoft.UI.Xaml.Controls.Grid()
+                {
+                    IsParsing = true,
+                    Name = "GridRoot",
+                    RowDefinitions = {new global::Microsoft.UI.Xaml.Controls.RowDefinition{Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}/*_rowDef*/, new global::Microsoft.UI.Xaml.Controls.RowDefinition{Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}/*_rowDef*/, new global::Microsoft.UI.Xaml.Controls.RowDefinition{Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}/*_rowDef*/},
+                    ColumnDefinitions = {new global::Microsoft.UI.Xaml.Controls.ColumnDefinition{Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}/*_columnDef*/, new global::Microsoft.UI.Xaml.Controls.ColumnDefinition{Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star)}/*_columnDef*/, new global::Microsoft.UI.Xaml.Controls.ColumnDefinition{Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}/*_columnDef*/}
+                };
+                var jwn = @if.Children;
+                var jwo = new global::Microsoft.UI.Xaml.Controls.Border()
+                {
+                    IsParsing = true,
+                    Name = "HoverOverlay",
+                    Opacity = 0F
+                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.gcg);
+                jwn.Add(jwo);
+                var jwp = @if.Children;
+                var jwq = new global::Microsoft.UI.Xaml.Controls.Border()
+                {
+                    IsParsing = true,
+                    Name = "FocusedOverlay",
+                    Opacity = 0F
+                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.gch);
+                jwp.Add(jwq);
+                var jwr = @if.Children;
+                var jws = new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
+                {
+                    IsParsing = true,
+                    Name = "AvatarContentPresenter",
+                    IsHitTestVisible = false,
+                    Margin = new global::Microsoft.UI.Xaml.Thickness(16, 0, 0, 0)
+                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.gci);
+                jwr.Add(jws);
+                var jwt = @if.Children;
+                var jwu = new global::Microsoft.UI.Xaml.Controls.StackPanel()
+                {
+                    IsParsing = true,
+                    IsHitTestVisible = false
+                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply((global::Microsoft.UI.Xaml.Controls.StackPanel __p1) =>
+                {
+                    var jwv = __p1.Children;
+                    var jww = new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
+                    {
+                        IsParsing = true,
+                        Name = "HeaderContentPresenter"
+                    }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.gcj);
+                    jwv.Add(jww);
+                    var jwx = __p1.Children;
+                    var jwy = new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
+                    {
+                        IsParsing = true,
+                        Name = "SubHeaderContentPresenter"
+                    }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.gck);
+                    jwx.Add(jwy);
+                    global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
+                    global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+                    __p1.CreationComplete();
+                }
+                );
+                jwt.Add(jwu);
+                var jxa = @if.Children;
+                var jxb = new global::Uno.Material.Ripple()
+                {
+                    IsParsing = true
+                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.gcl);
+                jxa.Add(jxb);
+                var jxc = @if.Children;
+                var jxd = new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
+                {
+                    IsParsing = true,
+                    Name = "IconsContentPresenter"
+                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.gcm);
+                jxc.Add(jxd);
+                var jxe = @if.Children;
+                var jxf = new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
+                {
+                    IsParsing = true,
+                    Name = "MediaContentPresenter",
+                    IsHitTestVisible = false
+                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.gcn);
+                jxe.Add(jxf);
+                var jxg = @if.Children;
+                var jxh = new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
+                {
+                    IsParsing = true,
+                    Name = "SupportingContentPresenter"
+                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.gco);
+                jxg.Add(jxh);
+                /* _rootInstance.ElevatedContent */
+                ((global::Uno.UI.Toolkit.ElevatedView)@do).ElevatedContent = @if.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.gcp);
+                var /* Visual Tree Root */ foo = /* _rootInstance */ @by.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.gcq);
+                @as.__rootInstance = foo;
+                if (foo is global::Microsoft.UI.Xaml.FrameworkElement fe)
+                {
+                    fe.Loading += __UpdateBindingsAndResources;
+                    fe.Unloaded += __StopTracking;
+                }
+                if (foo is global::Microsoft.UI.Xaml.DependencyObject _do)
+                {
+                    if (global::Microsoft.UI.Xaml.NameScope.GetNameScope(_do) is null)
+                    {
+                        global::Microsoft.UI.Xaml.NameScope.SetNameScope(_do, __nameScope);
+                        __nameScope.Owner = _do;
+                    }
+                    global::Uno.UI.FrameworkElementHelper.AddObjectReference(_do, this);
+                }
+                return __rootInstance;
+            }
+            private global::Microsoft.UI.Xaml.Controls.Border _component_0
+            {
+                get { return (global::Microsoft.UI.Xaml.Controls.Border)_component_0_Holder.Instance; }
+                set { _component_0_Holder.Instance = value; }
+            }
+            private global::Microsoft.UI.Xaml.Controls.Border _component_1
+            {
+                get { return (global::Microsoft.UI.Xaml.Controls.Border)_component_1_Holder.Instance; }
+                set { _component_1_Holder.Instance = value; }
+            }
+            private global::Uno.Material.Ripple _component_2
+            {
+                get { return (global::Uno.Material.Ripple)_component_2_Holder.Instance; }
+                set { _component_2_Holder.Instance = value; }
+            }
+            private global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_3
+            {
+                get { return (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)_component_3_Holder.Instance; }
+                set { _component_3_Holder.Instance = value; }
+            }
+            private global::Uno.UI.Toolkit.ElevatedView _component_4
+            {
+                get { return (global::Uno.UI.Toolkit.ElevatedView)_component_4_Holder.Instance; }
+                set { _component_4_Holder.Instance = value; }
+            }
+            private global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_5
+            {
+                get { return (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)_component_5_Holder.Instance; }
+                set { _component_5_Holder.Instance = value; }
+            }
+            private global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_6
+            {
+                get { return (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)_component_6_Holder.Instance; }
+                set { _component_6_Holder.Instance = value; }
+            }
+            private global::Microsoft.UI.Xaml.Controls.ContentPresenter AvatarContentPresenter
+            {
+                get { return (global::Microsoft.UI.Xaml.Controls.ContentPresenter)_AvatarContentPresenterSubject.ElementInstance; }
+                set { _AvatarContentPresenterSubject.ElementInstance = value; }
+            }
+            private global::Microsoft.UI.Xaml.VisualStateGroup CommonStates
+            {
+                get { return (global::Microsoft.UI.Xaml.VisualStateGroup)_CommonStatesSubject.ElementInstance; }
+                set { _CommonStatesSubject.ElementInstance = value; }
+            }
+            private global::Microsoft.UI.Xaml.VisualState Disabled
+            {
+                get { return (global::Microsoft.UI.Xaml.VisualState)_DisabledSubject.ElementInstance; }
+                set { _DisabledSubject.ElementInstance = value; }
+            }
+            private global::Uno.UI.Toolkit.ElevatedView ElevatedRoot
+            {
+                get { return (global::Uno.UI.Toolkit.ElevatedView)_ElevatedRootSubject.ElementInstance; }
+                set { _ElevatedRootSubject.ElementInstance = value; }
+            }
+            private global::Microsoft.UI.Xaml.VisualStateGroup FocusStates
+            {
+                get { return (global::Microsoft.UI.Xaml.VisualStateGroup)_FocusStatesSubject.ElementInstance; }
+                set { _FocusStatesSubject.ElementInstance = value; }
+            }
+            private global::Microsoft.UI.Xaml.VisualState Focused
+            {
+                get { return (global::Microsoft.UI.Xaml.VisualState)_FocusedSubject.ElementInstance; }
+                set { _FocusedSubject.ElementInstance = value; }
+            }
+            private global::Microsoft.UI.Xaml.Controls.Border FocusedOverlay
+            {
+                get { return (global::Microsoft.UI.Xaml.Controls.Border)_FocusedOverlaySubject.ElementInstance; }
+                set { _FocusedOverlaySubject.ElementInstance = value; }
+            }
+            private global::Microsoft.UI.Xaml.Controls.Grid GridRoot
+            {
+                get { return (global::Microsoft.UI.Xaml.Controls.Grid)_GridRootSubject.ElementInstance; }
+                set { _GridRootSubject.ElementInstance = value; }
+            }
+            private global::Microsoft.UI.Xaml.Controls.ContentPresenter HeaderContentPresenter
+            {
+                get { return (global::Microsoft.UI.Xaml.Controls.ContentPresenter)_HeaderContentPresenterSubject.ElementInstance; }
+                set { _HeaderContentPresenterSubject.ElementInstance = value; }
+            }
+            private global::Microsoft.UI.Xaml.Controls.Border HoverOverlay
+            {
+                get { return (global::Microsoft.UI.Xaml.Controls.Border)_HoverOverlaySubject.ElementInstance; }
+                set { _HoverOverlaySubject.ElementInstance = value; }
+            }
+            private global::Microsoft.UI.Xaml.Controls.ContentPresenter IconsContentPresenter
+            {
+                get { return (global::Microsoft.UI.Xaml.Controls.ContentPresenter)_IconsContentPresenterSubject.ElementInstance; }
+                set { _IconsContentPresenterSubject.ElementInstance = value; }
+            }
+            private global::Microsoft.UI.Xaml.Controls.ContentPresenter MediaContentPresenter
+            {
+                get { return (global::Microsoft.UI.Xaml.Controls.ContentPresenter)_MediaContentPresenterSubject.ElementInstance; }
+                set { _MediaContentPresenterSubject.ElementInstance = value; }
+            }
+            private global::Microsoft.UI.Xaml.VisualState Normal
+            {
+                get { return (global::Microsoft.UI.Xaml.VisualState)_NormalSubject.ElementInstance; }
+                set { _NormalSubject.ElementInstance = value; }
+            }
+            private global::Microsoft.UI.Xaml.VisualState PointerFocused
+            {
+                get { return (global::Microsoft.UI.Xaml.VisualState)_PointerFocusedSubject.ElementInstance; }
+                set { _PointerFocusedSubject.ElementInstance = value; }
+            }
+            private global::Microsoft.UI.Xaml.VisualState PointerOver
+            {
+                get { return (global::Microsoft.UI.Xaml.VisualState)_PointerOverSubject.ElementInstance; }
+                set { _PointerOverSubject.ElementInstance = value; }
+            }
+            private global::Microsoft.UI.Xaml.VisualState Pressed
+            {
+                get { return (global::Microsoft.UI.Xaml.VisualState)_PressedSubject.ElementInstance; }
+                set { _PressedSubject.ElementInstance = value; }
+            }
+            private global::Microsoft.UI.Xaml.Controls.ContentPresenter SubHeaderContentPresenter
+            {
+                get { return (global::Microsoft.UI.Xaml.Controls.ContentPresenter)_SubHeaderContentPresenterSubject.ElementInstance; }
+                set { _SubHeaderContentPresenterSubject.ElementInstance = value; }
+            }
+            private global::Microsoft.UI.Xaml.Controls.ContentPresenter SupportingContentPresenter
+            {
+                get { return (global::Microsoft.UI.Xaml.Controls.ContentPresenter)_SupportingContentPresenterSubject.ElementInstance; }
+                set { _SupportingContentPresenterSubject.ElementInstance = value; }
+            }
+            private global::Microsoft.UI.Xaml.VisualState Unfocused
+            {
+                get { return (global::Microsoft.UI.Xaml.VisualState)_UnfocusedSubject.ElementInstance; }
+                set { _UnfocusedSubject.ElementInstance = value; }
+            }
+            private void __UpdateBindingsAndResources(global::Microsoft.UI.Xaml.FrameworkElement s, object e)
+            {
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_0);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_1);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_2);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_3, _component_4);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_5, _component_4);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_6, _component_4);
+            }
+            private void __StopTracking(object s, global::Microsoft.UI.Xaml.RoutedEventArgs e)
+            {
+            }
+        }
+    }
+}

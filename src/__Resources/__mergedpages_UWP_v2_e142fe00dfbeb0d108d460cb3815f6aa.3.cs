@@ -1,0 +1,843 @@
+namespace FenlaNo.UI.Material.__Resources
+{
+	using Microsoft.UI.Xaml;
+	using System.Diagnostics.CodeAnalysis;
+
+	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+	[System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
+	#nullable disable
+	internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa
+	{
+		[System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification="Generated code")]
+		[System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification="Generated code")]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
+		public partial class __ResDicΞ63_StyΞ10_Set_ValΞ0_ConTem
+		{
+			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder;
+			private Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame _component_0 
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame)_component_0_Holder.Instance;
+				}
+				set
+				{
+					_component_0_Holder.Instance = value;
+				}
+			}
+
+			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder;
+			private Microsoft.UI.Xaml.Controls.Grid _component_1 
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Controls.Grid)_component_1_Holder.Instance;
+				}
+				set
+				{
+					_component_1_Holder.Instance = value;
+				}
+			}
+
+			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder;
+			private Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame _component_2 
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame)_component_2_Holder.Instance;
+				}
+				set
+				{
+					_component_2_Holder.Instance = value;
+				}
+			}
+
+			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder;
+			private Microsoft.UI.Xaml.Style _component_3 
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Style)_component_3_Holder.Instance;
+				}
+				set
+				{
+					_component_3_Holder.Instance = value;
+				}
+			}
+
+			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder;
+			private Microsoft.UI.Xaml.Style _component_4 
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Style)_component_4_Holder.Instance;
+				}
+				set
+				{
+					_component_4_Holder.Instance = value;
+				}
+			}
+
+			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder;
+			private Microsoft.UI.Xaml.Style _component_5 
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Style)_component_5_Holder.Instance;
+				}
+				set
+				{
+					_component_5_Holder.Instance = value;
+				}
+			}
+
+			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder;
+			private Microsoft.UI.Xaml.Controls.ContentControl _component_6 
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Controls.ContentControl)_component_6_Holder.Instance;
+				}
+				set
+				{
+					_component_6_Holder.Instance = value;
+				}
+			}
+
+			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder;
+			private Microsoft.UI.Xaml.Controls.ItemsControl _component_7 
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Controls.ItemsControl)_component_7_Holder.Instance;
+				}
+				set
+				{
+					_component_7_Holder.Instance = value;
+				}
+			}
+
+			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_8_Holder;
+			private Microsoft.UI.Xaml.Controls.FontIcon _component_8 
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Controls.FontIcon)_component_8_Holder.Instance;
+				}
+				set
+				{
+					_component_8_Holder.Instance = value;
+				}
+			}
+
+			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_9_Holder;
+			private Microsoft.UI.Xaml.Controls.Button _component_9 
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Controls.Button)_component_9_Holder.Instance;
+				}
+				set
+				{
+					_component_9_Holder.Instance = value;
+				}
+			}
+
+			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_10_Holder;
+			private Microsoft.UI.Xaml.Controls.Grid _component_10 
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Controls.Grid)_component_10_Holder.Instance;
+				}
+				set
+				{
+					_component_10_Holder.Instance = value;
+				}
+			}
+
+			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_11_Holder;
+			private Microsoft.UI.Xaml.Controls.Grid _component_11 
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Controls.Grid)_component_11_Holder.Instance;
+				}
+				set
+				{
+					_component_11_Holder.Instance = value;
+				}
+			}
+
+			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_12_Holder;
+			private Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame _component_12 
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame)_component_12_Holder.Instance;
+				}
+				set
+				{
+					_component_12_Holder.Instance = value;
+				}
+			}
+
+			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_13_Holder;
+			private Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame _component_13 
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame)_component_13_Holder.Instance;
+				}
+				set
+				{
+					_component_13_Holder.Instance = value;
+				}
+			}
+
+			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_14_Holder;
+			private Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame _component_14 
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame)_component_14_Holder.Instance;
+				}
+				set
+				{
+					_component_14_Holder.Instance = value;
+				}
+			}
+
+			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_15_Holder;
+			private Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame _component_15 
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame)_component_15_Holder.Instance;
+				}
+				set
+				{
+					_component_15_Holder.Instance = value;
+				}
+			}
+
+			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_16_Holder;
+			private Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame _component_16 
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame)_component_16_Holder.Instance;
+				}
+				set
+				{
+					_component_16_Holder.Instance = value;
+				}
+			}
+
+			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_17_Holder;
+			private Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame _component_17 
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame)_component_17_Holder.Instance;
+				}
+				set
+				{
+					_component_17_Holder.Instance = value;
+				}
+			}
+
+			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_18_Holder;
+			private Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame _component_18 
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame)_component_18_Holder.Instance;
+				}
+				set
+				{
+					_component_18_Holder.Instance = value;
+				}
+			}
+
+			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_19_Holder;
+			private Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame _component_19 
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame)_component_19_Holder.Instance;
+				}
+				set
+				{
+					_component_19_Holder.Instance = value;
+				}
+			}
+
+			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_20_Holder;
+			private Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame _component_20 
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame)_component_20_Holder.Instance;
+				}
+				set
+				{
+					_component_20_Holder.Instance = value;
+				}
+			}
+
+			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_21_Holder;
+			private Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame _component_21 
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame)_component_21_Holder.Instance;
+				}
+				set
+				{
+					_component_21_Holder.Instance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _AvailableCommandsStatesSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.VisualStateGroup AvailableCommandsStates
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.VisualStateGroup)_AvailableCommandsStatesSubject.ElementInstance;
+				}
+				set
+				{
+					_AvailableCommandsStatesSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _BothCommandsSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.VisualState BothCommands
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.VisualState)_BothCommandsSubject.ElementInstance;
+				}
+				set
+				{
+					_BothCommandsSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.VisualStateGroup CommonStates
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.VisualStateGroup)_CommonStatesSubject.ElementInstance;
+				}
+				set
+				{
+					_CommonStatesSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _CompactClosedSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.VisualState CompactClosed
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.VisualState)_CompactClosedSubject.ElementInstance;
+				}
+				set
+				{
+					_CompactClosedSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _CompactOpenDownSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.VisualState CompactOpenDown
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.VisualState)_CompactOpenDownSubject.ElementInstance;
+				}
+				set
+				{
+					_CompactOpenDownSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _CompactOpenUpSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.VisualState CompactOpenUp
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.VisualState)_CompactOpenUpSubject.ElementInstance;
+				}
+				set
+				{
+					_CompactOpenUpSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _ContentControlSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.Controls.ContentControl ContentControl
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Controls.ContentControl)_ContentControlSubject.ElementInstance;
+				}
+				set
+				{
+					_ContentControlSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _ContentControlColumnDefinitionSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.Controls.ColumnDefinition ContentControlColumnDefinition
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Controls.ColumnDefinition)_ContentControlColumnDefinitionSubject.ElementInstance;
+				}
+				set
+				{
+					_ContentControlColumnDefinitionSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _ContentRootSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.Controls.Grid ContentRoot
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Controls.Grid)_ContentRootSubject.ElementInstance;
+				}
+				set
+				{
+					_ContentRootSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _ContentTransformSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.Media.TranslateTransform ContentTransform
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Media.TranslateTransform)_ContentTransformSubject.ElementInstance;
+				}
+				set
+				{
+					_ContentTransformSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _DisabledSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.VisualState Disabled
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.VisualState)_DisabledSubject.ElementInstance;
+				}
+				set
+				{
+					_DisabledSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _DisplayModeStatesSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.VisualStateGroup DisplayModeStates
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.VisualStateGroup)_DisplayModeStatesSubject.ElementInstance;
+				}
+				set
+				{
+					_DisplayModeStatesSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _DynamicOverflowDisabledSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.VisualState DynamicOverflowDisabled
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.VisualState)_DynamicOverflowDisabledSubject.ElementInstance;
+				}
+				set
+				{
+					_DynamicOverflowDisabledSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _DynamicOverflowEnabledSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.VisualState DynamicOverflowEnabled
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.VisualState)_DynamicOverflowEnabledSubject.ElementInstance;
+				}
+				set
+				{
+					_DynamicOverflowEnabledSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _DynamicOverflowStatesSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.VisualStateGroup DynamicOverflowStates
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.VisualStateGroup)_DynamicOverflowStatesSubject.ElementInstance;
+				}
+				set
+				{
+					_DynamicOverflowStatesSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _EllipsisIconSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.Controls.FontIcon EllipsisIcon
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Controls.FontIcon)_EllipsisIconSubject.ElementInstance;
+				}
+				set
+				{
+					_EllipsisIconSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _HighContrastBorderSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.Shapes.Rectangle HighContrastBorder
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Shapes.Rectangle)_HighContrastBorderSubject.ElementInstance;
+				}
+				set
+				{
+					_HighContrastBorderSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _LayoutRootSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.Controls.Grid LayoutRoot
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Controls.Grid)_LayoutRootSubject.ElementInstance;
+				}
+				set
+				{
+					_LayoutRootSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _MainCommandColumnDefinitionSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.Controls.ColumnDefinition MainCommandColumnDefinition
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Controls.ColumnDefinition)_MainCommandColumnDefinitionSubject.ElementInstance;
+				}
+				set
+				{
+					_MainCommandColumnDefinitionSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _MainCommandPresenterSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.Controls.ContentPresenter MainCommandPresenter
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Controls.ContentPresenter)_MainCommandPresenterSubject.ElementInstance;
+				}
+				set
+				{
+					_MainCommandPresenterSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _MoreButtonSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.Controls.Button MoreButton
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Controls.Button)_MoreButtonSubject.ElementInstance;
+				}
+				set
+				{
+					_MoreButtonSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.VisualState Normal
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.VisualState)_NormalSubject.ElementInstance;
+				}
+				set
+				{
+					_NormalSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _OpenBorderSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.Controls.Border OpenBorder
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Controls.Border)_OpenBorderSubject.ElementInstance;
+				}
+				set
+				{
+					_OpenBorderSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _OverflowContentRootSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.Controls.Grid OverflowContentRoot
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Controls.Grid)_OverflowContentRootSubject.ElementInstance;
+				}
+				set
+				{
+					_OverflowContentRootSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _OverflowContentRootClipTransformSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.Media.TranslateTransform OverflowContentRootClipTransform
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Media.TranslateTransform)_OverflowContentRootClipTransformSubject.ElementInstance;
+				}
+				set
+				{
+					_OverflowContentRootClipTransformSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _OverflowContentRootMarginOffsetTransformSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.Media.TranslateTransform OverflowContentRootMarginOffsetTransform
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Media.TranslateTransform)_OverflowContentRootMarginOffsetTransformSubject.ElementInstance;
+				}
+				set
+				{
+					_OverflowContentRootMarginOffsetTransformSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _OverflowContentRootTransformSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.Media.TranslateTransform OverflowContentRootTransform
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Media.TranslateTransform)_OverflowContentRootTransformSubject.ElementInstance;
+				}
+				set
+				{
+					_OverflowContentRootTransformSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _OverflowContentTransformSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.Media.TranslateTransform OverflowContentTransform
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Media.TranslateTransform)_OverflowContentTransformSubject.ElementInstance;
+				}
+				set
+				{
+					_OverflowContentTransformSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _OverflowPopupSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.Controls.Primitives.Popup OverflowPopup
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Controls.Primitives.Popup)_OverflowPopupSubject.ElementInstance;
+				}
+				set
+				{
+					_OverflowPopupSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _PrimaryCommandsOnlySubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.VisualState PrimaryCommandsOnly
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.VisualState)_PrimaryCommandsOnlySubject.ElementInstance;
+				}
+				set
+				{
+					_PrimaryCommandsOnlySubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _PrimaryItemsControlSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.Controls.ItemsControl PrimaryItemsControl
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Controls.ItemsControl)_PrimaryItemsControlSubject.ElementInstance;
+				}
+				set
+				{
+					_PrimaryItemsControlSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _PrimaryItemsControlColumnDefinitionSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.Controls.ColumnDefinition PrimaryItemsControlColumnDefinition
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Controls.ColumnDefinition)_PrimaryItemsControlColumnDefinitionSubject.ElementInstance;
+				}
+				set
+				{
+					_PrimaryItemsControlColumnDefinitionSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _SecondaryCommandsOnlySubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.VisualState SecondaryCommandsOnly
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.VisualState)_SecondaryCommandsOnlySubject.ElementInstance;
+				}
+				set
+				{
+					_SecondaryCommandsOnlySubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _SecondaryItemsControlSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.Controls.CommandBarOverflowPresenter SecondaryItemsControl
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Controls.CommandBarOverflowPresenter)_SecondaryItemsControlSubject.ElementInstance;
+				}
+				set
+				{
+					_SecondaryItemsControlSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _SecondaryItemsControlShadowWrapperSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.Controls.Grid SecondaryItemsControlShadowWrapper
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Controls.Grid)_SecondaryItemsControlShadowWrapperSubject.ElementInstance;
+				}
+				set
+				{
+					_SecondaryItemsControlShadowWrapperSubject.ElementInstance = value;
+				}
+			}
+
+			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _WindowedPopupPaddingSubject
+				= new Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private Microsoft.UI.Xaml.Shapes.Rectangle WindowedPopupPadding
+			{
+				get
+				{
+					return (Microsoft.UI.Xaml.Shapes.Rectangle)_WindowedPopupPaddingSubject.ElementInstance;
+				}
+				set
+				{
+					_WindowedPopupPaddingSubject.ElementInstance = value;
+				}
+			}
+
+			private static Microsoft.UI.Xaml.UIElement Build_ResDicΞ63_StyΞ10_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ0_GriΞ2_IteCon_ItePanΞ0_ItePanTem(object __owner, Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			{
+				return new __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ63_StyΞ10_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ0_GriΞ2_IteCon_ItePanΞ0_ItePanTem().Build(__owner, __settings);
+			}
+
+			private void __UpdateBindingsAndResources(global::Microsoft.UI.Xaml.FrameworkElement s, object e)
+			{
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_0, _component_1);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_1);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_2, _component_1);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_3);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_4);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_5);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_6);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_7);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_8);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_9);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_10);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_11);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_12, _component_1);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_13, _component_1);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_14, _component_1);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_15, _component_1);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_16, _component_1);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_17, _component_1);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_18, _component_1);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_19, _component_1);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_20, _component_1);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_21, _component_1);
+			}
+
+			private void __StopTracking(object s, RoutedEventArgs e)
+			{
+			}
+		}
+	}
+}

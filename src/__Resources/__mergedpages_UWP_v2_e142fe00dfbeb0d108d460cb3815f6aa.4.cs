@@ -1,0 +1,125 @@
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Data;
+using Microsoft.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Media.Animation;
+using Microsoft.UI.Xaml.Media.Imaging;
+using Microsoft.UI.Xaml.Shapes;
+using Microsoft.UI.Xaml.Documents;
+using System;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using Uno.UI;
+using Windows.UI;
+
+namespace FenlaNo.UI.Material.__Resources
+{
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	[CreateNewOnMetadataUpdate]
+	internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa
+	{
+		[UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
+		[UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		[CreateNewOnMetadataUpdate]
+		public partial class __ResDicΞ63_StyΞ10_Set_ValΞ0_ConTem
+		{
+			private NameScope __nameScope = new NameScope();
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRegistered: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRegistered: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_10_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRegistered: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_11_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRegistered: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_12_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRegistered: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_13_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRegistered: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_14_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRegistered: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_15_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRegistered: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_16_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRegistered: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_17_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRegistered: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_18_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRegistered: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_19_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRegistered: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRegistered: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_20_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRegistered: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_21_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRegistered: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRegistered: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRegistered: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRegistered: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRegistered: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRegistered: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_8_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRegistered: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_9_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRegistered: true);
+
+			private readonly ElementNameSubject _AvailableCommandsStatesSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _BothCommandsSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _CommonStatesSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _CompactClosedSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _CompactOpenDownSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _CompactOpenUpSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _ContentControlSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _ContentControlColumnDefinitionSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _ContentRootSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _ContentTransformSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _DisabledSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _DisplayModeStatesSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _DynamicOverflowDisabledSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _DynamicOverflowEnabledSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _DynamicOverflowStatesSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _EllipsisIconSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _HighContrastBorderSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _LayoutRootSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _MainCommandColumnDefinitionSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _MainCommandPresenterSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _MoreButtonSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _NormalSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _OpenBorderSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _OverflowContentRootSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _OverflowContentRootClipTransformSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _OverflowContentRootMarginOffsetTransformSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _OverflowContentRootTransformSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _OverflowContentTransformSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _OverflowPopupSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _PrimaryCommandsOnlySubject = new ElementNameSubject();
+			private readonly ElementNameSubject _PrimaryItemsControlSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _PrimaryItemsControlColumnDefinitionSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _SecondaryCommandsOnlySubject = new ElementNameSubject();
+			private readonly ElementNameSubject _SecondaryItemsControlSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _SecondaryItemsControlShadowWrapperSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _WindowedPopupPaddingSubject = new ElementNameSubject();
+
+			internal object BuildFadeInStoryboard(object resourceOwner)
+			{
+				var storyboard = new Storyboard();
+				var animation = new DoubleAnimationUsingKeyFrames();
+				animation.KeyFrames.Add(new DiscreteDoubleKeyFrame { KeyTime = (KeyTime)TimeSpan.FromTicks(0), Value = 0d });
+				var splineKeyFrame = new SplineDoubleKeyFrame { Value = 1d };
+				ApplyFadeInKeyFrame(splineKeyFrame);
+				animation.KeyFrames.Add(splineKeyFrame);
+				Storyboard.SetTargetProperty(animation, "Opacity");
+				storyboard.Children.Add(animation);
+				return storyboard;
+			}
+
+			internal void ApplyFadeInKeyFrame(SplineDoubleKeyFrame keyFrame)
+			{
+				_component_0 = keyFrame;
+				NameScope.SetNameScope(_component_0, __nameScope);
+				ResourceResolverSingleton.Instance.ApplyResource(keyFrame, SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", false, false, GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
+				ResourceResolverSingleton.Instance.ApplyResource(keyFrame, DoubleKeyFrame.KeyTimeProperty, "ControlNormalAnimationDuration", false, false, GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
+			}
+
+			internal object BuildFadeOutStoryboard(object resourceOwner)
+			{
+				var storyboard = new Storyboard();
+				var animation = new DoubleAnimationUsingKeyFrames();
+				animation.KeyFrames.Add(new DiscreteDoubleKeyFrame { KeyTime = (KeyTime)TimeSpan.FromTicks(0), Value = 1d });
+				var splineKeyFrame = new SplineDoubleKeyFrame { Value = 0d };
+				ApplyFadeOutKeyFrame(splineKeyFrame);
+				animation.KeyFrames.Add(splineKeyFrame);
+				Storyboard.SetTargetProperty(animation, "Opacity");
+				storyboard.Children.Add(animation);
+				return storyboard;
+			}
+		}
+	}
+}

@@ -1,0 +1,456 @@
+namespace FenlaNo.UI.Material.__Resources
+{
+	partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa
+	{
+		public partial class __ResDicΞ24_StyΞ2_Set_ValΞ0_ConTem
+		{
+			internal sealed partial class im
+			{
+				internal void ApplyDisabled(global::Microsoft.UI.Xaml.VisualState __p1)
+				{
+					duz.__nameScope.RegisterName("Disabled", __p1);
+					__that.Disabled = __p1;
+					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
+					{
+						__p1.Name = "Disabled";
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(duz._HoverOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(duz._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(duz._GridRootSubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0.38" });
+					});
+				}
+
+				internal void ApplyCommonStates(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				{
+					duz.__nameScope.RegisterName("CommonStates", __p1);
+					__that.CommonStates = __p1;
+				}
+
+				internal void ApplyFocused(global::Microsoft.UI.Xaml.VisualState __p1)
+				{
+					duz.__nameScope.RegisterName("Focused", __p1);
+					__that.Focused = __p1;
+					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
+					{
+						__p1.Name = "Focused";
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(duz._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "1" });
+					});
+				}
+
+				internal void ApplyPointerFocused(global::Microsoft.UI.Xaml.VisualState __p1)
+				{
+					duz.__nameScope.RegisterName("PointerFocused", __p1);
+					__that.PointerFocused = __p1;
+				}
+
+				internal void ApplyUnfocused(global::Microsoft.UI.Xaml.VisualState __p1)
+				{
+					duz.__nameScope.RegisterName("Unfocused", __p1);
+					__that.Unfocused = __p1;
+					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
+					{
+						__p1.Name = "Unfocused";
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(duz._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
+					});
+				}
+
+				internal void ApplyFocusStates(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				{
+					duz.__nameScope.RegisterName("FocusStates", __p1);
+					__that.FocusStates = __p1;
+				}
+			}
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
+		public partial class __ResDicΞ26_StyΞ3_Set_ValΞ0_ConTem
+		{
+			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+			private const string __baseUri_prefix_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa = @"ms-appx:///FenlaNo.WinUI.Material/";
+			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+			private const string __baseUri_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa = @"ms-appx:///FenlaNo.WinUI.Material/Generated/mergedpages.UWP.v2.xaml";
+			object __ResourceOwner_1;
+			global::Microsoft.UI.Xaml.UIElement __rootInstance = null;
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			{
+				this.__ResourceOwner_1 = __ResourceOwner_1;
+				global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ26_StyΞ3_Set_ValΞ0_ConTem __that = this;
+				__rootInstance = mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply<global::Uno.UI.Toolkit.ElevatedView>(new global::Uno.UI.Toolkit.ElevatedView() { IsParsing = (true), Name = (@"ElevatedRoot") }, (global::Uno.UI.Toolkit.ElevatedView ElevatedRootInstance) =>
+				{
+					ElevatedRootInstance.ElevatedContent = mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply<global::Microsoft.UI.Xaml.Controls.Grid>(new global::Microsoft.UI.Xaml.Controls.Grid() { IsParsing = (true), Name = (@"GridRoot") }, (global::Microsoft.UI.Xaml.Controls.Grid GridRootInstance) =>
+					{
+						GridRootInstance.RowDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.RowDefinition() { Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto) });
+						GridRootInstance.RowDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.RowDefinition() { Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto) });
+						GridRootInstance.RowDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.RowDefinition() { Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto) });
+						GridRootInstance.ColumnDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition() { Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto) });
+						GridRootInstance.ColumnDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition() { Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star) });
+						GridRootInstance.ColumnDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition() { Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto) });
+						GridRootInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply<global::Microsoft.UI.Xaml.Controls.Border>(new global::Microsoft.UI.Xaml.Controls.Border() { IsParsing = (true), Name = (@"HoverOverlay"), Opacity = (0) }, (global::Microsoft.UI.Xaml.Controls.Border HoverOverlayInstance) =>
+						{
+							HoverOverlayInstance.Background = (global::Microsoft.UI.Xaml.Media.Brush)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Media.Brush), global::Microsoft.UI.Xaml.Application.Current.Resources["m2-comp-button-container-uno-color-hover-overlay-brush"]);
+						}));
+						GridRootInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply<global::Microsoft.UI.Xaml.Controls.Border>(new global::Microsoft.UI.Xaml.Controls.Border() { IsParsing = (true), Name = (@"FocusedOverlay"), Opacity = (0) }, (global::Microsoft.UI.Xaml.Controls.Border FocusedOverlayInstance) =>
+						{
+							FocusedOverlayInstance.Background = (global::Microsoft.UI.Xaml.Media.Brush)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Media.Brush), global::Microsoft.UI.Xaml.Application.Current.Resources["m2-comp-button-container-uno-color-focus-overlay-brush"]);
+						}));
+						GridRootInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply<global::Microsoft.UI.Xaml.Controls.ContentPresenter>(new global::Microsoft.UI.Xaml.Controls.ContentPresenter() { IsParsing = (true), Name = (@"MediaContentPresenter"), IsHitTestVisible = (false) }, (global::Microsoft.UI.Xaml.Controls.ContentPresenter MediaContentPresenterInstance) =>
+						{
+						}));
+						GridRootInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply<global::Microsoft.UI.Xaml.Controls.StackPanel>(new global::Microsoft.UI.Xaml.Controls.StackPanel() { IsParsing = (true) }, (global::Microsoft.UI.Xaml.Controls.StackPanel ChildrenContainerInstance) =>
+						{
+							ChildrenContainerInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply<global::Microsoft.UI.Xaml.Controls.ContentPresenter>(new global::Microsoft.UI.Xaml.Controls.ContentPresenter() { IsParsing = (true), Name = (@"HeaderContentPresenter") }, (global::Microsoft.UI.Xaml.Controls.ContentPresenter HeaderContentPresenterInstance) =>
+							{
+							}));
+							ChildrenContainerInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply<global::Microsoft.UI.Xaml.Controls.ContentPresenter>(new global::Microsoft.UI.Xaml.Controls.ContentPresenter() { IsParsing = (true), Name = (@"SubHeaderContentPresenter") }, (global::Microsoft.UI.Xaml.Controls.ContentPresenter SubHeaderContentPresenterInstance) =>
+							{
+							}));
+							global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(ChildrenContainerInstance, 1);
+							global::Uno.UI.FrameworkElementHelper.SetBaseUri(ChildrenContainerInstance, $@"{__baseUri_prefix_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa}Generated/mergedpages.UWP.v2.xaml");
+							ChildrenContainerInstance.CreationComplete();
+						}));
+						GridRootInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply<global::Uno.Material.Ripple>(new global::Uno.Material.Ripple() { IsParsing = (true) }, (global::Uno.Material.Ripple PressOverlayInstance) =>
+						{
+						}));
+						GridRootInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply<global::Microsoft.UI.Xaml.Controls.ContentPresenter>(new global::Microsoft.UI.Xaml.Controls.ContentPresenter() { IsParsing = (true), Name = (@"SupportingContentPresenter") }, (global::Microsoft.UI.Xaml.Controls.ContentPresenter SupportingContentPresenterInstance) =>
+						{
+						}));
+						GridRootInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply<global::Microsoft.UI.Xaml.Controls.ContentPresenter>(new global::Microsoft.UI.Xaml.Controls.ContentPresenter() { IsParsing = (true), Name = (@"IconsContentPresenter") }, (global::Microsoft.UI.Xaml.Controls.ContentPresenter IconsContentPresenterInstance) =>
+						{
+						}));
+					});
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(ElevatedRootInstance, $@"{__baseUri_prefix_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa}Generated/mergedpages.UWP.v2.xaml");
+				});
+				if (__rootInstance is global::Microsoft.UI.Xaml.FrameworkElement fe0)
+				{
+					fe0.Loading += __UpdateBindingsAndResources;
+					fe0.Unloaded += __StopTracking;
+				}
+				if (__rootInstance is global::Microsoft.UI.Xaml.DependencyObject do0)
+				{
+					if (global::Microsoft.UI.Xaml.NameScope.GetNameScope(do0) == default)
+					{
+						global::Microsoft.UI.Xaml.NameScope.SetNameScope(do0, __nameScope);
+						__nameScope.Owner = do0;
+					}
+					global::Uno.UI.FrameworkElementHelper.AddObjectReference(do0, this);
+				}
+				return __rootInstance;
+			}
+			global::Microsoft.UI.Xaml.Controls.Border _component_0
+			{
+				get
+				{
+					return (global::Microsoft.UI.Xaml.Controls.Border)_component_0_Holder.Instance;
+				}
+
+				set
+				{
+					_component_0_Holder.Instance = value;
+				}
+			}
+			global::Microsoft.UI.Xaml.Controls.Border _component_1
+			{
+				get
+				{
+					return (global::Microsoft.UI.Xaml.Controls.Border)_component_1_Holder.Instance;
+				}
+
+				set
+				{
+					_component_1_Holder.Instance = value;
+				}
+			}
+			global::Uno.Material.Ripple _component_2
+			{
+				get
+				{
+					return (global::Uno.Material.Ripple)_component_2_Holder.Instance;
+				}
+
+				set
+				{
+					_component_2_Holder.Instance = value;
+				}
+			}
+			global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_3
+			{
+				get
+				{
+					return (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)_component_3_Holder.Instance;
+				}
+
+				set
+				{
+					_component_3_Holder.Instance = value;
+				}
+			}
+			global::Uno.UI.Toolkit.ElevatedView _component_4
+			{
+				get
+				{
+					return (global::Uno.UI.Toolkit.ElevatedView)_component_4_Holder.Instance;
+				}
+
+				set
+				{
+					_component_4_Holder.Instance = value;
+				}
+			}
+			global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_5
+			{
+				get
+				{
+					return (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)_component_5_Holder.Instance;
+				}
+
+				set
+				{
+					_component_5_Holder.Instance = value;
+				}
+			}
+			global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_6
+			{
+				get
+				{
+					return (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)_component_6_Holder.Instance;
+				}
+
+				set
+				{
+					_component_6_Holder.Instance = value;
+				}
+			}
+			global::Microsoft.UI.Xaml.VisualStateGroup CommonStates
+			{
+				get
+				{
+					return (global::Microsoft.UI.Xaml.VisualStateGroup)_CommonStatesSubject.ElementInstance;
+				}
+
+				set
+				{
+					_CommonStatesSubject.ElementInstance = value;
+				}
+			}
+			global::Microsoft.UI.Xaml.VisualState Disabled
+			{
+				get
+				{
+					return (global::Microsoft.UI.Xaml.VisualState)_DisabledSubject.ElementInstance;
+				}
+
+				set
+				{
+					_DisabledSubject.ElementInstance = value;
+				}
+			}
+			global::Uno.UI.Toolkit.ElevatedView ElevatedRoot
+			{
+				get
+				{
+					return (global::Uno.UI.Toolkit.ElevatedView)_ElevatedRootSubject.ElementInstance;
+				}
+
+				set
+				{
+					_ElevatedRootSubject.ElementInstance = value;
+				}
+			}
+			global::Microsoft.UI.Xaml.VisualStateGroup FocusStates
+			{
+				get
+				{
+					return (global::Microsoft.UI.Xaml.VisualStateGroup)_FocusStatesSubject.ElementInstance;
+				}
+
+				set
+				{
+					_FocusStatesSubject.ElementInstance = value;
+				}
+			}
+			global::Microsoft.UI.Xaml.VisualState Focused
+			{
+				get
+				{
+					return (global::Microsoft.UI.Xaml.VisualState)_FocusedSubject.ElementInstance;
+				}
+
+				set
+				{
+					_FocusedSubject.ElementInstance = value;
+				}
+			}
+			global::Microsoft.UI.Xaml.Controls.Border FocusedOverlay
+			{
+				get
+				{
+					return (global::Microsoft.UI.Xaml.Controls.Border)_FocusedOverlaySubject.ElementInstance;
+				}
+
+				set
+				{
+					_FocusedOverlaySubject.ElementInstance = value;
+				}
+			}
+			global::Microsoft.UI.Xaml.Controls.Grid GridRoot
+			{
+				get
+				{
+					return (global::Microsoft.UI.Xaml.Controls.Grid)_GridRootSubject.ElementInstance;
+				}
+
+				set
+				{
+					_GridRootSubject.ElementInstance = value;
+				}
+			}
+			global::Microsoft.UI.Xaml.Controls.ContentPresenter HeaderContentPresenter
+			{
+				get
+				{
+					return (global::Microsoft.UI.Xaml.Controls.ContentPresenter)_HeaderContentPresenterSubject.ElementInstance;
+				}
+
+				set
+				{
+					_HeaderContentPresenterSubject.ElementInstance = value;
+				}
+			}
+			global::Microsoft.UI.Xaml.Controls.Border HoverOverlay
+			{
+				get
+				{
+					return (global::Microsoft.UI.Xaml.Controls.Border)_HoverOverlaySubject.ElementInstance;
+				}
+
+				set
+				{
+					_HoverOverlaySubject.ElementInstance = value;
+				}
+			}
+			global::Microsoft.UI.Xaml.Controls.ContentPresenter IconsContentPresenter
+			{
+				get
+				{
+					return (global::Microsoft.UI.Xaml.Controls.ContentPresenter)_IconsContentPresenterSubject.ElementInstance;
+				}
+
+				set
+				{
+					_IconsContentPresenterSubject.ElementInstance = value;
+				}
+			}
+			global::Microsoft.UI.Xaml.Controls.ContentPresenter MediaContentPresenter
+			{
+				get
+				{
+					return (global::Microsoft.UI.Xaml.Controls.ContentPresenter)_MediaContentPresenterSubject.ElementInstance;
+				}
+
+				set
+				{
+					_MediaContentPresenterSubject.ElementInstance = value;
+				}
+			}
+			global::Microsoft.UI.Xaml.VisualState Normal
+			{
+				get
+				{
+					return (global::Microsoft.UI.Xaml.VisualState)_NormalSubject.ElementInstance;
+				}
+
+				set
+				{
+					_NormalSubject.ElementInstance = value;
+				}
+			}
+			global::Microsoft.UI.Xaml.VisualState PointerFocused
+			{
+				get
+				{
+					return (global::Microsoft.UI.Xaml.VisualState)_PointerFocusedSubject.ElementInstance;
+				}
+
+				set
+				{
+					_PointerFocusedSubject.ElementInstance = value;
+				}
+			}
+			global::Microsoft.UI.Xaml.VisualState PointerOver
+			{
+				get
+				{
+					return (global::Microsoft.UI.Xaml.VisualState)_PointerOverSubject.ElementInstance;
+				}
+
+				set
+				{
+					_PointerOverSubject.ElementInstance = value;
+				}
+			}
+			global::Microsoft.UI.Xaml.VisualState Pressed
+			{
+				get
+				{
+					return (global::Microsoft.UI.Xaml.VisualState)_PressedSubject.ElementInstance;
+				}
+
+				set
+				{
+					_PressedSubject.ElementInstance = value;
+				}
+			}
+			global::Microsoft.UI.Xaml.Controls.ContentPresenter SubHeaderContentPresenter
+			{
+				get
+				{
+					return (global::Microsoft.UI.Xaml.Controls.ContentPresenter)_SubHeaderContentPresenterSubject.ElementInstance;
+				}
+
+				set
+				{
+					_SubHeaderContentPresenterSubject.ElementInstance = value;
+				}
+			}
+			global::Microsoft.UI.Xaml.Controls.ContentPresenter SupportingContentPresenter
+			{
+				get
+				{
+					return (global::Microsoft.UI.Xaml.Controls.ContentPresenter)_SupportingContentPresenterSubject.ElementInstance;
+				}
+
+				set
+				{
+					_SupportingContentPresenterSubject.ElementInstance = value;
+				}
+			}
+			global::Microsoft.UI.Xaml.VisualState Unfocused
+			{
+				get
+				{
+					return (global::Microsoft.UI.Xaml.VisualState)_UnfocusedSubject.ElementInstance;
+				}
+
+				set
+				{
+					_UnfocusedSubject.ElementInstance = value;
+				}
+			}
+			private void __UpdateBindingsAndResources(global::Microsoft.UI.Xaml.FrameworkElement s, object e)
+			{
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_0);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_1);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_2);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_3, _component_4);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_5, _component_4);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_6, _component_4);
+			}
+
+			private void __StopTracking(object s, global::Microsoft.UI.Xaml.RoutedEventArgs e)
+			{
+			}
+		}
+	}
+}

@@ -1,0 +1,93 @@
+namespace FenlaNo.UI.Material.__Resources
+{
+	internal partial class __mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983
+	{
+		public partial class __ResDicΞ44_StyΞ14_Set_ValΞ0_ConTem
+		{
+			internal sealed partial class pp
+			{
+				internal void gev(
+				global::Microsoft.UI.Xaml.VisualState __p1)
+				{
+					gds.__nameScope.RegisterName("Disabled", __p1);
+					__that.Disabled = __p1;
+					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
+					{
+						__p1.Name = "Disabled";
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
+						{
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gds._HoverOverlaySubject, "Opacity"),
+							Value = "0",
+						});
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
+						{
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gds._FocusedOverlaySubject, "Opacity"),
+							Value = "0",
+						});
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
+						{
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gds._GridRootSubject, "Opacity"),
+							Value = "0.38",
+						});
+					}
+					);
+				}
+
+				internal void gew(
+				global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				{
+					gds.__nameScope.RegisterName("CommonStates", __p1);
+					__that.CommonStates = __p1;
+				}
+
+				internal void gex(
+				global::Microsoft.UI.Xaml.VisualState __p1)
+				{
+					gds.__nameScope.RegisterName("Focused", __p1);
+					__that.Focused = __p1;
+					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
+					{
+						__p1.Name = "Focused";
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
+						{
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gds._FocusedOverlaySubject, "Opacity"),
+							Value = "1",
+						});
+					}
+					);
+				}
+
+				internal void gey(
+				global::Microsoft.UI.Xaml.VisualState __p1)
+				{
+					gds.__nameScope.RegisterName("PointerFocused", __p1);
+					__that.PointerFocused = __p1;
+				}
+
+				internal void gez(
+				global::Microsoft.UI.Xaml.VisualState __p1)
+				{
+					gds.__nameScope.RegisterName("Unfocused", __p1);
+					__that.Unfocused = __p1;
+					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
+					{
+						__p1.Name = "Unfocused";
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
+						{
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gds._FocusedOverlaySubject, "Opacity"),
+							Value = "0",
+						});
+					}
+					);
+				}
+
+				internal void gfa(
+				global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				{
+					gds.__nameScope.RegisterName("FocusStates", __p1);
+					__that.FocusStates = __p1;
+				}
+			}
+		}
+	}
+}
