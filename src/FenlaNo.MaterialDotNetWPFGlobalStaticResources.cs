@@ -8,12 +8,12 @@
  * item container style by key and fixes whether chips can be removed and how many can be selected.
  */
 using System;
+using Uno.UI.Helpers.Xaml;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using Uno;
 using Uno.Extensions;
 using Uno.Foundation.Logging;
-using Uno.Runtime.CompilerServices;
 using FenlaNo.UI.Material;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Automation;
@@ -27,7 +27,6 @@ using Microsoft.UI.Xaml.Media.Animation;
 using Microsoft.UI.Xaml.Navigation;
 using Microsoft.UI.Xaml.Shapes;
 using Microsoft.UI.Xaml.Markup;
-using Uno.UI.Xaml.Markup.Reader;
 using Microsoft.UI.Xaml.Resources;
 using Uno.UI;
 using Uno.UI.Controls;
@@ -36,10 +35,7 @@ using Uno.UI.Xaml;
 using Uno.UI.Xaml.Core;
 using Uno.UI.Xaml.Input;
 using Uno.UI.Xaml.Media;
-using Uno.UI.Xaml.Documents;
-using Uno.UI.Xaml.Data;
 using Uno.UI.Media;
-using Uno.UI.Xaml.Resources;
 
 namespace FenlaNo.UI.Material
 {

@@ -136,7 +136,7 @@ namespace FenlaNo.UI.Material
 						// the template's tree is produced when the template is applied to a card,
 						// not while this Style is constructed.
 						Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-						Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ41_StyΞ11_Set_ValΞ0_ConTem),
+						Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ41_StyΞ11_Set_ValΞ0_ConTem),
 					},
 				},
 			}, __p1 =>
@@ -263,7 +263,7 @@ namespace FenlaNo.UI.Material
 						// Get_43 uses its own builder, which differs from both Get_42's and
 						// Get_44's.
 						Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-						Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ42_StyΞ12_Set_ValΞ0_ConTem),
+						Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ42_StyΞ12_Set_ValΞ0_ConTem),
 					},
 				},
 			}, __p1 =>
@@ -367,7 +367,7 @@ namespace FenlaNo.UI.Material
 						// If both shadowed cards should look alike, a change to one visual tree
 						// has to be made in both builders.
 						Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-						Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ43_StyΞ11_Set_ValΞ0_ConTem),
+						Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ43_StyΞ11_Set_ValΞ0_ConTem),
 					},
 				},
 			}, __p1 =>

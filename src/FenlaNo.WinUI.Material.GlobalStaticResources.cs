@@ -1,3 +1,4 @@
+using Uno.UI.Helpers.Xaml;
 /*
  * Supplies theme resources for an app. Singleton classes implement IXamlResourceDictionaryProvider
  * so the platform can ask each one for its merged ResourceDictionary, and each resource is
@@ -62,7 +63,7 @@ namespace FenlaNo.UI.Material
 			/// signature matches the delegate expected by NewFrameworkTemplateBuilder, so it can be
 			/// handed to a template constructor as a method group, as Get_25 below does.
 			/// </summary>
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ7_DatTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ7_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				// __owner is the object passed as the resource owner when the template was
 				// created, and __settings comes from the framework at materialization time.
@@ -70,37 +71,37 @@ namespace FenlaNo.UI.Material
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ7_DatTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ8_DatTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ8_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ8_DatTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ9_DatTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ9_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ9_DatTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ10_DatTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ10_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ10_DatTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ11_DatTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ11_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ11_DatTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ12_DatTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ12_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ12_DatTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ13_DatTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ13_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ13_DatTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ14_DatTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ14_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ14_DatTem().Build(__owner, __settings);
 			}
@@ -110,7 +111,7 @@ namespace FenlaNo.UI.Material
 			/// through a Setter inside a style, as the Template setter in Get_25 shows. Their Build
 			/// output becomes the visual tree of a control using that style.
 			/// </summary>
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ18_StyΞ4_Set_ValΞ0_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ18_StyΞ4_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				// Each call constructs a new builder before Build runs. Applying the same style to
 				// two controls therefore invokes this method twice and produces two separate
@@ -118,52 +119,52 @@ namespace FenlaNo.UI.Material
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ18_StyΞ4_Set_ValΞ0_ConTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ20_StyΞ5_Set_ValΞ0_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ20_StyΞ5_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ20_StyΞ5_Set_ValΞ0_ConTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ21_StyΞ2_Set_ValΞ0_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ21_StyΞ2_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ21_StyΞ2_Set_ValΞ0_ConTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ23_StyΞ3_Set_ValΞ0_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ23_StyΞ3_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ23_StyΞ3_Set_ValΞ0_ConTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ24_StyΞ2_Set_ValΞ0_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ24_StyΞ2_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ24_StyΞ2_Set_ValΞ0_ConTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ26_StyΞ3_Set_ValΞ0_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ26_StyΞ3_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ26_StyΞ3_Set_ValΞ0_ConTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ28_StyΞ2_Set_ValΞ0_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ28_StyΞ2_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ28_StyΞ2_Set_ValΞ0_ConTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ30_StyΞ3_Set_ValΞ0_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ30_StyΞ3_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ30_StyΞ3_Set_ValΞ0_ConTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ32_StyΞ2_Set_ValΞ0_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ32_StyΞ2_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ32_StyΞ2_Set_ValΞ0_ConTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ33_StyΞ9_Set_ValΞ0_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ33_StyΞ9_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ33_StyΞ9_Set_ValΞ0_ConTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ51_StyΞ2_Set_ValΞ0_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ51_StyΞ2_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ51_StyΞ2_Set_ValΞ0_ConTem().Build(__owner, __settings);
 			}
@@ -172,37 +173,37 @@ namespace FenlaNo.UI.Material
 			/// This builder has the same signature as the others. A data-oriented template
 			/// constructed with it would call back into this method once per materialization.
 			/// </summary>
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ53_StyΞ1_Set_ValΞ0_DatTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ53_StyΞ1_Set_ValΞ0_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ53_StyΞ1_Set_ValΞ0_DatTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ54_StyΞ0_Set_ValΞ0_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ54_StyΞ0_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ54_StyΞ0_Set_ValΞ0_ConTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ56_StyΞ0_Set_ValΞ0_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ56_StyΞ0_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ56_StyΞ0_Set_ValΞ0_ConTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ57_StyΞ10_Set_ValΞ0_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ57_StyΞ10_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ57_StyΞ10_Set_ValΞ0_ConTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ62_StyΞ0_Set_ValΞ0_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ62_StyΞ0_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ62_StyΞ0_Set_ValΞ0_ConTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ63_StyΞ10_Set_ValΞ0_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ63_StyΞ10_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ63_StyΞ10_Set_ValΞ0_ConTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ67_StyΞ15_Set_ValΞ0_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ67_StyΞ15_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ67_StyΞ15_Set_ValΞ0_ConTem().Build(__owner, __settings);
 			}
@@ -212,22 +213,22 @@ namespace FenlaNo.UI.Material
 			/// Sty segment, but they are called the same way: a template's builder delegate invokes
 			/// them directly.
 			/// </summary>
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ70_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ70_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ70_ConTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ71_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ71_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ71_ConTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ73_StyΞ2_Set_ValΞ0_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ73_StyΞ2_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ73_StyΞ2_Set_ValΞ0_ConTem().Build(__owner, __settings);
 			}
@@ -237,42 +238,42 @@ namespace FenlaNo.UI.Material
 			/// Get_25. The UIElement they return becomes the panel that hosts the items of an
 			/// ItemsControl.
 			/// </summary>
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ74_StyΞ6_Set_ValΞ0_ItePanTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ74_StyΞ6_Set_ValΞ0_ItePanTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ74_StyΞ6_Set_ValΞ0_ItePanTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ76_StyΞ5_Set_ValΞ0_DatTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ76_StyΞ5_Set_ValΞ0_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ76_StyΞ5_Set_ValΞ0_DatTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ77_StyΞ2_Set_ValΞ0_DatTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ77_StyΞ2_Set_ValΞ0_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ77_StyΞ2_Set_ValΞ0_DatTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ78_StyΞ9_Set_ValΞ0_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ78_StyΞ9_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ78_StyΞ9_Set_ValΞ0_ConTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ82_StyΞ8_Set_ValΞ0_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ82_StyΞ8_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ82_StyΞ8_Set_ValΞ0_ConTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ83_StyΞ1_Set_ValΞ0_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ83_StyΞ1_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ83_StyΞ1_Set_ValΞ0_ConTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ84_StyΞ11_Set_ValΞ0_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ84_StyΞ11_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ84_StyΞ11_Set_ValΞ0_ConTem().Build(__owner, __settings);
 			}
 
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ88_StyΞ0_Set_ValΞ0_ConTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ88_StyΞ0_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ88_StyΞ0_Set_ValΞ0_ConTem().Build(__owner, __settings);
 			}
@@ -282,7 +283,7 @@ namespace FenlaNo.UI.Material
 			/// higher-numbered ones. Lookups go by method name, so the order of declaration has no
 			/// effect.
 			/// </summary>
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ42_ItePanTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ42_ItePanTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ42_ItePanTem().Build(__owner, __settings);
 			}
@@ -409,7 +410,7 @@ namespace FenlaNo.UI.Material
 							// TabBar using this style gets its panel from a fresh call to the
 							// named builder when the template is materialized.
 							Property = global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsPanelProperty,
-							Value = new global::Microsoft.UI.Xaml.Controls.ItemsPanelTemplate(__ResourceOwner_1, new global::Microsoft.UI.Xaml.NewFrameworkTemplateBuilder(Build_ResDicΞ24_StyΞ3_Set_ValΞ0_ItePanTem))
+							Value = global::Uno.UI.Helpers.MarkupHelper.CreateItemsPanelTemplate(__ResourceOwner_1, new global::Uno.UI.FrameworkTemplateBuilder(Build_ResDicΞ24_StyΞ3_Set_ValΞ0_ItePanTem))
 						},
 						(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemContainerStyleProperty }).mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(__p1 => 
 						{
@@ -427,7 +428,7 @@ namespace FenlaNo.UI.Material
 							// safe-area setter just above limits insets to the bottom edge only,
 							// and IsTabStop false keeps keyboard focus off the bar itself.
 							Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-							Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, new global::Microsoft.UI.Xaml.NewFrameworkTemplateBuilder(Build_ResDicΞ24_StyΞ6_Set_ValΞ0_ConTem))
+							Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, new global::Uno.UI.FrameworkTemplateBuilder(Build_ResDicΞ24_StyΞ6_Set_ValΞ0_ConTem))
 						}
 					}
 				};

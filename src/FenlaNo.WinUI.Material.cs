@@ -1,3 +1,4 @@
+using Uno.UI.Helpers.Xaml;
 /*
  * Builds the default styles for a card content control, a button and chip controls, each returned
  * as an object. Every method creates a new Style, sets its TargetType, adds setters for layout and
@@ -51,8 +52,8 @@ namespace FenlaNo.UI.Material
                 // applied to a control. The lookup is typed as object, so it checks nothing about
                 // the type; a value that does not fit Background only fails once the style is
                 // applied.
-                __styleΔ48.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty }.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialSurfaceBrush", typeof(object), __ParseContext_)));
-                __styleΔ48.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.CornerRadiusProperty }.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialCardCornerRadius", typeof(object), __ParseContext_)));
+                __styleΔ48.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty }.GenericApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialSurfaceBrush", typeof(object), __ParseContext_)));
+                __styleΔ48.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.CornerRadiusProperty }.GenericApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialCardCornerRadius", typeof(object), __ParseContext_)));
                 
                 // The four stretch settings let the card fill its layout slot, within the Min and
                 // Max limits above, and give its content the whole inner area.
@@ -82,11 +83,11 @@ namespace FenlaNo.UI.Material
                 
                 // Margin and Elevation come from two separate keys, so each resolves on its own.
                 // If one key changes, this method does not adjust the other.
-                __styleΔ48.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty }.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialCardElevationMargin", typeof(object), __ParseContext_)));
+                __styleΔ48.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty }.GenericApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialCardElevationMargin", typeof(object), __ParseContext_)));
                 
                 // ElevationProperty is declared on CardContentControl itself, so this setter works
                 // only on that type or types derived from it.
-                __styleΔ48.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::FenlaNo.UI.Material.CardContentControl.ElevationProperty }.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialCardElevation", typeof(object), __ParseContext_)));
+                __styleΔ48.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::FenlaNo.UI.Material.CardContentControl.ElevationProperty }.GenericApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialCardElevation", typeof(object), __ParseContext_)));
                 
                 // The ControlTemplate keeps __ResourceOwner_1 and the builder delegate. The visual
                 // tree is built by that builder each time a control applies the template, not
@@ -94,7 +95,7 @@ namespace FenlaNo.UI.Material
                 __styleΔ48.Setters.Add(new global::Microsoft.UI.Xaml.Setter
                 {
                     Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-                    Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ47_StyΞ10_Set_ValΞ0_ConTem),
+                    Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ47_StyΞ10_Set_ValΞ0_ConTem),
                 });
                 
                 return __styleΔ48;
@@ -112,7 +113,7 @@ namespace FenlaNo.UI.Material
                 __styleΔ57.Setters.Add(new global::Microsoft.UI.Xaml.Setter
                 {
                     Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-                    Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ56_StyΞ0_Set_ValΞ0_ConTem),
+                    Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ56_StyΞ0_Set_ValΞ0_ConTem),
                 });
                 
                 return __styleΔ57;
@@ -141,12 +142,12 @@ namespace FenlaNo.UI.Material
                     Value = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
                 });
                 
-                __styleΔ58.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty }.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialOnSurfacePressedBrush", typeof(object), __ParseContext_)));
-                __styleΔ58.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty }.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialOnSurfaceMediumBrush", typeof(object), __ParseContext_)));
+                __styleΔ58.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty }.GenericApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialOnSurfacePressedBrush", typeof(object), __ParseContext_)));
+                __styleΔ58.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty }.GenericApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialOnSurfaceMediumBrush", typeof(object), __ParseContext_)));
                 // An explicit Height takes precedence over the Stretch alignment above, so every
                 // chip takes its height from ChipHeight whatever the parent's height is.
-                __styleΔ58.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty }.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"ChipHeight", typeof(object), __ParseContext_)));
-                __styleΔ58.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.CornerRadiusProperty }.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"ChipCornerRadius", typeof(object), __ParseContext_)));
+                __styleΔ58.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty }.GenericApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"ChipHeight", typeof(object), __ParseContext_)));
+                __styleΔ58.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.CornerRadiusProperty }.GenericApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"ChipCornerRadius", typeof(object), __ParseContext_)));
                 
                 // The two-argument Thickness sets left and right to 4 and top and bottom to 0.
                 // Horizontal padding is 4 on each side, and vertical spacing comes from the fixed
@@ -157,7 +158,7 @@ namespace FenlaNo.UI.Material
                     Value = new global::Microsoft.UI.Xaml.Thickness(4d,0d),
                 });
                 
-                __styleΔ58.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.FontFamilyProperty }.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialRegularFontFamily", typeof(object), __ParseContext_)));
+                __styleΔ58.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.FontFamilyProperty }.GenericApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialRegularFontFamily", typeof(object), __ParseContext_)));
                 
                 // The template builder differs from the outlined chip's builder, so the two chip
                 // styles can lay out their parts differently. Changing one template does not
@@ -165,7 +166,7 @@ namespace FenlaNo.UI.Material
                 __styleΔ58.Setters.Add(new global::Microsoft.UI.Xaml.Setter
                 {
                     Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-                    Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ57_StyΞ8_Set_ValΞ0_ConTem),
+                    Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ57_StyΞ8_Set_ValΞ0_ConTem),
                 });
                 
                 return __styleΔ58;
@@ -191,8 +192,8 @@ namespace FenlaNo.UI.Material
                     Value = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
                 });
                 
-                __styleΔ59.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty }.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialSurfaceBrush", typeof(object), __ParseContext_)));
-                __styleΔ59.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty }.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialOnSurfaceMediumBrush", typeof(object), __ParseContext_)));
+                __styleΔ59.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty }.GenericApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialSurfaceBrush", typeof(object), __ParseContext_)));
+                __styleΔ59.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty }.GenericApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialOnSurfaceMediumBrush", typeof(object), __ParseContext_)));
                 
                 // Thickness(1d) is uniform, giving a border of 1 on each of the four sides.
                 __styleΔ59.Setters.Add(new global::Microsoft.UI.Xaml.Setter
@@ -203,9 +204,9 @@ namespace FenlaNo.UI.Material
                 
                 // If this brush key resolves to something other than a brush, the border thickness
                 // is still 1. The failure only shows when the style is applied.
-                __styleΔ59.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty }.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialOnSurfaceLowBrush", typeof(object), __ParseContext_)));
-                __styleΔ59.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty }.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"ChipHeight", typeof(object), __ParseContext_)));
-                __styleΔ59.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.CornerRadiusProperty }.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"ChipCornerRadius", typeof(object), __ParseContext_)));
+                __styleΔ59.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty }.GenericApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialOnSurfaceLowBrush", typeof(object), __ParseContext_)));
+                __styleΔ59.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty }.GenericApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"ChipHeight", typeof(object), __ParseContext_)));
+                __styleΔ59.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.CornerRadiusProperty }.GenericApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"ChipCornerRadius", typeof(object), __ParseContext_)));
                 
                 __styleΔ59.Setters.Add(new global::Microsoft.UI.Xaml.Setter
                 {
@@ -215,12 +216,12 @@ namespace FenlaNo.UI.Material
                 
                 // Both chip styles use the same regular font key, so the filled and outlined chips
                 // render text alike.
-                __styleΔ59.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.FontFamilyProperty }.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialRegularFontFamily", typeof(object), __ParseContext_)));
+                __styleΔ59.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.FontFamilyProperty }.GenericApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialRegularFontFamily", typeof(object), __ParseContext_)));
                 
                 __styleΔ59.Setters.Add(new global::Microsoft.UI.Xaml.Setter
                 {
                     Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-                    Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ58_StyΞ10_Set_ValΞ0_ConTem),
+                    Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ58_StyΞ10_Set_ValΞ0_ConTem),
                 });
                 
                 return __styleΔ59;
@@ -244,7 +245,7 @@ namespace FenlaNo.UI.Material
                 // setter for the same property in the base style, so CanRemove stays true even if
                 // the base sets it. The explicit cast throws if the key resolves to an object that
                 // is not a Style.
-                return __styleΔ60.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__p1=>__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)(global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"BaseMaterialFilledChipStyle", typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_)));
+                return __styleΔ60.GenericApply(__p1=>__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)(global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"BaseMaterialFilledChipStyle", typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_)));
             }
 
             [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
@@ -263,7 +264,7 @@ namespace FenlaNo.UI.Material
                 
                 // The lookup runs when Get_61 is called, so the base outlined key must already be
                 // resolvable at that point.
-                return __styleΔ61.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__p1=>__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)(global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"BaseMaterialOutlinedChipStyle", typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_)));
+                return __styleΔ61.GenericApply(__p1=>__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)(global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"BaseMaterialOutlinedChipStyle", typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_)));
             }
         }
     }

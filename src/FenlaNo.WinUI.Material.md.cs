@@ -1,5 +1,6 @@
 #pragma warning disable 105
 using System;
+using Uno.UI.Helpers.Xaml;
 using Windows.UI;
 using Windows.UI.Text;
 using Microsoft.UI.Text;
@@ -226,7 +227,7 @@ namespace FenlaNo.UI.Material
 				__Style_1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-					Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ67_StyΞ15_Set_ValΞ0_ConTem)
+					Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ67_StyΞ15_Set_ValΞ0_ConTem)
 				}
 				);
 
@@ -285,7 +286,7 @@ namespace FenlaNo.UI.Material
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_71(object __ResourceOwner_1)
 			{
-				return new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ70_ConTem);
+				return global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ70_ConTem);
 			}
 
 			/// <summary>
@@ -296,7 +297,7 @@ namespace FenlaNo.UI.Material
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_72(object __ResourceOwner_1)
 			{
-				return new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ71_ConTem);
+				return global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ71_ConTem);
 			}
 
 			/// <summary>
@@ -335,7 +336,7 @@ namespace FenlaNo.UI.Material
 				__Style_1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-					Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem)
+					Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem)
 				}
 				);
 
@@ -380,7 +381,7 @@ namespace FenlaNo.UI.Material
 				__Style_1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-					Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ73_StyΞ2_Set_ValΞ0_ConTem)
+					Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ73_StyΞ2_Set_ValΞ0_ConTem)
 				}
 				);
 

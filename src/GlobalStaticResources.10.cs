@@ -1,3 +1,4 @@
+using Uno.UI.Helpers.Xaml;
 /*
  * Builds four Material TabBar styles on demand: a vertical bar, a bottom bar, a top bar and a
  * colored top bar. Each comes from its own Get_ method as a fresh Style object. Every method takes
@@ -49,7 +50,7 @@ namespace FenlaNo.UI.Material
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)__p4.Setters).Add(global::mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemContainerStyleProperty}, new global::mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(__p7 => {__p7.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialVerticalTabBarItemStyle", typeof(object), (object)__ParseContext_);}
 )));
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)__p4.Setters).Add(new global::Microsoft.UI.Xaml.Setter(){Property = global::FenlaNo.UI.TabBar.OrientationProperty, Value = global::Microsoft.UI.Xaml.Controls.Orientation.Vertical});
-					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)__p4.Setters).Add(new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsPanelProperty, Value = new global::Microsoft.UI.Xaml.Controls.ItemsPanelTemplate(__ResourceOwner_1, Build_ResDicΞ74_StyΞ6_Set_ValΞ0_ItePanTem)});
+					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)__p4.Setters).Add(new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsPanelProperty, Value = global::Uno.UI.Helpers.MarkupHelper.CreateItemsPanelTemplate(__ResourceOwner_1, Build_ResDicΞ74_StyΞ6_Set_ValΞ0_ItePanTem)});
 					// BasedOn is resolved with typeof(Style) as the requested type and then cast
 					// to Style. If the resource is of another type, the cast throws
 					// InvalidCastException when the handler runs. The parent is resolved only
@@ -115,7 +116,7 @@ namespace FenlaNo.UI.Material
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)__p4.Setters).Add(new global::Microsoft.UI.Xaml.Setter(){Property = global::FenlaNo.UI.SafeArea.InsetsProperty, Value = global::FenlaNo.UI.SafeArea.InsetMask.Top});
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)__p4.Setters).Add(global::mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemContainerStyleProperty}, new global::mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(__p7 => {__p7.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialTopTabBarItemStyle", typeof(object), (object)__ParseContext_);}
 )));
-					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)__p4.Setters).Add(new global::Microsoft.UI.Xaml.Setter(){Property = global::FenlaNo.UI.TabBar.SelectionIndicatorContentTemplateProperty, Value = new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, Build_ResDicΞ76_StyΞ5_Set_ValΞ0_DatTem)});
+					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)__p4.Setters).Add(new global::Microsoft.UI.Xaml.Setter(){Property = global::FenlaNo.UI.TabBar.SelectionIndicatorContentTemplateProperty, Value = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, Build_ResDicΞ76_StyΞ5_Set_ValΞ0_DatTem)});
 					// The parent is BaseMaterialTabBarStyle, a different key from the one the
 					// vertical and bottom styles use. A change to
 					// MaterialBaseNavigationTabBarStyle therefore does not reach this style
@@ -146,7 +147,7 @@ namespace FenlaNo.UI.Material
 )));
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)__p4.Setters).Add(global::mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemContainerStyleProperty}, new global::mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(__p6 => {__p6.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialColoredTopTabBarItemStyle", typeof(object), (object)__ParseContext_);}
 )));
-					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)__p4.Setters).Add(new global::Microsoft.UI.Xaml.Setter(){Property = global::FenlaNo.UI.TabBar.SelectionIndicatorContentTemplateProperty, Value = new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, Build_ResDicΞ77_StyΞ2_Set_ValΞ0_DatTem)});
+					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)__p4.Setters).Add(new global::Microsoft.UI.Xaml.Setter(){Property = global::FenlaNo.UI.TabBar.SelectionIndicatorContentTemplateProperty, Value = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, Build_ResDicΞ77_StyΞ2_Set_ValΞ0_DatTem)});
 					// Only this style resolves its parent from MaterialTopTabBarStyle, so building
 					// it requires that key to resolve through __ParseContext_ when the handler
 					// runs.

@@ -1,3 +1,4 @@
+using Uno.UI.Helpers.Xaml;
 /*
  * Builds two styles for the Card control, each on request, returning a new Style object from the
  * method that is called. Both methods follow the same path. A local helper turns a resource key
@@ -49,7 +50,7 @@ namespace FenlaNo.UI.Material {
 				__sout_r_1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-					Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, (global::Microsoft.UI.Xaml.NewFrameworkTemplateBuilder)Build_ResDicΞ43_StyΞ11_Set_ValΞ0_ConTem),
+					Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_ResDicΞ43_StyΞ11_Set_ValΞ0_ConTem),
 				});
 				// BasedOn is set after the setters, and the resolved value is cast to Style, so a
 				// key that resolves to any other type throws InvalidCastException.
@@ -118,7 +119,7 @@ namespace FenlaNo.UI.Material {
 				__sout_r_1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-					Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, (global::Microsoft.UI.Xaml.NewFrameworkTemplateBuilder)Build_ResDicΞ44_StyΞ14_Set_ValΞ0_ConTem),
+					Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_ResDicΞ44_StyΞ14_Set_ValΞ0_ConTem),
 				});
 				// Uses the same base style key as the elevated style, so both looks inherit any
 				// property that neither of them sets.

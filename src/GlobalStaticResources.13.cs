@@ -35,7 +35,7 @@ namespace FenlaNo.UI.Material
 				// The template stores the builder delegate together with the owner this method
 				// received, so the builder runs when the template is applied and each chip gets
 				// its own visual tree instead of sharing one.
-				__BaseValue_2.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, (global::Microsoft.UI.Xaml.NewFrameworkTemplateBuilder)Build_ResDicΞ64_StyΞ1_Set_ValΞ0_ConTem) });
+				__BaseValue_2.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_ResDicΞ64_StyΞ1_Set_ValΞ0_ConTem) });
 				// BasedOn comes from looking up BaseMaterialOutlinedChipStyle by key. The explicit
 				// cast means a non-Style resource under that key throws InvalidCastException,
 				// while a null lookup leaves the style with no base.
@@ -55,7 +55,7 @@ namespace FenlaNo.UI.Material
 				// This template setter is the only way the style differs from its base, so without
 				// it the chip would use whatever template the base style or the control default
 				// supplies.
-				__BaseValue_3.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, (global::Microsoft.UI.Xaml.NewFrameworkTemplateBuilder)Build_ResDicΞ65_StyΞ0_Set_ValΞ0_ConTem) });
+				__BaseValue_3.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_ResDicΞ65_StyΞ0_Set_ValΞ0_ConTem) });
 				// Unlike the outlined styles, this one derives from BaseMaterialFilledChipStyle.
 				// The same cast rule applies to that lookup.
 				return mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(__BaseValue_3, (__p1) => { __p1.BasedOn = (global::Microsoft.UI.Xaml.Style)(global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BaseMaterialFilledChipStyle", typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_)); });
@@ -72,7 +72,7 @@ namespace FenlaNo.UI.Material
 				var __BaseValue_4 = new global::Microsoft.UI.Xaml.Style { TargetType = typeof(global::FenlaNo.UI.Chip) };
 				// Uses a third template builder, so this style and Get_65 can render differently
 				// even though both derive from BaseMaterialOutlinedChipStyle.
-				__BaseValue_4.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, (global::Microsoft.UI.Xaml.NewFrameworkTemplateBuilder)Build_ResDicΞ66_StyΞ0_Set_ValΞ0_ConTem) });
+				__BaseValue_4.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_ResDicΞ66_StyΞ0_Set_ValΞ0_ConTem) });
 				// The base is looked up each time this method runs, so a change to the resource
 				// under that key affects styles built afterwards.
 				return mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(__BaseValue_4, (__p1) => { __p1.BasedOn = (global::Microsoft.UI.Xaml.Style)(global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BaseMaterialOutlinedChipStyle", typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_)); });

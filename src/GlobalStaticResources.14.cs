@@ -24,8 +24,6 @@ using Microsoft.UI.Xaml.Media.Animation;
 using Uno.Disposables;
 using Uno.UI;
 using Uno.UI.Converters;
-using Uno.UI.Presenters;
-using Uno.UI.Presenters.Primitives;
 using Uno.UI.DataBinding;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using Uno.UI.Media;
@@ -83,7 +81,7 @@ namespace FenlaNo.UI.Material
 					new Setter
 					{
 						Property = Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-						Value = new Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ78_StyΞ2_Set_ValΞ0_ConTem),
+						Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ78_StyΞ2_Set_ValΞ0_ConTem),
 					},
 				}};
 
@@ -131,7 +129,7 @@ namespace FenlaNo.UI.Material
 	[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_86(object __ResourceOwner_1)
 			{
-				return new Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ85_ConTem);
+				return global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ85_ConTem);
 
 			}
 	/// <summary>
@@ -151,7 +149,7 @@ namespace FenlaNo.UI.Material
 						// obtained from separate calls therefore never share a ControlTemplate
 						// object.
 						Property = Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-						Value = new Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ86_StyΞ0_Set_ValΞ0_ConTem),
+						Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ86_StyΞ0_Set_ValΞ0_ConTem),
 					},
 				}};
 
@@ -189,7 +187,7 @@ namespace FenlaNo.UI.Material
 					new Setter
 					{
 						Property = Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-						Value = new Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ87_StyΞ12_Set_ValΞ0_ConTem),
+						Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ87_StyΞ12_Set_ValΞ0_ConTem),
 					},
 				}};
 
@@ -230,7 +228,7 @@ namespace FenlaNo.UI.Material
 					new Setter
 					{
 						Property = Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-						Value = new Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ88_StyΞ15_Set_ValΞ0_ConTem),
+						Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ88_StyΞ15_Set_ValΞ0_ConTem),
 					},
 				}};
 

@@ -45,7 +45,7 @@ namespace FenlaNo.UI.Material
 						// along as owner so the template's resources resolve in the same scope as
 						// this style.
 						Property = global::Microsoft.UI.Xaml.Controls.ContentControl.ContentTemplateProperty,
-						Value = new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, Build_ResDicΞ89_StyΞ1_Set_ValΞ0_DatTem)
+						Value = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, Build_ResDicΞ89_StyΞ1_Set_ValΞ0_DatTem)
 					}
 				);
 				__ResourceInstance_1.Setters.Add(
@@ -365,7 +365,7 @@ namespace FenlaNo.UI.Material
 						// Build_ResDicΞ120_StyΞ5_Set_ValΞ0_ItePanTem. It receives
 						// __ResourceOwner_1 as owner, the same as the template below.
 						Property = global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsPanelProperty,
-						Value = new global::Microsoft.UI.Xaml.Controls.ItemsPanelTemplate(__ResourceOwner_1, Build_ResDicΞ120_StyΞ5_Set_ValΞ0_ItePanTem)
+						Value = global::Uno.UI.Helpers.MarkupHelper.CreateItemsPanelTemplate(__ResourceOwner_1, Build_ResDicΞ120_StyΞ5_Set_ValΞ0_ItePanTem)
 					}
 				);
 				__ResourceInstance_1.Setters.Add(
@@ -375,7 +375,7 @@ namespace FenlaNo.UI.Material
 						// Build_ResDicΞ120_StyΞ6_Set_ValΞ0_ConTem. Background and height above
 						// only take effect where that template uses them.
 						Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-						Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ120_StyΞ6_Set_ValΞ0_ConTem)
+						Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ120_StyΞ6_Set_ValΞ0_ConTem)
 					}
 				);
 				return __ResourceInstance_1;

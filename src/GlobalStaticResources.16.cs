@@ -1,3 +1,4 @@
+using Uno.UI.Helpers.Xaml;
 /*
  * Builds theme resources on demand. Each Get_ method takes the resource owner, creates a new Style
  * or SolidColorBrush, fills it and returns it as object. The TabBarItem and TabBar styles pull
@@ -97,7 +98,7 @@ global::System.Object Get_122(global::System.Object __ResourceOwner_1)
 	__style1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 	{
 		Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-		Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ121_StyΞ8_Set_ValΞ0_ConTem)
+		Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ121_StyΞ8_Set_ValΞ0_ConTem)
 	});
 	return __style1;
 }
@@ -196,14 +197,14 @@ global::System.Object Get_150(global::System.Object __ResourceOwner_1)
 	__style1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 	{
 		Property = global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsPanelProperty,
-		Value = new global::Microsoft.UI.Xaml.Controls.ItemsPanelTemplate(__ResourceOwner_1, Build_ResDicΞ149_StyΞ5_Set_ValΞ0_ItePanTem)
+		Value = global::Uno.UI.Helpers.MarkupHelper.CreateItemsPanelTemplate(__ResourceOwner_1, Build_ResDicΞ149_StyΞ5_Set_ValΞ0_ItePanTem)
 	});
 	// The control template is added after the items panel and item style; its builder runs when a
 	// TabBar is templated, not while this style is built.
 	__style1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 	{
 		Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-		Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ149_StyΞ6_Set_ValΞ0_ConTem)
+		Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ149_StyΞ6_Set_ValΞ0_ConTem)
 	});
 	return __style1;
 }
@@ -278,7 +279,7 @@ global::System.Object Get_151(global::System.Object __ResourceOwner_1)
 	__style2.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 	{
 		Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-		Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ150_StyΞ8_Set_ValΞ0_ConTem)
+		Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ150_StyΞ8_Set_ValΞ0_ConTem)
 	});
 	// The style goes back typed as object, like every resource in this class; callers cast it to
 	// Style before use.

@@ -189,7 +189,7 @@ public sealed partial class GlobalStaticResources
 						// The template receives the resource owner and the builder method named
 						// below, and it produces the card's visual tree from that method.
 						Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-						Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1,
+						Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1,
 						Build_ResDicΞ18_StyΞ4_Set_ValΞ0_ConTem),
 					},
 				},

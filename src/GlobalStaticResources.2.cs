@@ -1,3 +1,4 @@
+using Uno.UI.Helpers.Xaml;
 /*
  * Builds three card Style objects, each returned as object from a private getter that receives the
  * resource owner. Every getter creates a Style and sets its target type. It adds fixed values as
@@ -70,8 +71,8 @@ namespace FenlaNo.UI.Material
 			((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty},
 			"MaterialOnSurfaceMediumBrush"
 							, __ParseContext_
-								, isFrameworkSetter: true
-								, allowWeakRef: false), __p1 =>
+								, true
+								, false), __p1 =>
 			{
 				// This border brush setter is the only one here passed through
 				// ApplyThemeResourceUpdateValues with its key as well as given a static lookup,
@@ -145,7 +146,7 @@ namespace FenlaNo.UI.Material
 			// builder method as a delegate without calling it. No visual tree exists until the
 			// template is applied to a control, and each of the three styles points at its own
 			// builder.
-			e.Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate((global::System.Object)__ResourceOwner_1, new global::Microsoft.UI.Xaml.NewFrameworkTemplateBuilder(Build_ResDicΞ44_StyΞ14_Set_ValΞ0_ConTem));
+			e.Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate((global::System.Object)__ResourceOwner_1, new global::Uno.UI.FrameworkTemplateBuilder(Build_ResDicΞ44_StyΞ14_Set_ValΞ0_ConTem));
 			((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)jwy).Add((global::Microsoft.UI.Xaml.SetterBase)e);
 			// The style is returned only after the lambda has set BasedOn, so the caller always
 			// receives a style already linked to its base.
@@ -266,7 +267,7 @@ namespace FenlaNo.UI.Material
 			e.Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty;
 			// This builder is separate from Get_45's, so the two Card styles can build different
 			// trees even though most setters match.
-			e.Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate((global::System.Object)__ResourceOwner_1, new global::Microsoft.UI.Xaml.NewFrameworkTemplateBuilder(Build_ResDicΞ45_StyΞ13_Set_ValΞ0_ConTem));
+			e.Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate((global::System.Object)__ResourceOwner_1, new global::Uno.UI.FrameworkTemplateBuilder(Build_ResDicΞ45_StyΞ13_Set_ValΞ0_ConTem));
 			((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)jww).Add((global::Microsoft.UI.Xaml.SetterBase)e);
 			// The style is returned with BasedOn applied, using the same base key as Get_45, so
 			// both Card styles share whatever setters the base holds.
@@ -323,8 +324,8 @@ namespace FenlaNo.UI.Material
 			((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty},
 			"MaterialOnSurfaceMediumBrush"
 							, __ParseContext_
-								, isFrameworkSetter: true
-								, allowWeakRef: false), __p1 =>
+								, true
+								, false), __p1 =>
 			{
 				// As in Get_45, only the border brush is tied to theme resource updates; every
 				// other key here is read once.
@@ -368,7 +369,7 @@ namespace FenlaNo.UI.Material
 			e.Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty;
 			// The ControlTemplate holds the resource owner and this style's own builder delegate,
 			// which is not called until the template is applied.
-			e.Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate((global::System.Object)__ResourceOwner_1, new global::Microsoft.UI.Xaml.NewFrameworkTemplateBuilder(Build_ResDicΞ46_StyΞ11_Set_ValΞ0_ConTem));
+			e.Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate((global::System.Object)__ResourceOwner_1, new global::Uno.UI.FrameworkTemplateBuilder(Build_ResDicΞ46_StyΞ11_Set_ValΞ0_ConTem));
 			((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)jws).Add((global::Microsoft.UI.Xaml.SetterBase)e);
 			// The style is returned directly with no BasedOn. Every styled value a
 			// CardContentControl gets from this style comes from the setters above, and anything

@@ -79,7 +79,7 @@ namespace FenlaNo.UI.Material
 					// can then be produced for each Card the style is applied to, rather than
 					// being shared.
 					Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-					Value = new Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ26_StyΞ3_Set_ValΞ0_ConTem),
+					Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ26_StyΞ3_Set_ValΞ0_ConTem),
 				});
 				// BasedOn is assigned last, through the same apply helper, which hands back def
 				// itself as the result. Setters added above for Background, BorderBrush, Elevation
@@ -159,7 +159,7 @@ namespace FenlaNo.UI.Material
 					// Uses its own builder method, so it replaces any template from the base
 					// style.
 					Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-					Value = new Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ28_StyΞ2_Set_ValΞ0_ConTem),
+					Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ28_StyΞ2_Set_ValΞ0_ConTem),
 				});
 				// The base style's setters apply only to properties not set above. Given the
 				// setters seen in the style that sets no BasedOn, this brings in the corner radius
@@ -234,7 +234,7 @@ namespace FenlaNo.UI.Material
 					// Separate template builder from the filled variant, so elevated and filled
 					// content controls do not share a visual tree definition.
 					Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-					Value = new Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ30_StyΞ3_Set_ValΞ0_ConTem),
+					Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ30_StyΞ3_Set_ValΞ0_ConTem),
 				});
 				// Based on the root content style rather than on the filled one. The elevated and
 				// filled styles are siblings, and neither inherits the other's template.
@@ -269,7 +269,7 @@ namespace FenlaNo.UI.Material
 					// The template replaces Button's default template entirely, so visual states
 					// come only from this builder method's content.
 					Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-					Value = new Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ32_StyΞ2_Set_ValΞ0_ConTem),
+					Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ32_StyΞ2_Set_ValΞ0_ConTem),
 				});
 				// Returned without BasedOn, so any Button property not set by these three setters
 				// keeps its value from Button's default style or local values.

@@ -1,3 +1,4 @@
+using Uno.UI.Helpers.Xaml;
 /*
  * Builds `Style` objects for `TabBarItem` on demand, one per private getter, each taking the
  * resource owner that its control templates are tied to. Two of the getters fill a style directly
@@ -41,7 +42,7 @@ namespace FenlaNo.UI.Material
 				// The template setter is a plain value, not tied to a resource key. The
 				// `ControlTemplate` keeps the owner and a builder delegate instead of a built
 				// tree, so each control gets its own visual tree when the template is applied.
-				d.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::FenlaNo.UI.TabBarItem.TemplateProperty, Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ78_StyΞ9_Set_ValΞ0_ConTem) });
+				d.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::FenlaNo.UI.TabBarItem.TemplateProperty, Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ78_StyΞ9_Set_ValΞ0_ConTem) });
 				// The caller gets the style as object, and only the resource key it was looked up
 				// under says which style this is.
 				return d;
@@ -121,7 +122,7 @@ namespace FenlaNo.UI.Material
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters).Add(new global::Microsoft.UI.Xaml.Setter { Property = global::FenlaNo.UI.TabBarItem.HorizontalContentAlignmentProperty, Value = global::Microsoft.UI.Xaml.HorizontalAlignment.Center });
 				// This template uses a different builder from the navigation style's template, so
 				// visual changes to top tabs and navigation tabs are made separately.
-				d.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::FenlaNo.UI.TabBarItem.TemplateProperty, Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ82_StyΞ8_Set_ValΞ0_ConTem) });
+				d.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::FenlaNo.UI.TabBarItem.TemplateProperty, Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ82_StyΞ8_Set_ValΞ0_ConTem) });
 				// Nothing links this style to the colored variant below except the key that
 				// variant passes to `BasedOn`.
 				return d;
@@ -143,7 +144,7 @@ namespace FenlaNo.UI.Material
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters).Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::FenlaNo.UI.TabBarItem.ForegroundProperty, Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ColoredTopTabBarItemForeground", typeof(object), __ParseContext_) }, "ColoredTopTabBarItemForeground", __ParseContext_, true, false));
 				// This template replaces the base template completely, so a change made only to
 				// the base top tab template does not reach colored items.
-				d.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::FenlaNo.UI.TabBarItem.TemplateProperty, Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ83_StyΞ1_Set_ValΞ0_ConTem) });
+				d.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::FenlaNo.UI.TabBarItem.TemplateProperty, Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ83_StyΞ1_Set_ValΞ0_ConTem) });
 				((global::Microsoft.UI.Xaml.Style)d).BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialTopTabBarItemStyle", typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_);
 				// `BasedOn` is assigned after the setters. That order is harmless, because the
 				// base's setters are merged in when the style is applied, and this style's own

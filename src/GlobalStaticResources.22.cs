@@ -1,3 +1,4 @@
+using Uno.UI.Helpers.Xaml;
 /*
  * Creates the style and brush objects behind a set of theme resource entries: each Get_ method
  * builds and returns a new object whenever its entry is requested, and all of them resolve named
@@ -60,7 +61,7 @@ namespace FenlaNo.UI.Material
 				style.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-					Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, new global::Microsoft.UI.Xaml.NewFrameworkTemplateBuilder(Build_ResDicΞ84_StyΞ11_Set_ValΞ0_ConTem)),
+					Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, new global::Uno.UI.FrameworkTemplateBuilder(Build_ResDicΞ84_StyΞ11_Set_ValΞ0_ConTem)),
 				});
 				return style;
 			}
@@ -107,7 +108,7 @@ namespace FenlaNo.UI.Material
 				style.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-					Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, new global::Microsoft.UI.Xaml.NewFrameworkTemplateBuilder(Build_ResDicΞ88_StyΞ0_Set_ValΞ0_ConTem)),
+					Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, new global::Uno.UI.FrameworkTemplateBuilder(Build_ResDicΞ88_StyΞ0_Set_ValΞ0_ConTem)),
 				});
 				return style;
 			}

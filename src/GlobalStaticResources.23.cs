@@ -897,7 +897,7 @@ namespace FenlaNo.UI.Material
                         // over Build_ResDicΞ42_ItePanTem, rather than a WeakResourceInitializer.
                         // Only the builder method is referenced here; the panel itself is produced
                         // from that builder.
-                        __xamlResourceDictionary["MaterialHorizontalChipGroupItemsPanel"] = new global::Microsoft.UI.Xaml.Controls.ItemsPanelTemplate(this, new global::Microsoft.UI.Xaml.NewFrameworkTemplateBuilder(Build_ResDicΞ42_ItePanTem));
+                        __xamlResourceDictionary["MaterialHorizontalChipGroupItemsPanel"] = global::Uno.UI.Helpers.MarkupHelper.CreateItemsPanelTemplate(this, new global::Uno.UI.FrameworkTemplateBuilder(Build_ResDicΞ42_ItePanTem));
                         // Chip group styles use Is_FenlaNo_UI_ChipGroup_Available, independent
                         // of the Chip flag. The base group style over Get_44 has no short alias.
                         __xamlResourceDictionary[__LinkerHints.Is_FenlaNo_UI_ChipGroup_Available ? "MaterialBaseChipGroupStyle" : null] = __LinkerHints.Is_FenlaNo_UI_ChipGroup_Available ? new Uno.UI.Xaml.WeakResourceInitializer(this, Get_44) : default;

@@ -35,7 +35,7 @@ namespace FenlaNo.UI.Material
 				// The key is resolved once, when the setter is built.
 				resourceStyle_1.Setters.Add(
 					new global::Microsoft.UI.Xaml.Setter {Property=global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemContainerStyleProperty}
-					.XamlApply(__p1 =>{
+					.GenericApply(__p1 =>{
 						__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 							 /*R*/"MaterialFilledFilterChipStyle", typeof(object), __ParseContext_
 						);
@@ -51,7 +51,7 @@ namespace FenlaNo.UI.Material
 				// cast throws InvalidCastException, and the whole style lookup fails.
 				return
 					resourceStyle_1
-					.XamlApply(__p1 =>{
+					.GenericApply(__p1 =>{
 						__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 							/*R*/"BaseMaterialChipGroupStyle", typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_);
 					}
@@ -71,7 +71,7 @@ namespace FenlaNo.UI.Material
 				};
 				resourceStyle_1.Setters.Add(
 					new global::Microsoft.UI.Xaml.Setter {Property=global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemContainerStyleProperty}
-					.XamlApply(__p1 =>{
+					.GenericApply(__p1 =>{
 						__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 							 /*R*/"MaterialOutlinedFilterChipStyle", typeof(object), __ParseContext_
 						);
@@ -82,7 +82,7 @@ namespace FenlaNo.UI.Material
 				resourceStyle_1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = ChipGroup.SelectionModeProperty, Value = ChipSelectionMode.Multiple });
 				return
 					resourceStyle_1
-					.XamlApply(__p1 =>{
+					.GenericApply(__p1 =>{
 						__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 							/*R*/"BaseMaterialChipGroupStyle", typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_);
 					}
@@ -102,7 +102,7 @@ namespace FenlaNo.UI.Material
 				};
 				resourceStyle_1.Setters.Add(
 					new global::Microsoft.UI.Xaml.Setter {Property=global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemContainerStyleProperty}
-					.XamlApply(__p1 =>{
+					.GenericApply(__p1 =>{
 						__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 							 /*R*/"MaterialFilledActionChipStyle", typeof(object), __ParseContext_
 						);
@@ -113,7 +113,7 @@ namespace FenlaNo.UI.Material
 				resourceStyle_1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = ChipGroup.SelectionModeProperty, Value = ChipSelectionMode.None });
 				return
 					resourceStyle_1
-					.XamlApply(__p1 =>{
+					.GenericApply(__p1 =>{
 						__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 							/*R*/"BaseMaterialChipGroupStyle", typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_);
 					}
@@ -133,7 +133,7 @@ namespace FenlaNo.UI.Material
 				};
 				resourceStyle_1.Setters.Add(
 					new global::Microsoft.UI.Xaml.Setter {Property=global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemContainerStyleProperty}
-					.XamlApply(__p1 =>{
+					.GenericApply(__p1 =>{
 						__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 							 /*R*/"MaterialOutlinedActionChipStyle", typeof(object), __ParseContext_
 						);
@@ -144,7 +144,7 @@ namespace FenlaNo.UI.Material
 				resourceStyle_1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = ChipGroup.SelectionModeProperty, Value = ChipSelectionMode.None });
 				return
 					resourceStyle_1
-					.XamlApply(__p1 =>{
+					.GenericApply(__p1 =>{
 						__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 							/*R*/"BaseMaterialChipGroupStyle", typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_);
 					}
@@ -165,11 +165,11 @@ namespace FenlaNo.UI.Material
 				// The line colour comes through Control.Foreground, while subheader text gets its
 				// own brush. That split is what lets the subheader look muted next to the line.
 				resourceStyle_1.Setters.Add(
-				new global::Microsoft.UI.Xaml.Setter {Property=global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty} .XamlApply(__p1 =>{
+				new global::Microsoft.UI.Xaml.Setter {Property=global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty} .GenericApply(__p1 =>{
 				__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 				/*R*/"MaterialOnSurfaceFocusedBrush", typeof(object), __ParseContext_);
 				;})); resourceStyle_1.Setters.Add(
-				new global::Microsoft.UI.Xaml.Setter {Property=Divider.SubHeaderForegroundProperty} .XamlApply(__p1 =>{
+				new global::Microsoft.UI.Xaml.Setter {Property=Divider.SubHeaderForegroundProperty} .GenericApply(__p1 =>{
 				__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 				/*R*/"MaterialOnSurfaceLowBrush", typeof(object), __ParseContext_);
 				// The template setter holds only the owner and the builder delegate; the Divider's
@@ -192,7 +192,7 @@ namespace FenlaNo.UI.Material
 				};
 				resourceStyle_1.Setters.Add(
 					new global::Microsoft.UI.Xaml.Setter {Property=NavigationBar.MainCommandStyleProperty}
-					.XamlApply(__p1 =>{
+					.GenericApply(__p1 =>{
 						__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 							 /*R*/"MaterialMainCommandStyle", typeof(object), __ParseContext_
 						);
@@ -201,7 +201,7 @@ namespace FenlaNo.UI.Material
 				);
 				return
 					resourceStyle_1
-					.XamlApply(__p1 =>{
+					.GenericApply(__p1 =>{
 						__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 							/*R*/"BaseMaterialNavigationBarStyle", typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_);
 					}
@@ -222,7 +222,7 @@ namespace FenlaNo.UI.Material
 				};
 				resourceStyle_1.Setters.Add(
 					new global::Microsoft.UI.Xaml.Setter {Property=NavigationBar.MainCommandStyleProperty}
-					.XamlApply(__p1 =>{
+					.GenericApply(__p1 =>{
 						__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 							 /*R*/"MaterialModalMainCommandStyle", typeof(object), __ParseContext_
 						);
@@ -231,7 +231,7 @@ namespace FenlaNo.UI.Material
 				);
 				return
 					resourceStyle_1
-					.XamlApply(__p1 =>{
+					.GenericApply(__p1 =>{
 						__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 							/*R*/"BaseMaterialModalNavigationBarStyle", typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_);
 					}
@@ -245,7 +245,7 @@ namespace FenlaNo.UI.Material
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_86(object __ResourceOwner_1)
 			{
-				return new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ85_ConTem);
+				return global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ85_ConTem);
 			}
 			/// <summary>
 			/// NavigationBarPresenter style that sets only the template, with no BasedOn and no
@@ -281,7 +281,7 @@ namespace FenlaNo.UI.Material
 				resourceStyle_1.Setters.Add(
 					new global::Microsoft.UI.Xaml.Setter {Property=global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}
 					.ApplyThemeResourceUpdateValues("CommandBarBackground", __ParseContext_ ,  true, false)
-					.XamlApply(__p1 =>{
+					.GenericApply(__p1 =>{
 						__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 							 /*R*/"CommandBarBackground", typeof(object), __ParseContext_
 						);
@@ -291,7 +291,7 @@ namespace FenlaNo.UI.Material
 				resourceStyle_1.Setters.Add(
 					new global::Microsoft.UI.Xaml.Setter {Property=global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty}
 					.ApplyThemeResourceUpdateValues("CommandBarForeground", __ParseContext_, true , false )
-					.XamlApply(__p1 =>{
+					.GenericApply(__p1 =>{
 						__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 							 /*R*/"CommandBarForeground", typeof(object), __ParseContext_
 						);
@@ -319,7 +319,7 @@ namespace FenlaNo.UI.Material
 				resourceStyle_1.Setters.Add(
 					new global::Microsoft.UI.Xaml.Setter {Property=global::Microsoft.UI.Xaml.Controls.Control.CornerRadiusProperty}
 					.ApplyThemeResourceUpdateValues("ControlCornerRadius", __ParseContext_ ,  true, false)
-					.XamlApply(__p1 =>{
+					.GenericApply(__p1 =>{
 						__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 							 /*R*/"ControlCornerRadius", typeof(object), __ParseContext_
 						);

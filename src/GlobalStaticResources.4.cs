@@ -70,7 +70,7 @@ __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceSt
                             // panel instance. Each bar that uses the style therefore gets its own
                             // panel instead of sharing one element tree.
                             Property = global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsPanelProperty,
-                            Value = new global::Microsoft.UI.Xaml.Controls.ItemsPanelTemplate(__owner_, Build_ResDicΞ120_StyΞ5_Set_ValΞ0_ItePanTem)
+                            Value = global::Uno.UI.Helpers.MarkupHelper.CreateItemsPanelTemplate(__owner_, Build_ResDicΞ120_StyΞ5_Set_ValΞ0_ItePanTem)
 
                         }
 ,
@@ -80,7 +80,7 @@ __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceSt
                             // same owner. Its visual tree is produced per control when the
                             // template is applied, not when the style is created.
                             Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-                            Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__owner_, Build_ResDicΞ120_StyΞ6_Set_ValΞ0_ConTem)
+                            Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__owner_, Build_ResDicΞ120_StyΞ6_Set_ValΞ0_ConTem)
 
                         }
     },
@@ -154,7 +154,7 @@ __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceSt
                             // states that switch brushes on selection would live there, not in
                             // these setters.
                             Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-                            Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__owner_, Build_ResDicΞ121_StyΞ8_Set_ValΞ0_ConTem)
+                            Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__owner_, Build_ResDicΞ121_StyΞ8_Set_ValΞ0_ConTem)
 
                         }
     },
@@ -247,14 +247,14 @@ __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceSt
                             // bar's, so each variant can be laid out differently while keeping the
                             // same owner handling.
                             Property = global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsPanelProperty,
-                            Value = new global::Microsoft.UI.Xaml.Controls.ItemsPanelTemplate(__owner_, Build_ResDicΞ149_StyΞ5_Set_ValΞ0_ItePanTem)
+                            Value = global::Uno.UI.Helpers.MarkupHelper.CreateItemsPanelTemplate(__owner_, Build_ResDicΞ149_StyΞ5_Set_ValΞ0_ItePanTem)
 
                         }
 ,
 (global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter()
                         {
                             Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-                            Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__owner_, Build_ResDicΞ149_StyΞ6_Set_ValΞ0_ConTem)
+                            Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__owner_, Build_ResDicΞ149_StyΞ6_Set_ValΞ0_ConTem)
 
                         }
     },
@@ -324,7 +324,7 @@ __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceSt
                             // The colored item template comes from its own delegate, so changes to
                             // the standard item template do not carry over to it.
                             Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-                            Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__owner_, Build_ResDicΞ150_StyΞ8_Set_ValΞ0_ConTem)
+                            Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__owner_, Build_ResDicΞ150_StyΞ8_Set_ValΞ0_ConTem)
 
                         }
     },

@@ -100,7 +100,7 @@ namespace FenlaNo.UI.Material
 						d[__LinkerHints.Is_FenlaNo_UI_Chip_Available ? "MaterialOutlinedFilterChipStyle" : null] = __LinkerHints.Is_FenlaNo_UI_Chip_Available ? new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_65) : null;
 						d[__LinkerHints.Is_FenlaNo_UI_Chip_Available ? "MaterialFilledActionChipStyle" : null] = __LinkerHints.Is_FenlaNo_UI_Chip_Available ? new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_66) : null;
 						d[__LinkerHints.Is_FenlaNo_UI_Chip_Available ? "MaterialOutlinedActionChipStyle" : null] = __LinkerHints.Is_FenlaNo_UI_Chip_Available ? new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_67) : null;
-						d["MaterialHorizontalChipGroupItemsPanel"] = new global::Microsoft.UI.Xaml.Controls.ItemsPanelTemplate(this, Build_ResDicΞ67_ItePanTem);
+						d["MaterialHorizontalChipGroupItemsPanel"] = global::Uno.UI.Helpers.MarkupHelper.CreateItemsPanelTemplate(this, Build_ResDicΞ67_ItePanTem);
 						d[__LinkerHints.Is_FenlaNo_UI_ChipGroup_Available ? "BaseMaterialChipGroupStyle" : null] = __LinkerHints.Is_FenlaNo_UI_ChipGroup_Available ? new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_69) : null;
 						d[__LinkerHints.Is_FenlaNo_UI_ChipGroup_Available ? "MaterialFilledInputChipGroupStyle" : null] = __LinkerHints.Is_FenlaNo_UI_ChipGroup_Available ? new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_70) : null;
 						d[__LinkerHints.Is_FenlaNo_UI_ChipGroup_Available ? "MaterialOutlinedInputChipGroupStyle" : null] = __LinkerHints.Is_FenlaNo_UI_ChipGroup_Available ? new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_71) : null;

@@ -250,7 +250,7 @@ namespace FenlaNo.UI.Material
                 );
                 ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters).Add(
                     new global::Microsoft.UI.Xaml.Setter()
-                    {Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ18_StyΞ4_Set_ValΞ0_ConTem)}
+                    {Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ18_StyΞ4_Set_ValΞ0_ConTem)}
                 );
                 // The Template setter above builds its ControlTemplate from __ResourceOwner_1, the
                 // only use of this method's parameter, and from

@@ -116,7 +116,7 @@ namespace FenlaNo.UI.Material
 						// as a delegate. The builder is not invoked here, so the card's visual
 						// tree is not created while the style is built.
 						Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-						Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ20_StyΞ5_Set_ValΞ0_ConTem),
+						Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ20_StyΞ5_Set_ValΞ0_ConTem),
 					}
 				);
 				// BasedOn is assigned in a handler run on the finished style. Setters added above
@@ -179,7 +179,7 @@ namespace FenlaNo.UI.Material
 						// This template is also the one outlined avatar cards render with, since
 						// their style inherits it from this style and sets none of its own.
 						Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-						Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ21_StyΞ2_Set_ValΞ0_ConTem),
+						Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ21_StyΞ2_Set_ValΞ0_ConTem),
 					}
 				);
 				// Like the elevated style, this one inherits from a shared avatar base rather than
@@ -316,7 +316,7 @@ namespace FenlaNo.UI.Material
 						// This style has a template builder of its own. Unlike the outlined avatar
 						// style, it does not reuse the filled avatar template.
 						Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-						Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ23_StyΞ3_Set_ValΞ0_ConTem),
+						Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ23_StyΞ3_Set_ValΞ0_ConTem),
 					}
 				);
 				return mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(__rootInstance, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler1(
@@ -374,7 +374,7 @@ namespace FenlaNo.UI.Material
 						// Outlined small-media cards inherit this template through BasedOn, so
 						// edits to this template also change their layout.
 						Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-						Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ24_StyΞ2_Set_ValΞ0_ConTem),
+						Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ24_StyΞ2_Set_ValΞ0_ConTem),
 					}
 				);
 				return mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(__rootInstance, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler1(

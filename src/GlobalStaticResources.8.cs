@@ -9,6 +9,7 @@
  */
 #pragma warning disable 105
 using System.Windows;
+using Uno.UI.Helpers.Xaml;
 using Microsoft.UI.Xaml.Automation;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Data;
@@ -90,7 +91,7 @@ namespace FenlaNo.UI.Material
 				// The builder method is passed as a delegate, not called, so no visual tree is
 				// created while the style is built; __ResourceOwner_1 is handed to the template
 				// unchanged.
-				setter25.Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(
+				setter25.Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(
 					__ResourceOwner_1,
 					Build_ResDicΞ26_StyΞ3_Set_ValΞ0_ConTem);
 				self24.Add(setter25);
@@ -160,7 +161,7 @@ namespace FenlaNo.UI.Material
 				setter28.Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty;
 				// Uses a different builder from the card and elevated styles, so filled content
 				// gets its own visual tree when the template is applied.
-				setter28.Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(
+				setter28.Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(
 					__ResourceOwner_1,
 					Build_ResDicΞ28_StyΞ2_Set_ValΞ0_ConTem);
 				self27.Add(setter28);
@@ -243,7 +244,7 @@ namespace FenlaNo.UI.Material
 				setter31.Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty;
 				// Build_ResDicΞ30_StyΞ3_Set_ValΞ0_ConTem differs from the filled builder, so
 				// elevated content does not share the filled template.
-				setter31.Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(
+				setter31.Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(
 					__ResourceOwner_1,
 					Build_ResDicΞ30_StyΞ3_Set_ValΞ0_ConTem);
 				self30.Add(setter31);
@@ -282,7 +283,7 @@ namespace FenlaNo.UI.Material
 				setter33.Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty;
 				// As in the other styles, the builder is stored as a delegate and only produces
 				// the button's visual tree when the template is applied.
-				setter33.Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(
+				setter33.Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(
 					__ResourceOwner_1,
 					Build_ResDicΞ32_StyΞ2_Set_ValΞ0_ConTem);
 				self32.Add(setter33);

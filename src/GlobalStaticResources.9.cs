@@ -104,7 +104,7 @@ namespace FenlaNo.UI.Material
 				style.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-					Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ51_StyΞ2_Set_ValΞ0_ConTem)
+					Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ51_StyΞ2_Set_ValΞ0_ConTem)
 				});
 				return style;
 			}
@@ -152,7 +152,7 @@ namespace FenlaNo.UI.Material
 					// Content value above is shown rather than the whole control; it keeps
 					// __ResourceOwner_1 and Build_ResDicΞ53_StyΞ1_Set_ValΞ0_DatTem as a delegate.
 					Property = global::Microsoft.UI.Xaml.Controls.ContentControl.ContentTemplateProperty,
-					Value = new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, Build_ResDicΞ53_StyΞ1_Set_ValΞ0_DatTem)
+					Value = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, Build_ResDicΞ53_StyΞ1_Set_ValΞ0_DatTem)
 				});
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)style.Setters).Add(new global::Microsoft.UI.Xaml.Setter()
 				{
@@ -219,7 +219,7 @@ namespace FenlaNo.UI.Material
 				style.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-					Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ54_StyΞ0_Set_ValΞ0_ConTem)
+					Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ54_StyΞ0_Set_ValΞ0_ConTem)
 				});
 				return style.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(__p1 =>
 				{
@@ -286,7 +286,7 @@ namespace FenlaNo.UI.Material
 				style.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-					Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ56_StyΞ0_Set_ValΞ0_ConTem)
+					Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ56_StyΞ0_Set_ValΞ0_ConTem)
 				});
 				return style;
 			}
@@ -375,7 +375,7 @@ namespace FenlaNo.UI.Material
 				style.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-					Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ57_StyΞ10_Set_ValΞ0_ConTem)
+					Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ57_StyΞ10_Set_ValΞ0_ConTem)
 				});
 				return style;
 			}

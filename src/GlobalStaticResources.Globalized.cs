@@ -10,6 +10,7 @@
  * template.
  */
 using System.Diagnostics.CodeAnalysis;
+using Uno.UI.Helpers.Xaml;
 using Uno.Extensions;
 using Uno.UI;
 using Uno.UI.Xaml;
@@ -60,7 +61,7 @@ namespace FenlaNo.UI.Material
 						new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.CornerRadiusProperty }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(__p1 => __p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialFabLargeCorderRadius", typeof(object), __ParseContext_)),
 						new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.PaddingProperty }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(__p1 => __p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialFabLargePadding", typeof(object), __ParseContext_)),
 						new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, Value = global::Microsoft.UI.Xaml.VerticalAlignment.Top },
-						new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = new Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, (__ResourceOwner_2, __rootTemplateId_) => Build_ResDicΞ25_StyΞ13_Set_ValΞ0_ConTem(__ResourceOwner_2, __rootTemplateId_)) }
+						new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, (__ResourceOwner_2, __rootTemplateId_) => Build_ResDicΞ25_StyΞ13_Set_ValΞ0_ConTem(__ResourceOwner_2, __rootTemplateId_)) }
 					}
 				};
 			}
@@ -98,7 +99,7 @@ namespace FenlaNo.UI.Material
 						new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.HorizontalContentAlignmentProperty, Value = global::Microsoft.UI.Xaml.HorizontalAlignment.Center },
 						new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(__p1 => __p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialBottomTabBarHeight", typeof(object), __ParseContext_)),
 						new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, Value = global::Microsoft.UI.Xaml.VerticalAlignment.Bottom },
-						new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = new Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, (__ResourceOwner_2, __rootTemplateId_) => Build_ResDicΞ26_StyΞ10_Set_ValΞ0_ConTem(__ResourceOwner_2, __rootTemplateId_)) }
+						new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, (__ResourceOwner_2, __rootTemplateId_) => Build_ResDicΞ26_StyΞ10_Set_ValΞ0_ConTem(__ResourceOwner_2, __rootTemplateId_)) }
 					}
 				};
 			}
@@ -115,7 +116,7 @@ namespace FenlaNo.UI.Material
 				// Constructing the DataTemplate does no layout work. The builder lambda receives
 				// the template's owner and a root template id only when content is materialized,
 				// and it may run once for every element created from this template.
-				return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, (__ResourceOwner_2, __rootTemplateId_) => Build_ResDicΞ31_DatTem(__ResourceOwner_2, __rootTemplateId_));
+				return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__ResourceOwner_2, __rootTemplateId_) => Build_ResDicΞ31_DatTem(__ResourceOwner_2, __rootTemplateId_));
 			}
 			/// <summary>
 			/// Same pattern as the previous getter, offset by one: this one wraps builder 32.
@@ -126,7 +127,7 @@ namespace FenlaNo.UI.Material
 			{
 				// The owner passed in becomes the template's owner, so resources referenced inside
 				// the built content resolve in the context of this dictionary.
-				return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, (__ResourceOwner_2, __rootTemplateId_) => Build_ResDicΞ32_DatTem(__ResourceOwner_2, __rootTemplateId_));
+				return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__ResourceOwner_2, __rootTemplateId_) => Build_ResDicΞ32_DatTem(__ResourceOwner_2, __rootTemplateId_));
 			}
 			/// <summary>
 			/// Wraps builder 33. The getter adds no setters, keys or data context of its own;
@@ -136,7 +137,7 @@ namespace FenlaNo.UI.Material
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_34(object __ResourceOwner_1)
 			{
-				return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, (__ResourceOwner_2, __rootTemplateId_) => Build_ResDicΞ33_DatTem(__ResourceOwner_2, __rootTemplateId_));
+				return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__ResourceOwner_2, __rootTemplateId_) => Build_ResDicΞ33_DatTem(__ResourceOwner_2, __rootTemplateId_));
 			}
 			/// <summary>
 			/// Wraps builder 34, following the same one-lower index rule.
@@ -145,7 +146,7 @@ namespace FenlaNo.UI.Material
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_35(object __ResourceOwner_1)
 			{
-				return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, (__ResourceOwner_2, __rootTemplateId_) => Build_ResDicΞ34_DatTem(__ResourceOwner_2, __rootTemplateId_));
+				return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__ResourceOwner_2, __rootTemplateId_) => Build_ResDicΞ34_DatTem(__ResourceOwner_2, __rootTemplateId_));
 			}
 			/// <summary>
 			/// Wraps builder 35, following the same one-lower index rule.
@@ -154,7 +155,7 @@ namespace FenlaNo.UI.Material
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_36(object __ResourceOwner_1)
 			{
-				return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, (__ResourceOwner_2, __rootTemplateId_) => Build_ResDicΞ35_DatTem(__ResourceOwner_2, __rootTemplateId_));
+				return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__ResourceOwner_2, __rootTemplateId_) => Build_ResDicΞ35_DatTem(__ResourceOwner_2, __rootTemplateId_));
 			}
 			/// <summary>
 			/// Wraps builder 36, following the same one-lower index rule.
@@ -163,7 +164,7 @@ namespace FenlaNo.UI.Material
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_37(object __ResourceOwner_1)
 			{
-				return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, (__ResourceOwner_2, __rootTemplateId_) => Build_ResDicΞ36_DatTem(__ResourceOwner_2, __rootTemplateId_));
+				return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__ResourceOwner_2, __rootTemplateId_) => Build_ResDicΞ36_DatTem(__ResourceOwner_2, __rootTemplateId_));
 			}
 			/// <summary>
 			/// Wraps builder 37, following the same one-lower index rule.
@@ -172,7 +173,7 @@ namespace FenlaNo.UI.Material
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_38(object __ResourceOwner_1)
 			{
-				return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, (__ResourceOwner_2, __rootTemplateId_) => Build_ResDicΞ37_DatTem(__ResourceOwner_2, __rootTemplateId_));
+				return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__ResourceOwner_2, __rootTemplateId_) => Build_ResDicΞ37_DatTem(__ResourceOwner_2, __rootTemplateId_));
 			}
 			/// <summary>
 			/// Wraps builder 38, the last of the eight template getters in this class.
@@ -183,7 +184,7 @@ namespace FenlaNo.UI.Material
 			{
 				// As with the other seven, calling this getter twice yields two distinct
 				// DataTemplate instances that share the same builder method.
-				return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, (__ResourceOwner_2, __rootTemplateId_) => Build_ResDicΞ38_DatTem(__ResourceOwner_2, __rootTemplateId_));
+				return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__ResourceOwner_2, __rootTemplateId_) => Build_ResDicΞ38_DatTem(__ResourceOwner_2, __rootTemplateId_));
 			}
 			/// <summary>
 			/// Returns the card style, which sets only the four content-template properties:

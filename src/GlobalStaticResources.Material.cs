@@ -66,7 +66,7 @@ namespace FenlaNo.UI.Material
 				// The template is built by the named builder method and tied to the owner object
 				// passed into this method. The builder may use the owner when it creates the
 				// chip's visual tree.
-				__style.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ57_StyΞ8_Set_ValΞ0_ConTem) });
+				__style.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ57_StyΞ8_Set_ValΞ0_ConTem) });
 				// The style is returned with its setters filled in but no BasedOn. Styles derived
 				// from it add only their own setters on top of these.
 				return __style;
@@ -122,7 +122,7 @@ namespace FenlaNo.UI.Material
 				}));
 				// This template builder differs from Get_58's, so the outlined look comes from
 				// both the border setters and a separate template.
-				__style.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ58_StyΞ10_Set_ValΞ0_ConTem) });
+				__style.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ58_StyΞ10_Set_ValΞ0_ConTem) });
 				return __style;
 			}
 
@@ -199,7 +199,7 @@ namespace FenlaNo.UI.Material
 				__style.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = Chip.CanRemoveProperty, Value = false });
 				// A template set here replaces the one from the base style. Chips using this style
 				// are drawn by this builder rather than by the base template.
-				__style.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ61_StyΞ3_Set_ValΞ0_ConTem) });
+				__style.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ61_StyΞ3_Set_ValΞ0_ConTem) });
 				// Own setters are added first and BasedOn last. Values set in this style still win
 				// over the base for any property both of them set.
 				return __style.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(__p1 =>
@@ -241,7 +241,7 @@ namespace FenlaNo.UI.Material
 				__style.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = Chip.CanRemoveProperty, Value = false });
 				// This template builder replaces the base outlined template and differs from the
 				// builders used in Get_59 and Get_62.
-				__style.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ62_StyΞ5_Set_ValΞ0_ConTem) });
+				__style.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ62_StyΞ5_Set_ValΞ0_ConTem) });
 				return __style.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(__p1 =>
 				{
 					__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"BaseMaterialOutlinedChipStyle", typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_);
@@ -265,7 +265,7 @@ namespace FenlaNo.UI.Material
 				__style.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = Chip.CanRemoveProperty, Value = false });
 				// This template builder differs from the one in Get_62, so the two non-removable
 				// filled styles can look different while sharing the same base values.
-				__style.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ63_StyΞ1_Set_ValΞ0_ConTem) });
+				__style.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ63_StyΞ1_Set_ValΞ0_ConTem) });
 				// The base is resolved by key when this style is built, in the same way as in
 				// Get_60 and Get_62.
 				return __style.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(__p1 =>

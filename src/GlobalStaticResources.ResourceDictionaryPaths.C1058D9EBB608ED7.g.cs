@@ -1,3 +1,4 @@
+using Uno.UI.Helpers.Xaml;
 namespace FenlaNo.UI.Material
 {
 	public sealed partial class GlobalStaticResources
@@ -70,7 +71,7 @@ namespace FenlaNo.UI.Material
 										, __ParseContext_);
 								}),
 						new global::Microsoft.UI.Xaml.Setter{Property = global::FenlaNo.UI.Chip.IconProperty, Value = null},
-						new global::Microsoft.UI.Xaml.Setter{Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ33_StyΞ9_Set_ValΞ0_ConTem)},
+						new global::Microsoft.UI.Xaml.Setter{Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ33_StyΞ9_Set_ValΞ0_ConTem)},
 					}
 				};
 				return __retVal;

@@ -1,4 +1,5 @@
 using System;
+using Uno.UI.Helpers.Xaml;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 
@@ -162,7 +163,7 @@ namespace FenlaNo.UI.Material
 						mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply((new global::Microsoft.UI.Xaml.Setter()
 						{
 							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
-						}).ApplyThemeResourceUpdateValues("MaterialBottomTabBarBackground", __ParseContext_, isThemeResourceExtension: true, isHotReloadSupported: false), (__p1)=>{
+						}).ApplyThemeResourceUpdateValues("MaterialBottomTabBarBackground", __ParseContext_, true, false), (__p1)=>{
 							__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"MaterialBottomTabBarBackground", typeof(object), (object)__ParseContext_);
 						}
 						),
@@ -179,7 +180,7 @@ namespace FenlaNo.UI.Material
 						new global::Microsoft.UI.Xaml.Setter()
 						{
 							Property = global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsPanelProperty,
-							Value = new global::Microsoft.UI.Xaml.Controls.ItemsPanelTemplate(__ResourceOwner_1,Build_ResDicΞ24_StyΞ3_Set_ValΞ0_ItePanTem)
+							Value = global::Uno.UI.Helpers.MarkupHelper.CreateItemsPanelTemplate(__ResourceOwner_1,Build_ResDicΞ24_StyΞ3_Set_ValΞ0_ItePanTem)
 						},
 						mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new global::Microsoft.UI.Xaml.Setter()
 						{
@@ -196,7 +197,7 @@ namespace FenlaNo.UI.Material
 						new global::Microsoft.UI.Xaml.Setter()
 						{
 							Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-							Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1,Build_ResDicΞ24_StyΞ6_Set_ValΞ0_ConTem)
+							Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1,Build_ResDicΞ24_StyΞ6_Set_ValΞ0_ConTem)
 						}
 					}
 				}
@@ -214,21 +215,21 @@ namespace FenlaNo.UI.Material
 						mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply((new global::Microsoft.UI.Xaml.Setter()
 						{
 							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
-						}).ApplyThemeResourceUpdateValues("MaterialSecondaryBrush", __ParseContext_, isThemeResourceExtension: true, isHotReloadSupported: false), (__p1)=>{
+						}).ApplyThemeResourceUpdateValues("MaterialSecondaryBrush", __ParseContext_, true, false), (__p1)=>{
 							__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"MaterialSecondaryBrush", typeof(object), (object)__ParseContext_);
 						}
 						),
 						mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply((new global::Microsoft.UI.Xaml.Setter()
 						{
 							Property = global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty
-						}).ApplyThemeResourceUpdateValues("MaterialOnSecondaryBrush", __ParseContext_, isThemeResourceExtension: true, isHotReloadSupported: false), (__p1)=>{
+						}).ApplyThemeResourceUpdateValues("MaterialOnSecondaryBrush", __ParseContext_, true, false), (__p1)=>{
 							__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"MaterialOnSecondaryBrush", typeof(object), (object)__ParseContext_);
 						}
 						),
 						mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply((new global::Microsoft.UI.Xaml.Setter()
 						{
 							Property = global::Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty
-						}).ApplyThemeResourceUpdateValues("MaterialBottomTabBarItemBorderBrush", __ParseContext_, isThemeResourceExtension: true, isHotReloadSupported: false), (__p1)=>{
+						}).ApplyThemeResourceUpdateValues("MaterialBottomTabBarItemBorderBrush", __ParseContext_, true, false), (__p1)=>{
 							__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"MaterialBottomTabBarItemBorderBrush", typeof(object), (object)__ParseContext_);
 						}
 						),
@@ -293,7 +294,7 @@ namespace FenlaNo.UI.Material
 						new global::Microsoft.UI.Xaml.Setter()
 						{
 							Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-							Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1,Build_ResDicΞ25_StyΞ13_Set_ValΞ0_ConTem)
+							Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1,Build_ResDicΞ25_StyΞ13_Set_ValΞ0_ConTem)
 						}
 					}
 				}

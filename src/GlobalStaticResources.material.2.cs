@@ -66,7 +66,7 @@ new global::Microsoft.UI.Xaml.Setter()
 // The setter starts without a Value. ApplyThemeResourceUpdateValues ties it to the key
 // ChipBorderBrush, and the handler just below then fills Value by looking up the same key.
 Property = global::Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty,
-},"ChipBorderBrush", __ParseContext_, isValueFinal: true, forceToClear: false),
+},"ChipBorderBrush", __ParseContext_, true, false),
 new global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
 // Asking for typeof(object) puts no type limit on the lookup, so BorderBrush itself must accept
 // whatever the ChipBorderBrush resource holds when the style is applied.
@@ -81,7 +81,7 @@ new global::Microsoft.UI.Xaml.Setter()
 // Value is resolved. Both steps spell ChipBorderThickness, so a rename must change both strings
 // together.
 Property = global::Microsoft.UI.Xaml.Controls.Control.BorderThicknessProperty,
-},"ChipBorderThickness", __ParseContext_, isValueFinal: true, forceToClear: false),
+},"ChipBorderThickness", __ParseContext_, true, false),
 new global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
 __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ChipBorderThickness",typeof(object), __ParseContext_);
 }
@@ -127,7 +127,7 @@ new global::Microsoft.UI.Xaml.Setter()
 // This thickness key differs from the one used in Get_40, so elevated chips can have their own
 // border width without touching ordinary chips.
 Property = global::Microsoft.UI.Xaml.Controls.Control.BorderThicknessProperty,
-},"ChipElevationBorderThickness", __ParseContext_, isValueFinal: true, forceToClear: false),
+},"ChipElevationBorderThickness", __ParseContext_, true, false),
 new global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
 __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ChipElevationBorderThickness",typeof(object), __ParseContext_);
 }
@@ -139,7 +139,7 @@ new global::Microsoft.UI.Xaml.Setter()
 // Elevation is a Chip property, so this setter works only because TargetType is Chip. Its value is
 // whatever the ChipElevation resource holds.
 Property = Chip.ElevationProperty,
-},"ChipElevation", __ParseContext_, isValueFinal: true, forceToClear: false),
+},"ChipElevation", __ParseContext_, true, false),
 new global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
 __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ChipElevation",typeof(object), __ParseContext_);
 }
@@ -152,7 +152,7 @@ new global::Microsoft.UI.Xaml.Setter()
 // a setter in the derived style, it overrides a Background from MaterialChipStyle if that style
 // sets one.
 Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
-},"ElevatedChipBackground", __ParseContext_, isValueFinal: true, forceToClear: false),
+},"ElevatedChipBackground", __ParseContext_, true, false),
 new global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
 __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ElevatedChipBackground",typeof(object), __ParseContext_);
 }

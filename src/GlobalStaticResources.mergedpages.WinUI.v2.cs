@@ -1,3 +1,4 @@
+using Uno.UI.Helpers.Xaml;
 /*
  * Builds the Material card styles on demand: each private Get_ method creates a new Style for
  * Card, fills its setters, links it to a parent style and returns it as object to the dictionary
@@ -46,7 +47,7 @@ namespace FenlaNo.UI.Material
 				// The template is not built here. The ControlTemplate keeps the resource owner and
 				// the builder method, and the builder creates the visual tree each time the
 				// template is applied to a card.
-				d.Setters.Add(new global::Microsoft.UI.Xaml.Setter{ Property = Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ20_StyΞ5_Set_ValΞ0_ConTem) });
+				d.Setters.Add(new global::Microsoft.UI.Xaml.Setter{ Property = Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ20_StyΞ5_Set_ValΞ0_ConTem) });
 
 				// BasedOn is assigned after all setters are in place. In WinUI a setter in this
 				// style wins over a setter for the same property in MaterialBaseCardStyle, so only
@@ -73,7 +74,7 @@ namespace FenlaNo.UI.Material
 				d.Setters.Add(global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter{ Property = Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty }, "AvatarFilledCardBorderBrush", __ParseContext_, true, false), __p1 => { __p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AvatarFilledCardBorderBrush", typeof(object), __ParseContext_); }));
 				// This template comes from its own builder, so avatar cards can use a different
 				// visual tree from the elevated card while sharing the Card target type.
-				d.Setters.Add(new global::Microsoft.UI.Xaml.Setter{ Property = Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ21_StyΞ2_Set_ValΞ0_ConTem) });
+				d.Setters.Add(new global::Microsoft.UI.Xaml.Setter{ Property = Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ21_StyΞ2_Set_ValΞ0_ConTem) });
 
 				// The parent is MaterialAvatarBaseCardStyle, not MaterialBaseCardStyle, so
 				// padding, alignment and elevation for this card come from that avatar base.
@@ -125,7 +126,7 @@ namespace FenlaNo.UI.Material
 				d.Setters.Add(global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Setter{ Property = global::FenlaNo.UI.Material.Card.ElevationProperty }, __p1 => { __p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CardElevation", typeof(object), __ParseContext_); }));
 				// The template is set here rather than inherited, so this style's look does not
 				// depend on the parent's template.
-				d.Setters.Add(new global::Microsoft.UI.Xaml.Setter{ Property = Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ23_StyΞ3_Set_ValΞ0_ConTem) });
+				d.Setters.Add(new global::Microsoft.UI.Xaml.Setter{ Property = Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ23_StyΞ3_Set_ValΞ0_ConTem) });
 
 				// Because the parent is MaterialAvatarBaseCardStyle and not the filled style, the
 				// filled avatar brushes never leak into this style.
@@ -150,7 +151,7 @@ namespace FenlaNo.UI.Material
 				d.Setters.Add(global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter{ Property = Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty }, "SmallMediaFilledCardBorderBrush", __ParseContext_, true, false), __p1 => { __p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SmallMediaFilledCardBorderBrush", typeof(object), __ParseContext_); }));
 				// The outlined small-media style sets no template and so depends on the one its
 				// parent chain provides.
-				d.Setters.Add(new global::Microsoft.UI.Xaml.Setter{ Property = Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ24_StyΞ2_Set_ValΞ0_ConTem) });
+				d.Setters.Add(new global::Microsoft.UI.Xaml.Setter{ Property = Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ24_StyΞ2_Set_ValΞ0_ConTem) });
 
 				// Any padding, alignment or elevation for this card comes from
 				// MaterialSmallMediaBaseCardStyle, since none is set here.

@@ -85,7 +85,7 @@ namespace FenlaNo.UI.Material
 							// The template receives the same resource owner that was passed to
 							// this getter, together with the builder method passed as a delegate.
 							Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-							Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ61_StyΞ3_Set_ValΞ0_ConTem),
+							Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ61_StyΞ3_Set_ValΞ0_ConTem),
 						},
 					},
 				}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply((__p1) =>
@@ -158,7 +158,7 @@ namespace FenlaNo.UI.Material
 							// styles can give chips different visual trees as well as different
 							// setter values.
 							Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-							Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ62_StyΞ5_Set_ValΞ0_ConTem),
+							Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ62_StyΞ5_Set_ValΞ0_ConTem),
 						},
 					},
 				}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply((__p1) =>
@@ -195,7 +195,7 @@ namespace FenlaNo.UI.Material
 						new global::Microsoft.UI.Xaml.Setter
 						{
 							Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-							Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ63_StyΞ1_Set_ValΞ0_ConTem),
+							Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ63_StyΞ1_Set_ValΞ0_ConTem),
 						},
 					},
 				}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply((__p1) =>
@@ -230,7 +230,7 @@ namespace FenlaNo.UI.Material
 						new global::Microsoft.UI.Xaml.Setter
 						{
 							Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-							Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ64_StyΞ1_Set_ValΞ0_ConTem),
+							Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ64_StyΞ1_Set_ValΞ0_ConTem),
 						},
 					},
 				}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply((__p1) =>
@@ -259,7 +259,7 @@ namespace FenlaNo.UI.Material
 						new global::Microsoft.UI.Xaml.Setter
 						{
 							Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-							Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ65_StyΞ0_Set_ValΞ0_ConTem),
+							Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ65_StyΞ0_Set_ValΞ0_ConTem),
 						},
 					},
 				}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply((__p1) =>
@@ -289,7 +289,7 @@ namespace FenlaNo.UI.Material
 						new global::Microsoft.UI.Xaml.Setter
 						{
 							Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-							Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ66_StyΞ0_Set_ValΞ0_ConTem),
+							Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ66_StyΞ0_Set_ValΞ0_ConTem),
 						},
 					},
 				}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply((__p1) =>

@@ -81,7 +81,7 @@ namespace FenlaNo.UI.Material
 
 				}, new global::Microsoft.UI.Xaml.Setter(){
 				Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty
-				,Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ67_StyΞ15_Set_ValΞ0_ConTem)
+				,Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ67_StyΞ15_Set_ValΞ0_ConTem)
 
 				}}
 				
@@ -114,13 +114,13 @@ namespace FenlaNo.UI.Material
 			#pragma warning disable 114
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_71(object __ResourceOwner_1) =>new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ70_ConTem);
+			private object Get_71(object __ResourceOwner_1) =>global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ70_ConTem);
 			#pragma warning restore 114
 
 			#pragma warning disable 114
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_72(object __ResourceOwner_1) =>new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ71_ConTem);
+			private object Get_72(object __ResourceOwner_1) =>global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ71_ConTem);
 			#pragma warning restore 114
 
 			#pragma warning disable 114
@@ -138,7 +138,7 @@ namespace FenlaNo.UI.Material
 
 				}, new global::Microsoft.UI.Xaml.Setter(){
 				Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty
-				,Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem)
+				,Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem)
 
 				}}
 				
@@ -160,7 +160,7 @@ namespace FenlaNo.UI.Material
 
 				}, new global::Microsoft.UI.Xaml.Setter(){
 				Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty
-				,Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ73_StyΞ2_Set_ValΞ0_ConTem)
+				,Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ73_StyΞ2_Set_ValΞ0_ConTem)
 
 				}}
 				

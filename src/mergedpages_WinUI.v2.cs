@@ -1,3 +1,4 @@
+using Uno.UI.Helpers.Xaml;
 /*
  * Builds style resources for navigation bars on request. Each Get_ method creates a new Style for
  * NavigationBar, AppBarButton, NavigationBarPresenter or CommandBar, adds its setters and returns
@@ -261,7 +262,7 @@ namespace FenlaNo.UI.Material
 				// The ControlTemplate is given __ResourceOwner_1 and the builder
 				// Build_ResDicΞ62_StyΞ0_Set_ValΞ0_ConTem, which the template calls to create the
 				// presenter's content.
-				__Setter_1.Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ62_StyΞ0_Set_ValΞ0_ConTem);
+				__Setter_1.Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ62_StyΞ0_Set_ValΞ0_ConTem);
 				__setters_1.Add(__Setter_1);
 
 				return __o_1;
@@ -369,7 +370,7 @@ namespace FenlaNo.UI.Material
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty 
 				};
-				__Setter_1.Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ63_StyΞ10_Set_ValΞ0_ConTem);
+				__Setter_1.Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ63_StyΞ10_Set_ValΞ0_ConTem);
 				__setters_1.Add(__Setter_1);
 
 				return __o_1;

@@ -8,6 +8,7 @@
  * the Card style is based on another style, and that base is attached last.
  */
 using System.Diagnostics.CodeAnalysis;
+using Uno.UI.Helpers.Xaml;
 using System.Runtime.CompilerServices;
 using Microsoft.UI.Xaml;
 using FenlaNo.UI;
@@ -160,7 +161,7 @@ namespace FenlaNo.UI.Material
                     // Build_ResDicΞ45_StyΞ13_Set_ValΞ0_ConTem as a delegate. That method is not
                     // called here, so building the style creates no visual elements.
                     Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-                    Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, this.Build_ResDicΞ45_StyΞ13_Set_ValΞ0_ConTem)
+                    Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, this.Build_ResDicΞ45_StyΞ13_Set_ValΞ0_ConTem)
                 });
                 // BasedOn is set last through the Style overload of XamlApply, which runs the
                 // lambda on R____28_0 and returns that same instance. Setters in this style win
@@ -286,7 +287,7 @@ namespace FenlaNo.UI.Material
                     // Uses its own builder, Build_ResDicΞ46_StyΞ11_Set_ValΞ0_ConTem, passed as a
                     // delegate together with __ResourceOwner_1, and it is not invoked here.
                     Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-                    Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, this.Build_ResDicΞ46_StyΞ11_Set_ValΞ0_ConTem)
+                    Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, this.Build_ResDicΞ46_StyΞ11_Set_ValΞ0_ConTem)
                 });
                 // Returned as built, with no BasedOn link, unlike the Card style.
                 return R____29_0;
@@ -382,7 +383,7 @@ namespace FenlaNo.UI.Material
                     // distinct from Get_47's, so the two CardContentControl styles render through
                     // different templates.
                     Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-                    Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, this.Build_ResDicΞ47_StyΞ10_Set_ValΞ0_ConTem)
+                    Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, this.Build_ResDicΞ47_StyΞ10_Set_ValΞ0_ConTem)
                 });
                 return R____30_0;
             }
@@ -405,7 +406,7 @@ namespace FenlaNo.UI.Material
                     // As in the other styles, the builder is passed as a delegate with
                     // __ResourceOwner_1 and is not run while the style is built.
                     Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-                    Value = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, this.Build_ResDicΞ56_StyΞ0_Set_ValΞ0_ConTem)
+                    Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, this.Build_ResDicΞ56_StyΞ0_Set_ValΞ0_ConTem)
                 });
                 return R____31_0;
             }

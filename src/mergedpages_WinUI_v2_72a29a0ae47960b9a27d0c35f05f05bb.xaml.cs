@@ -5,6 +5,7 @@
 #pragma warning disable
 
 using global::System;
+using Uno.UI.Helpers.Xaml;
 using global::System.Linq;
 using global::System.Runtime.CompilerServices;
 using global::System.Reflection;
@@ -14,7 +15,6 @@ using global::Uno.UI.Xaml;
 using global::Uno.UI.Xaml.Controls;
 using global::Uno.UI.Xaml.Input;
 using global::Uno.UI.Xaml.Media;
-using global::Uno.UI.Xaml.Documents;
 using global::Microsoft.UI.Xaml;
 using global::Microsoft.UI.Xaml.Controls;
 using global::Microsoft.UI.Xaml.Controls.Primitives;
@@ -117,7 +117,7 @@ namespace FenlaNo.UI.Material
 				// __ResourceOwner_1. The visual tree is therefore created by
 				// Build_ResDicΞ33_StyΞ9_Set_ValΞ0_ConTem each time the template is applied to a
 				// chip, not once here.
-				__rdInstance0.Setters.Add((global::Microsoft.UI.Xaml.SetterBase)(new global::Microsoft.UI.Xaml.Setter() {Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = (new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ33_StyΞ9_Set_ValΞ0_ConTem) )}));
+				__rdInstance0.Setters.Add((global::Microsoft.UI.Xaml.SetterBase)(new global::Microsoft.UI.Xaml.Setter() {Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = (global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ33_StyΞ9_Set_ValΞ0_ConTem) )}));
 				// The cast does not change the Style built above; the method's return type is
 				// object so that all Get_N members can share one signature.
 				return (global::Microsoft.UI.Xaml.Style)__rdInstance0;

@@ -19,7 +19,7 @@ namespace FenlaNo.UI.Material.__Resources {
 			private object __ResourceOwner_1;
 			private Microsoft.UI.Xaml.UIElement __rootInstance;
 
-			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ44_StyΞ14_Set_ValΞ0_ConTem __that = this;
@@ -83,8 +83,8 @@ namespace FenlaNo.UI.Material.__Resources {
 						instance_1, 
 						(global::Microsoft.UI.Xaml.Controls.Border __nsp) =>
 						{
-							global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan((global::Microsoft.UI.Xaml.UIElement)(__nsp), 3);
-							global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan((global::Microsoft.UI.Xaml.UIElement)(__nsp), 3);
+							global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan((global::Microsoft.UI.Xaml.FrameworkElement)(__nsp), 3);
+							global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan((global::Microsoft.UI.Xaml.FrameworkElement)(__nsp), 3);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Microsoft.UI.Xaml.DependencyObject)(__nsp), global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "MaterialOnSurfaceHoverBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
 							global::Microsoft.UI.Xaml.FrameworkElement instance6 = __nsp;
 							global::Uno.UI.FrameworkElementHelper.SetBaseUri(instance6, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
@@ -110,8 +110,8 @@ namespace FenlaNo.UI.Material.__Resources {
 						instance_2, 
 						(global::Microsoft.UI.Xaml.Controls.Border __nsp) =>
 						{
-							global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan((global::Microsoft.UI.Xaml.UIElement)(__nsp), 3);
-							global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan((global::Microsoft.UI.Xaml.UIElement)(__nsp), 3);
+							global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan((global::Microsoft.UI.Xaml.FrameworkElement)(__nsp), 3);
+							global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan((global::Microsoft.UI.Xaml.FrameworkElement)(__nsp), 3);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Microsoft.UI.Xaml.DependencyObject)(__nsp), global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "MaterialOnSurfaceFocusStateLayerBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
 							global::Microsoft.UI.Xaml.FrameworkElement instance9 = __nsp;
 							global::Uno.UI.FrameworkElementHelper.SetBaseUri(instance9, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
@@ -191,7 +191,7 @@ namespace FenlaNo.UI.Material.__Resources {
 						instance_3, 
 						(global::Microsoft.UI.Xaml.Controls.StackPanel __nsp) =>
 						{
-							global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(__nsp), 1);
+							global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(__nsp), 1);
 							global::Microsoft.UI.Xaml.FrameworkElement instance20 = __nsp;
 							global::Uno.UI.FrameworkElementHelper.SetBaseUri(instance20, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 							((global::Microsoft.UI.Xaml.FrameworkElement)(instance20)).CreationComplete();
@@ -208,8 +208,8 @@ namespace FenlaNo.UI.Material.__Resources {
 						instance_11, 
 						(global::Uno.Material.Ripple __nsp) =>
 						{
-							global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan((global::Microsoft.UI.Xaml.UIElement)(__nsp), 3);
-							global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan((global::Microsoft.UI.Xaml.UIElement)(__nsp), 3);
+							global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan((global::Microsoft.UI.Xaml.FrameworkElement)(__nsp), 3);
+							global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan((global::Microsoft.UI.Xaml.FrameworkElement)(__nsp), 3);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Microsoft.UI.Xaml.DependencyObject)(__nsp), global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "MaterialOnSurfaceHoverBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Microsoft.UI.Xaml.DependencyObject)(__nsp), global::Microsoft.UI.Xaml.UIElement.OpacityProperty, "MaterialRippleOpacity", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
 							global::Microsoft.UI.Xaml.FrameworkElement instance25 = __nsp;
@@ -233,9 +233,9 @@ namespace FenlaNo.UI.Material.__Resources {
 						instance_12, 
 						(global::Microsoft.UI.Xaml.Controls.ContentPresenter __nsp) =>
 						{
-							global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(__nsp), 1);
-							global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(__nsp), 0);
-							global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan((global::Microsoft.UI.Xaml.UIElement)(__nsp), 3);
+							global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(__nsp), 1);
+							global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(__nsp), 0);
+							global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan((global::Microsoft.UI.Xaml.FrameworkElement)(__nsp), 3);
 							global::Microsoft.UI.Xaml.FrameworkElement instance28 = __nsp;
 							global::Uno.UI.FrameworkElementHelper.SetBaseUri(instance28, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 							((global::Microsoft.UI.Xaml.FrameworkElement)(instance28)).CreationComplete();
@@ -257,8 +257,8 @@ namespace FenlaNo.UI.Material.__Resources {
 						instance_13, 
 						(global::Microsoft.UI.Xaml.Controls.ContentPresenter __nsp) =>
 						{
-							global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(__nsp), 2);
-							global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan((global::Microsoft.UI.Xaml.UIElement)(__nsp), 3);
+							global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(__nsp), 2);
+							global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan((global::Microsoft.UI.Xaml.FrameworkElement)(__nsp), 3);
 							global::Microsoft.UI.Xaml.FrameworkElement instance35 = __nsp;
 							global::Uno.UI.FrameworkElementHelper.SetBaseUri(instance35, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 							((global::Microsoft.UI.Xaml.FrameworkElement)(instance35)).CreationComplete();
@@ -642,19 +642,19 @@ namespace FenlaNo.UI.Material.__Resources {
 
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _UnfocusedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(useWeakReference: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(useWeakReference: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(useWeakReference: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(useWeakReference: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(useWeakReference: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(useWeakReference: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(useWeakReference: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 			#endregion
 		}
 	}

@@ -14,12 +14,12 @@ namespace FenlaNo.UI.Material.__Resources
 			private object __ResourceOwner_1;
 			private global::Microsoft.UI.Xaml.UIElement __rootInstance;
 		
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				var __ResDic = this;
-				var __rootInstance_ElevatedRoot_0 = new global::Uno.UI.Toolkit.ElevatedView() {
+				var __rootInstance_ElevatedRoot_0 = new global::Uno.UI.Xaml.Controls.ElevatedView() {
 					IsParsing = true,
 					Name = @"ElevatedRoot"
 				};
@@ -147,12 +147,12 @@ namespace FenlaNo.UI.Material.__Resources
 			private global::Microsoft.UI.Xaml.Controls.Border _component_1 { get => _component_1_Holder.Instance; set => _component_1_Holder.Instance = value; }
 			private global::Uno.Material.Ripple _component_2 { get => _component_2_Holder.Instance; set => _component_2_Holder.Instance = value; }
 			private global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_3 { get => _component_3_Holder.Instance; set => _component_3_Holder.Instance = value; }
-			private global::Uno.UI.Toolkit.ElevatedView _component_4 { get => _component_4_Holder.Instance; set => _component_4_Holder.Instance = value; }
+			private global::Uno.UI.Xaml.Controls.ElevatedView _component_4 { get => _component_4_Holder.Instance; set => _component_4_Holder.Instance = value; }
 			private global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_5 { get => _component_5_Holder.Instance; set => _component_5_Holder.Instance = value; }
 			private global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_6 { get => _component_6_Holder.Instance; set => _component_6_Holder.Instance = value; }
 			private global::Microsoft.UI.Xaml.VisualStateGroup CommonStates { get => _CommonStatesSubject.ElementInstance; set => _CommonStatesSubject.ElementInstance = value; }
 			private global::Microsoft.UI.Xaml.VisualState Disabled { get => _DisabledSubject.ElementInstance; set => _DisabledSubject.ElementInstance = value; }
-			private global::Uno.UI.Toolkit.ElevatedView ElevatedRoot { get => _ElevatedRootSubject.ElementInstance; set => _ElevatedRootSubject.ElementInstance = value; }
+			private global::Uno.UI.Xaml.Controls.ElevatedView ElevatedRoot { get => _ElevatedRootSubject.ElementInstance; set => _ElevatedRootSubject.ElementInstance = value; }
 			private global::Microsoft.UI.Xaml.VisualStateGroup FocusStates { get => _FocusStatesSubject.ElementInstance; set => _FocusStatesSubject.ElementInstance = value; }
 			private global::Microsoft.UI.Xaml.VisualState Focused { get => _FocusedSubject.ElementInstance; set => _FocusedSubject.ElementInstance = value; }
 			private global::Microsoft.UI.Xaml.Controls.Border FocusedOverlay { get => _FocusedOverlaySubject.ElementInstance; set => _FocusedOverlaySubject.ElementInstance = value; }
@@ -184,13 +184,13 @@ namespace FenlaNo.UI.Material.__Resources
 			}
 		
 			private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfLoading: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfLoading: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfLoading: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfLoading: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfLoading: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfLoading: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfLoading: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 			#pragma warning restore 105
 			#pragma warning restore 169
 			#pragma warning restore 618

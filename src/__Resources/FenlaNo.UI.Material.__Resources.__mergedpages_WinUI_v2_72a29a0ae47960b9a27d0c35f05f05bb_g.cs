@@ -200,7 +200,7 @@ global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(s, new global:
 
 			private object __ResourceOwner_1;
 			private global::Microsoft.UI.Xaml.UIElement __rootInstance;
-			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __resourceLocalScope_0 = new zr();
 				__resourceLocalScope_0.jed = this;

@@ -81,14 +81,14 @@ namespace FenlaNo.UI.Material.__Resources
             private const string __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983 = "ms-appx:///FenlaNo.WinUI.Material/Generated/mergedpages.WinUI.v1.xaml";
             private object __ResourceOwner_1;
             private global::Microsoft.UI.Xaml.UIElement __rootInstance;
-            public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+            public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
             {
                 var d = new ph();
                 d.gbt = this;
                 d.__that = this;
                 this.__ResourceOwner_1 = __ResourceOwner_1;
                 var @as = this;
-                var @by = new global::Uno.UI.Toolkit.ElevatedView()
+                var @by = new global::Uno.UI.Xaml.Controls.ElevatedView()
                 {
                     IsParsing = true,
                     Name = "ElevatedRoot"
@@ -182,7 +182,7 @@ namespace FenlaNo.UI.Material.__Resources
                 }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.gco);
                 jxg.Add(jxh);
                 /* _rootInstance.ElevatedContent */
-                ((global::Uno.UI.Toolkit.ElevatedView)@do).ElevatedContent = @if.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.gcp);
+                ((global::Uno.UI.Xaml.Controls.ElevatedView)@do).ElevatedContent = @if.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.gcp);
                 var /* Visual Tree Root */ foo = /* _rootInstance */ @by.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.gcq);
                 @as.__rootInstance = foo;
                 if (foo is global::Microsoft.UI.Xaml.FrameworkElement fe)
@@ -221,9 +221,9 @@ namespace FenlaNo.UI.Material.__Resources
                 get { return (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)_component_3_Holder.Instance; }
                 set { _component_3_Holder.Instance = value; }
             }
-            private global::Uno.UI.Toolkit.ElevatedView _component_4
+            private global::Uno.UI.Xaml.Controls.ElevatedView _component_4
             {
-                get { return (global::Uno.UI.Toolkit.ElevatedView)_component_4_Holder.Instance; }
+                get { return (global::Uno.UI.Xaml.Controls.ElevatedView)_component_4_Holder.Instance; }
                 set { _component_4_Holder.Instance = value; }
             }
             private global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_5
@@ -251,9 +251,9 @@ namespace FenlaNo.UI.Material.__Resources
                 get { return (global::Microsoft.UI.Xaml.VisualState)_DisabledSubject.ElementInstance; }
                 set { _DisabledSubject.ElementInstance = value; }
             }
-            private global::Uno.UI.Toolkit.ElevatedView ElevatedRoot
+            private global::Uno.UI.Xaml.Controls.ElevatedView ElevatedRoot
             {
-                get { return (global::Uno.UI.Toolkit.ElevatedView)_ElevatedRootSubject.ElementInstance; }
+                get { return (global::Uno.UI.Xaml.Controls.ElevatedView)_ElevatedRootSubject.ElementInstance; }
                 set { _ElevatedRootSubject.ElementInstance = value; }
             }
             private global::Microsoft.UI.Xaml.VisualStateGroup FocusStates

@@ -11,7 +11,7 @@ namespace FenlaNo.UI.Material.__Resources
 		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 		public partial class __ResDicΞ41_StyΞ11_Set_ValΞ0_ConTem
 		{
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var scope = new BuildScope();
 				scope.owner = this;
@@ -20,7 +20,7 @@ namespace FenlaNo.UI.Material.__Resources
 				var self = this;
 
 				var instance_ElevatedRootInternal = 
-					new global::Uno.UI.Toolkit.ElevatedView()
+					new global::Uno.UI.Xaml.Controls.ElevatedView()
 					{IsParsing = true, Name="ElevatedRoot"};
 
 				var instance_GridRootInternal = 
@@ -208,11 +208,11 @@ namespace FenlaNo.UI.Material.__Resources
 					_component_3_Holder.Instance = value;
 				}
 			}
-			private global::Uno.UI.Toolkit.ElevatedView _component_4
+			private global::Uno.UI.Xaml.Controls.ElevatedView _component_4
 			{
 				get
 				{
-					return (global::Uno.UI.Toolkit.ElevatedView )_component_4_Holder.Instance;
+					return (global::Uno.UI.Xaml.Controls.ElevatedView )_component_4_Holder.Instance;
 				}
 
 				set
@@ -266,11 +266,11 @@ namespace FenlaNo.UI.Material.__Resources
 					_DisabledSubject.ElementInstance = value;
 				}
 			}
-			private global::Uno.UI.Toolkit.ElevatedView ElevatedRoot
+			private global::Uno.UI.Xaml.Controls.ElevatedView ElevatedRoot
 			{
 				get
 				{
-					return (global::Uno.UI.Toolkit.ElevatedView)_ElevatedRootSubject.ElementInstance;
+					return (global::Uno.UI.Xaml.Controls.ElevatedView)_ElevatedRootSubject.ElementInstance;
 				}
 				set
 				{

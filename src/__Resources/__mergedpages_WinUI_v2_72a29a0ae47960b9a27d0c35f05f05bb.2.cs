@@ -78,24 +78,24 @@ namespace FenlaNo.UI.Material.__Resources
 			private const string __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb = "ms-appx:///FenlaNo.WinUI.Material/Generated/mergedpages.WinUI.v2.xaml";
 			private object __ResourceOwner_1;
 			private global::Microsoft.UI.Xaml.UIElement __rootInstance;
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				global::FenlaNo.UI.Material.__Resources.__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ20_StyΞ5_Set_ValΞ0_ConTem.vq scope = new global::FenlaNo.UI.Material.__Resources.__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ20_StyΞ5_Set_ValΞ0_ConTem.vq();
 				scope.huw = this;
 				scope.__that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				global::FenlaNo.UI.Material.__Resources.__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ20_StyΞ5_Set_ValΞ0_ConTem owner = this;
-				global::Uno.UI.Toolkit.ElevatedView elevatedRoot = new global::Uno.UI.Toolkit.ElevatedView();
+				global::Uno.UI.Xaml.Controls.ElevatedView elevatedRoot = new global::Uno.UI.Xaml.Controls.ElevatedView();
 				elevatedRoot.IsParsing = true;
 				elevatedRoot.Name = "ElevatedRoot";
-				global::Uno.UI.Toolkit.ElevatedView elevatedView = elevatedRoot;
+				global::Uno.UI.Xaml.Controls.ElevatedView elevatedView = elevatedRoot;
 				global::Microsoft.UI.Xaml.Controls.Grid gridRoot = new global::Microsoft.UI.Xaml.Controls.Grid();
 				gridRoot.IsParsing = true;
 				gridRoot.Name = "GridRoot";
-				gridRoot.RowDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.RowDefinition() { Height = new global::Microsoft.UI.Xaml.GridLength(value: 1.0, gridUnitType: global::Microsoft.UI.Xaml.GridUnitType.Auto) });
-				gridRoot.RowDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.RowDefinition() { Height = new global::Microsoft.UI.Xaml.GridLength(value: 1.0, gridUnitType: global::Microsoft.UI.Xaml.GridUnitType.Auto) });
-				gridRoot.RowDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.RowDefinition() { Height = new global::Microsoft.UI.Xaml.GridLength(value: 1.0, gridUnitType: global::Microsoft.UI.Xaml.GridUnitType.Auto) });
-				gridRoot.RowDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.RowDefinition() { Height = new global::Microsoft.UI.Xaml.GridLength(value: 1.0, gridUnitType: global::Microsoft.UI.Xaml.GridUnitType.Auto) });
+				gridRoot.RowDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.RowDefinition() { Height = new global::Microsoft.UI.Xaml.GridLength(1.0, global::Microsoft.UI.Xaml.GridUnitType.Auto) });
+				gridRoot.RowDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.RowDefinition() { Height = new global::Microsoft.UI.Xaml.GridLength(1.0, global::Microsoft.UI.Xaml.GridUnitType.Auto) });
+				gridRoot.RowDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.RowDefinition() { Height = new global::Microsoft.UI.Xaml.GridLength(1.0, global::Microsoft.UI.Xaml.GridUnitType.Auto) });
+				gridRoot.RowDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.RowDefinition() { Height = new global::Microsoft.UI.Xaml.GridLength(1.0, global::Microsoft.UI.Xaml.GridUnitType.Auto) });
 				global::Microsoft.UI.Xaml.Controls.UIElementCollection hoverOverlayChildren = gridRoot.Children;
 				global::Microsoft.UI.Xaml.Controls.Border hoverOverlay = new global::Microsoft.UI.Xaml.Controls.Border();
 				hoverOverlay.IsParsing = true;
@@ -162,12 +162,12 @@ namespace FenlaNo.UI.Material.__Resources
 			private global::Microsoft.UI.Xaml.Controls.Border _component_1 { get {return (global::Microsoft.UI.Xaml.Controls.Border)_component_1_Holder.Instance;} set {_component_1_Holder.Instance = value;} }
 			private global::Uno.Material.Ripple _component_2 { get {return (global::Uno.Material.Ripple)_component_2_Holder.Instance;} set {_component_2_Holder.Instance = value;} }
 			private global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_3 { get {return (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)_component_3_Holder.Instance;} set {_component_3_Holder.Instance = value;} }
-			private global::Uno.UI.Toolkit.ElevatedView _component_4 { get {return (global::Uno.UI.Toolkit.ElevatedView)_component_4_Holder.Instance;} set {_component_4_Holder.Instance = value;} }
+			private global::Uno.UI.Xaml.Controls.ElevatedView _component_4 { get {return (global::Uno.UI.Xaml.Controls.ElevatedView)_component_4_Holder.Instance;} set {_component_4_Holder.Instance = value;} }
 			private global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_5 { get {return (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)_component_5_Holder.Instance;} set {_component_5_Holder.Instance = value;} }
 			private global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_6 { get {return (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)_component_6_Holder.Instance;} set {_component_6_Holder.Instance = value;} }
 			private global::Microsoft.UI.Xaml.VisualStateGroup CommonStates { get {return (global::Microsoft.UI.Xaml.VisualStateGroup)_CommonStatesSubject.ElementInstance;} set {_CommonStatesSubject.ElementInstance = value;} }
 			private global::Microsoft.UI.Xaml.VisualState Disabled { get {return (global::Microsoft.UI.Xaml.VisualState)_DisabledSubject.ElementInstance;} set {_DisabledSubject.ElementInstance = value;} }
-			private global::Uno.UI.Toolkit.ElevatedView ElevatedRoot { get {return (global::Uno.UI.Toolkit.ElevatedView)_ElevatedRootSubject.ElementInstance;} set {_ElevatedRootSubject.ElementInstance = value;} }
+			private global::Uno.UI.Xaml.Controls.ElevatedView ElevatedRoot { get {return (global::Uno.UI.Xaml.Controls.ElevatedView)_ElevatedRootSubject.ElementInstance;} set {_ElevatedRootSubject.ElementInstance = value;} }
 			private global::Microsoft.UI.Xaml.VisualStateGroup FocusStates { get {return (global::Microsoft.UI.Xaml.VisualStateGroup)_FocusStatesSubject.ElementInstance;} set {_FocusStatesSubject.ElementInstance = value;} }
 			private global::Microsoft.UI.Xaml.VisualState Focused { get {return (global::Microsoft.UI.Xaml.VisualState)_FocusedSubject.ElementInstance;} set {_FocusedSubject.ElementInstance = value;} }
 			private global::Microsoft.UI.Xaml.Controls.Border FocusedOverlay { get {return (global::Microsoft.UI.Xaml.Controls.Border)_FocusedOverlaySubject.ElementInstance;} set {_FocusedOverlaySubject.ElementInstance = value;} }

@@ -59,7 +59,7 @@ namespace FenlaNo.UI.Material.__Resources
 
 			private Microsoft.UI.Xaml.UIElement __rootInstance;
 
-			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var ΨResDicΞ7_DatTem = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -129,7 +129,7 @@ namespace FenlaNo.UI.Material.__Resources
 
 			private Microsoft.UI.Xaml.UIElement __rootInstance;
 
-			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var ΨResDicΞ8_DatTem = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -200,7 +200,7 @@ namespace FenlaNo.UI.Material.__Resources
 
 			private Microsoft.UI.Xaml.UIElement __rootInstance;
 
-			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var ΨResDicΞ9_DatTem = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -271,7 +271,7 @@ namespace FenlaNo.UI.Material.__Resources
 
 			private Microsoft.UI.Xaml.UIElement __rootInstance;
 
-			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var ΨResDicΞ10_DatTem = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -342,7 +342,7 @@ namespace FenlaNo.UI.Material.__Resources
 
 			private Microsoft.UI.Xaml.UIElement __rootInstance;
 
-			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var ΨResDicΞ11_DatTem = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;

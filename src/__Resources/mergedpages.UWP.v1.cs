@@ -35,12 +35,12 @@ namespace FenlaNo.UI.Material.__Resources
   				set => _component_3_Holder.Instance = value;
 			}
 
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				var __ResDicΞ25_StyΞ13_Set_ValΞ0_ConTem = this;
-				__ResDicΞ25_StyΞ13_Set_ValΞ0_ConTem.__rootInstance = new global::Uno.UI.Toolkit.ElevatedView()
+				__ResDicΞ25_StyΞ13_Set_ValΞ0_ConTem.__rootInstance = new global::Uno.UI.Xaml.Controls.ElevatedView()
 				{
 					IsParsing = true,
 					Name = "ElevatedView",

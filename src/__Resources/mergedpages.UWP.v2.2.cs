@@ -81,7 +81,7 @@ namespace FenlaNo.UI.Material.__Resources
 
 			private global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_3 { get => (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)_component_3_Holder.Instance; set => _component_3_Holder.Instance = value; }
 
-			private global::Uno.UI.Toolkit.ElevatedView _component_4 { get => (global::Uno.UI.Toolkit.ElevatedView)_component_4_Holder.Instance; set => _component_4_Holder.Instance = value; }
+			private global::Uno.UI.Xaml.Controls.ElevatedView _component_4 { get => (global::Uno.UI.Xaml.Controls.ElevatedView)_component_4_Holder.Instance; set => _component_4_Holder.Instance = value; }
 
 			private global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_5 { get => (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)_component_5_Holder.Instance; set => _component_5_Holder.Instance = value; }
 
@@ -93,7 +93,7 @@ namespace FenlaNo.UI.Material.__Resources
 
 			private global::Microsoft.UI.Xaml.VisualState Disabled { get => (global::Microsoft.UI.Xaml.VisualState)_DisabledSubject.ElementInstance; set => _DisabledSubject.ElementInstance = value; }
 
-			private global::Uno.UI.Toolkit.ElevatedView ElevatedRoot { get => (global::Uno.UI.Toolkit.ElevatedView)_ElevatedRootSubject.ElementInstance; set => _ElevatedRootSubject.ElementInstance = value; }
+			private global::Uno.UI.Xaml.Controls.ElevatedView ElevatedRoot { get => (global::Uno.UI.Xaml.Controls.ElevatedView)_ElevatedRootSubject.ElementInstance; set => _ElevatedRootSubject.ElementInstance = value; }
 
 			private global::Microsoft.UI.Xaml.VisualStateGroup FocusStates { get => (global::Microsoft.UI.Xaml.VisualStateGroup)_FocusStatesSubject.ElementInstance; set => _FocusStatesSubject.ElementInstance = value; }
 
@@ -125,13 +125,13 @@ namespace FenlaNo.UI.Material.__Resources
 
 			private global::Microsoft.UI.Xaml.VisualState Unfocused { get => (global::Microsoft.UI.Xaml.VisualState)_UnfocusedSubject.ElementInstance; set => _UnfocusedSubject.ElementInstance = value; }
 
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var d = new id();
 				d.dta = this;
 				d.__that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
-				global::Uno.UI.Toolkit.ElevatedView __rootInstance_1 = new global::Uno.UI.Toolkit.ElevatedView()
+				global::Uno.UI.Xaml.Controls.ElevatedView __rootInstance_1 = new global::Uno.UI.Xaml.Controls.ElevatedView()
 				{
 					IsParsing=true, 
 					Name="ElevatedRoot"

@@ -41,7 +41,7 @@ namespace FenlaNo.UI.Material.__Resources
 			private global::Microsoft.UI.Xaml.UIElement __rootInstance = null;
 			
 			
-			public global::Microsoft.UI.Xaml.UIElement Build( object __ResourceOwner_1,  global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build( object __ResourceOwner_1,  global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __scope = new BuildScope();
 				__scope.Owner = this;

@@ -73,11 +73,11 @@ namespace FenlaNo.UI.Material.__Resources
 			private const string __baseUri_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa = @"ms-appx:///FenlaNo.WinUI.Material/Generated/mergedpages.UWP.v2.xaml";
 			object __ResourceOwner_1;
 			global::Microsoft.UI.Xaml.UIElement __rootInstance = null;
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ26_StyΞ3_Set_ValΞ0_ConTem __that = this;
-				__rootInstance = mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply<global::Uno.UI.Toolkit.ElevatedView>(new global::Uno.UI.Toolkit.ElevatedView() { IsParsing = (true), Name = (@"ElevatedRoot") }, (global::Uno.UI.Toolkit.ElevatedView ElevatedRootInstance) =>
+				__rootInstance = mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply<global::Uno.UI.Xaml.Controls.ElevatedView>(new global::Uno.UI.Xaml.Controls.ElevatedView() { IsParsing = (true), Name = (@"ElevatedRoot") }, (global::Uno.UI.Xaml.Controls.ElevatedView ElevatedRootInstance) =>
 				{
 					ElevatedRootInstance.ElevatedContent = mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply<global::Microsoft.UI.Xaml.Controls.Grid>(new global::Microsoft.UI.Xaml.Controls.Grid() { IsParsing = (true), Name = (@"GridRoot") }, (global::Microsoft.UI.Xaml.Controls.Grid GridRootInstance) =>
 					{
@@ -186,11 +186,11 @@ namespace FenlaNo.UI.Material.__Resources
 					_component_3_Holder.Instance = value;
 				}
 			}
-			global::Uno.UI.Toolkit.ElevatedView _component_4
+			global::Uno.UI.Xaml.Controls.ElevatedView _component_4
 			{
 				get
 				{
-					return (global::Uno.UI.Toolkit.ElevatedView)_component_4_Holder.Instance;
+					return (global::Uno.UI.Xaml.Controls.ElevatedView)_component_4_Holder.Instance;
 				}
 
 				set
@@ -246,11 +246,11 @@ namespace FenlaNo.UI.Material.__Resources
 					_DisabledSubject.ElementInstance = value;
 				}
 			}
-			global::Uno.UI.Toolkit.ElevatedView ElevatedRoot
+			global::Uno.UI.Xaml.Controls.ElevatedView ElevatedRoot
 			{
 				get
 				{
-					return (global::Uno.UI.Toolkit.ElevatedView)_ElevatedRootSubject.ElementInstance;
+					return (global::Uno.UI.Xaml.Controls.ElevatedView)_ElevatedRootSubject.ElementInstance;
 				}
 
 				set

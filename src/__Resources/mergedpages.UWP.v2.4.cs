@@ -19,7 +19,7 @@ namespace FenlaNo.UI.Material.__Resources
 			/// <summary>
 			/// Template method. Instantiates the component tree
 			/// </summary>
-			public global::Microsoft.UI.Xaml.UIElement Build(global::System.Object __ResourceOwner_1,global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(global::System.Object __ResourceOwner_1,global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
  				__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ57_StyΞ10_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ0_GriΞ2_IteCon_ItePanΞ0_ItePanTem d = this;
 				this.__ResourceOwner_1 = (global::System.Object)__ResourceOwner_1;
@@ -62,7 +62,7 @@ namespace FenlaNo.UI.Material.__Resources
 			/// <summary>
 			/// Template method. Instantiates the component tree
 			/// </summary>
-			public global::Microsoft.UI.Xaml.UIElement Build(global::System.Object __ResourceOwner_1,global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(global::System.Object __ResourceOwner_1,global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
  				var __that = this/* __ResDicΞ62_StyΞ0_Set_ValΞ0_ConTem */;
  				this.__ResourceOwner_1 = (global::System.Object)__ResourceOwner_1;

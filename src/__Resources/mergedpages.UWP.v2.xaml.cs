@@ -96,14 +96,14 @@ namespace FenlaNo.UI.Material.__Resources
 			private object __ResourceOwner_1;
 			private UIElement __rootInstance;
 
-			public UIElement Build(object __ResourceOwner_1, TemplateMaterializationSettings __settings)
+			public UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var handlers = new hn();
 				handlers.dpe = this;
 				handlers.__that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 
-				var elevatedRoot = new global::Uno.UI.Toolkit.ElevatedView()
+				var elevatedRoot = new global::Uno.UI.Xaml.Controls.ElevatedView()
 				{
 					IsParsing = true,
 					Name = "ElevatedRoot",
@@ -214,13 +214,13 @@ namespace FenlaNo.UI.Material.__Resources
 			private Border _component_1 { get { return (Border)_component_1_Holder.Instance; } set { _component_1_Holder.Instance = value; } }
 			private global::Uno.Material.Ripple _component_2 { get { return (global::Uno.Material.Ripple)_component_2_Holder.Instance; } set { _component_2_Holder.Instance = value; } }
 			private global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_3 { get { return (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)_component_3_Holder.Instance; } set { _component_3_Holder.Instance = value; } }
-			private global::Uno.UI.Toolkit.ElevatedView _component_4 { get { return (global::Uno.UI.Toolkit.ElevatedView)_component_4_Holder.Instance; } set { _component_4_Holder.Instance = value; } }
+			private global::Uno.UI.Xaml.Controls.ElevatedView _component_4 { get { return (global::Uno.UI.Xaml.Controls.ElevatedView)_component_4_Holder.Instance; } set { _component_4_Holder.Instance = value; } }
 			private global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_5 { get { return (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)_component_5_Holder.Instance; } set { _component_5_Holder.Instance = value; } }
 			private global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_6 { get { return (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)_component_6_Holder.Instance; } set { _component_6_Holder.Instance = value; } }
 
 			private VisualStateGroup CommonStates { get { return (VisualStateGroup)_CommonStatesSubject.ElementInstance; } set { _CommonStatesSubject.ElementInstance = value; } }
 			private VisualState Disabled { get { return (VisualState)_DisabledSubject.ElementInstance; } set { _DisabledSubject.ElementInstance = value; } }
-			private global::Uno.UI.Toolkit.ElevatedView ElevatedRoot { get { return (global::Uno.UI.Toolkit.ElevatedView)_ElevatedRootSubject.ElementInstance; } set { _ElevatedRootSubject.ElementInstance = value; } }
+			private global::Uno.UI.Xaml.Controls.ElevatedView ElevatedRoot { get { return (global::Uno.UI.Xaml.Controls.ElevatedView)_ElevatedRootSubject.ElementInstance; } set { _ElevatedRootSubject.ElementInstance = value; } }
 			private VisualStateGroup FocusStates { get { return (VisualStateGroup)_FocusStatesSubject.ElementInstance; } set { _FocusStatesSubject.ElementInstance = value; } }
 			private VisualState Focused { get { return (VisualState)_FocusedSubject.ElementInstance; } set { _FocusedSubject.ElementInstance = value; } }
 			private Border FocusedOverlay { get { return (Border)_FocusedOverlaySubject.ElementInstance; } set { _FocusedOverlaySubject.ElementInstance = value; } }
@@ -253,13 +253,13 @@ namespace FenlaNo.UI.Material.__Resources
 
 			private NameScope __nameScope = new NameScope();
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeakReferenceRequired: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeakReferenceRequired: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeakReferenceRequired: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeakReferenceRequired: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeakReferenceRequired: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeakReferenceRequired: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeakReferenceRequired: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _DisabledSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();

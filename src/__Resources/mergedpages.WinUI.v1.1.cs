@@ -18,7 +18,7 @@ namespace FenlaNo.UI.Material.__Resources
 			private global::Microsoft.UI.Xaml.UIElement __rootInstance;
 			public global::Microsoft.UI.Xaml.UIElement Build(
 			object __ResourceOwner_1,
-			global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var _ = new px
 				{
@@ -27,7 +27,7 @@ namespace FenlaNo.UI.Material.__Resources
 				};
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				var __that = this;
-				__that.__rootInstance = new global::Uno.UI.Toolkit.ElevatedView
+				__that.__rootInstance = new global::Uno.UI.Xaml.Controls.ElevatedView
 				{
 					IsParsing = true,
 					Name = "ElevatedRoot",
@@ -195,11 +195,11 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 			}
 
-			private global::Uno.UI.Toolkit.ElevatedView _component_4
+			private global::Uno.UI.Xaml.Controls.ElevatedView _component_4
 			{
 				get
 				{
-					return (global::Uno.UI.Toolkit.ElevatedView)_component_4_Holder.Instance;
+					return (global::Uno.UI.Xaml.Controls.ElevatedView)_component_4_Holder.Instance;
 				}
 
 				set
@@ -260,11 +260,11 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 			}
 
-			private global::Uno.UI.Toolkit.ElevatedView ElevatedRoot
+			private global::Uno.UI.Xaml.Controls.ElevatedView ElevatedRoot
 			{
 				get
 				{
-					return (global::Uno.UI.Toolkit.ElevatedView)_ElevatedRootSubject.ElementInstance;
+					return (global::Uno.UI.Xaml.Controls.ElevatedView)_ElevatedRootSubject.ElementInstance;
 				}
 
 				set

@@ -71,12 +71,12 @@ namespace FenlaNo.UI.Material.__Resources
 					_ContentPanelSubject.ElementInstance = value;
 				}
 			}
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				var _this = this;
-				global::Uno.UI.Toolkit.ElevatedView element0 = new global::Uno.UI.Toolkit.ElevatedView()
+				global::Uno.UI.Xaml.Controls.ElevatedView element0 = new global::Uno.UI.Xaml.Controls.ElevatedView()
 				{
 					IsParsing = true, 
 					Name = "ElevatedView", 

@@ -20,7 +20,7 @@ namespace FenlaNo.UI.Material.__Resources
 
 			private global::Microsoft.UI.Xaml.UIElement __rootInstance;
 
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				__ResDicΞ24_StyΞ3_Set_ValΞ0_ItePanTem __that = this;
@@ -66,7 +66,7 @@ namespace FenlaNo.UI.Material.__Resources
 
 			private global::Microsoft.UI.Xaml.UIElement __rootInstance;
 
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				__ResDicΞ24_StyΞ6_Set_ValΞ0_ConTem __that = this;

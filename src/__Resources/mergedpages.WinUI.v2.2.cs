@@ -88,14 +88,14 @@ namespace FenlaNo.UI.Material.__Resources
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage("ApiDesign","RS0016:AddPublicApiAnalyzer", Justification="Generated code.")]
 			private global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_3 { get => (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)_component_3_Holder.Instance ; set => _component_3_Holder.Instance = value; }
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage("ApiDesign","RS0016:AddPublicApiAnalyzer", Justification="Generated code.")]
-			private global::Uno.UI.Toolkit.ElevatedView _component_4 { get => (global::Uno.UI.Toolkit.ElevatedView)_component_4_Holder.Instance ; set => _component_4_Holder.Instance = value; }
+			private global::Uno.UI.Xaml.Controls.ElevatedView _component_4 { get => (global::Uno.UI.Xaml.Controls.ElevatedView)_component_4_Holder.Instance ; set => _component_4_Holder.Instance = value; }
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage("ApiDesign","RS0016:AddPublicApiAnalyzer", Justification="Generated code.")]
 			private global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_5 { get => (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)_component_5_Holder.Instance ; set => _component_5_Holder.Instance = value; }
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage("ApiDesign","RS0016:AddPublicApiAnalyzer", Justification="Generated code.")]
 			private global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_6 { get => (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)_component_6_Holder.Instance ; set => _component_6_Holder.Instance = value; }
 			private global::Microsoft.UI.Xaml.VisualStateGroup CommonStates { get => (global::Microsoft.UI.Xaml.VisualStateGroup)_CommonStatesSubject.ElementInstance; set => _CommonStatesSubject.ElementInstance = value; }
 			private global::Microsoft.UI.Xaml.VisualState Disabled { get => (global::Microsoft.UI.Xaml.VisualState)_DisabledSubject.ElementInstance; set => _DisabledSubject.ElementInstance = value; }
-			private global::Uno.UI.Toolkit.ElevatedView ElevatedRoot { get => (global::Uno.UI.Toolkit.ElevatedView)_ElevatedRootSubject.ElementInstance; set => _ElevatedRootSubject.ElementInstance = value; }
+			private global::Uno.UI.Xaml.Controls.ElevatedView ElevatedRoot { get => (global::Uno.UI.Xaml.Controls.ElevatedView)_ElevatedRootSubject.ElementInstance; set => _ElevatedRootSubject.ElementInstance = value; }
 			private global::Microsoft.UI.Xaml.VisualStateGroup FocusStates { get => (global::Microsoft.UI.Xaml.VisualStateGroup)_FocusStatesSubject.ElementInstance; set => _FocusStatesSubject.ElementInstance = value; }
 			private global::Microsoft.UI.Xaml.VisualState Focused { get => (global::Microsoft.UI.Xaml.VisualState)_FocusedSubject.ElementInstance; set => _FocusedSubject.ElementInstance = value; }
 			private global::Microsoft.UI.Xaml.Controls.Border FocusedOverlay { get => (global::Microsoft.UI.Xaml.Controls.Border)_FocusedOverlaySubject.ElementInstance; set => _FocusedOverlaySubject.ElementInstance = value; }
@@ -113,11 +113,11 @@ namespace FenlaNo.UI.Material.__Resources
 			private global::Microsoft.UI.Xaml.VisualState Unfocused { get => (global::Microsoft.UI.Xaml.VisualState)_UnfocusedSubject.ElementInstance; set => _UnfocusedSubject.ElementInstance = value; }
 		
 			#endregion
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1,global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1,global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				
-				__rootInstance = mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Uno.UI.Toolkit.ElevatedView()
+				__rootInstance = mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Uno.UI.Xaml.Controls.ElevatedView()
 {
 	IsParsing = true, Name = "ElevatedRoot", ElevatedContent = mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid()
 {

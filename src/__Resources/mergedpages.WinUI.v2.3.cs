@@ -16,7 +16,7 @@ namespace FenlaNo.UI.Material.__Resources
 				private global::Microsoft.UI.Xaml.UIElement __rootInstance;
 				
 				
-				public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+				public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 				{
 					var _local = this;
 					this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -58,7 +58,7 @@ namespace FenlaNo.UI.Material.__Resources
 				private global::Microsoft.UI.Xaml.UIElement __rootInstance;
 				
 				
-				public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+				public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 				{
 					var __that = this;
 					this.__ResourceOwner_1 = __ResourceOwner_1;

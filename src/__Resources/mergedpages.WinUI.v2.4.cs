@@ -4,7 +4,7 @@ namespace FenlaNo.UI.Material.__Resources
 	{
 		public partial class __ResDicΞ88_StyΞ0_Set_ValΞ0_ConTem
 		{
-			public global::Microsoft.UI.Xaml.UIElement Build( object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build( object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ88_StyΞ0_Set_ValΞ0_ConTem __that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -248,7 +248,7 @@ namespace FenlaNo.UI.Material.__Resources
 		{
 			private object __ResourceOwner_1;
 			private global::Microsoft.UI.Xaml.UIElement __rootInstance;
-			public global::Microsoft.UI.Xaml.UIElement Build( object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build( object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ42_ItePanTem __that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;

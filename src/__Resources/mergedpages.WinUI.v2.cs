@@ -35,7 +35,7 @@ namespace FenlaNo.UI.Material.__Resources
 			private UIElement __rootInstance;
 			private NameScope __nameScope = new NameScope();
 
-			public UIElement Build(object __ResourceOwner_1, TemplateMaterializationSettings __settings)
+			public UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 
@@ -80,7 +80,7 @@ namespace FenlaNo.UI.Material.__Resources
 			private UIElement __rootInstance;
 			private NameScope __nameScope = new NameScope();
 
-			public UIElement Build(object __ResourceOwner_1, TemplateMaterializationSettings __settings)
+			public UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 
@@ -126,7 +126,7 @@ namespace FenlaNo.UI.Material.__Resources
 			private UIElement __rootInstance;
 			private NameScope __nameScope = new NameScope();
 
-			public UIElement Build(object __ResourceOwner_1, TemplateMaterializationSettings __settings)
+			public UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 
@@ -170,7 +170,7 @@ namespace FenlaNo.UI.Material.__Resources
 			private object __ResourceOwner_1;
 			private UIElement __rootInstance;
 
-			public UIElement Build(object __ResourceOwner_1, TemplateMaterializationSettings __settings)
+			public UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 

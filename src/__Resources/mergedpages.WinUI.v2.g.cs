@@ -87,7 +87,7 @@ namespace FenlaNo.UI.Material.__Resources
 
 			public  global::Microsoft.UI.Xaml.UIElement Build(
 				  object __ResourceOwner_1
-				, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings
+				, global::Uno.UI.TemplateMaterializationSettings __settings
 				)
 			{
 				var d = new wg();
@@ -95,7 +95,7 @@ namespace FenlaNo.UI.Material.__Resources
 				d.@__that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 
-				var elevatedRoot = new  global::Uno.UI.Toolkit.ElevatedView(){
+				var elevatedRoot = new  global::Uno.UI.Xaml.Controls.ElevatedView(){
 				IsParsing=true, 
 				Name="ElevatedRoot"};
 
@@ -216,8 +216,8 @@ namespace FenlaNo.UI.Material.__Resources
 				set { _component_3_Holder.Instance = value; }
 			}
 
-			private  global::Uno.UI.Toolkit.ElevatedView _component_4 { 
-				get { return (global::Uno.UI.Toolkit.ElevatedView)_component_4_Holder.Instance; }
+			private  global::Uno.UI.Xaml.Controls.ElevatedView _component_4 { 
+				get { return (global::Uno.UI.Xaml.Controls.ElevatedView)_component_4_Holder.Instance; }
 				set { _component_4_Holder.Instance = value; }
 			}
 
@@ -246,8 +246,8 @@ namespace FenlaNo.UI.Material.__Resources
 				set { _DisabledSubject.ElementInstance = value;}
 			}
 
-			private  global::Uno.UI.Toolkit.ElevatedView ElevatedRoot { 
-				get { return (global::Uno.UI.Toolkit.ElevatedView)_ElevatedRootSubject.ElementInstance; }
+			private  global::Uno.UI.Xaml.Controls.ElevatedView ElevatedRoot { 
+				get { return (global::Uno.UI.Xaml.Controls.ElevatedView)_ElevatedRootSubject.ElementInstance; }
 				set { _ElevatedRootSubject.ElementInstance = value;}
 			}
 

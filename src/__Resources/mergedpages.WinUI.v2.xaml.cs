@@ -15,7 +15,7 @@ namespace FenlaNo.UI.Material.__Resources
 			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder=new global::Microsoft.UI.Xaml.Markup.ComponentHolder(true);
 			private global::Microsoft.UI.Xaml.Data.ElementNameSubject _NavigationBarPresenterSubject=new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1,global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1,global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ71_ConTem __that=this;
 				this.__ResourceOwner_1=__ResourceOwner_1;
@@ -110,7 +110,7 @@ namespace FenlaNo.UI.Material.__Resources
 			private global::Microsoft.UI.Xaml.Data.ElementNameSubject _TabBarItemsPresenterSubject=new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
 			private global::Microsoft.UI.Xaml.Data.ElementNameSubject _VerticalSubject=new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
 			private global::Microsoft.UI.Xaml.UIElement __rootInstance=null;
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1,global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1,global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem __that=this;
 				this.__ResourceOwner_1=__ResourceOwner_1;

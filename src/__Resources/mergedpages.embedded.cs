@@ -4,14 +4,14 @@ namespace FenlaNo.UI.Material.__Resources
 	{
 		public partial class __ResDicΞ43_StyΞ11_Set_ValΞ0_ConTem
 		{
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __that = this;
 				var __closure = new bc();
 				__closure.bwc = __that;
 				__closure.__that = __that;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
-				global::Uno.UI.Toolkit.ElevatedView ____Generated = new global::Uno.UI.Toolkit.ElevatedView()
+				global::Uno.UI.Xaml.Controls.ElevatedView ____Generated = new global::Uno.UI.Xaml.Controls.ElevatedView()
 				{
 					IsParsing = true, 
 					Name = "ElevatedRoot"
@@ -248,11 +248,11 @@ namespace FenlaNo.UI.Material.__Resources
 					_component_3_Holder.Instance = value;
 				}
 			}
-			private global::Uno.UI.Toolkit.ElevatedView _component_4
+			private global::Uno.UI.Xaml.Controls.ElevatedView _component_4
 			{
 				get
 				{
-					return (global::Uno.UI.Toolkit.ElevatedView)_component_4_Holder.Instance;
+					return (global::Uno.UI.Xaml.Controls.ElevatedView)_component_4_Holder.Instance;
 				}
 				set
 				{
@@ -314,11 +314,11 @@ namespace FenlaNo.UI.Material.__Resources
 					_DisabledSubject.ElementInstance = value;
 				}
 			}
-			private global::Uno.UI.Toolkit.ElevatedView ElevatedRoot
+			private global::Uno.UI.Xaml.Controls.ElevatedView ElevatedRoot
 			{
 				get
 				{
-					return (global::Uno.UI.Toolkit.ElevatedView)_ElevatedRootSubject.ElementInstance;
+					return (global::Uno.UI.Xaml.Controls.ElevatedView)_ElevatedRootSubject.ElementInstance;
 				}
 				set
 				{
