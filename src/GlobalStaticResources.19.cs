@@ -73,7 +73,7 @@ public sealed partial class GlobalStaticResources
 		{
 			return new global::Microsoft.UI.Xaml.Style()
 			{
-				TargetType = typeof(global::FenlaNo.UI.Material.Card),
+				TargetType = typeof(global::FenlaNo.UI.Card),
 				Setters =
 				{
 					StaticResourceSetter(global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, "CardMinHeight"),
@@ -81,10 +81,10 @@ public sealed partial class GlobalStaticResources
 					StaticResourceSetter(global::Microsoft.UI.Xaml.Controls.Control.CornerRadiusProperty, "CardCornerRadius"),
 					StaticResourceSetter(global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, "CardElevationMargin"),
 					StaticResourceSetter(global::Microsoft.UI.Xaml.Controls.Control.PaddingProperty, "CardPadding"),
-					StaticResourceSetter(global::FenlaNo.UI.Material.Card.HeaderContentTemplateProperty, "M3DefaultHeaderContentTemplate"),
-					StaticResourceSetter(global::FenlaNo.UI.Material.Card.SubHeaderContentTemplateProperty, "M3DefaultSubHeaderContentTemplate"),
-					StaticResourceSetter(global::FenlaNo.UI.Material.Card.SupportingContentTemplateProperty, "M3DefaultSupportingContentTemplate"),
-					StaticResourceSetter(global::FenlaNo.UI.Material.Card.MediaContentTemplateProperty, "M3DefaultMediaContentTemplate"),
+					StaticResourceSetter(global::FenlaNo.UI.Card.HeaderContentTemplateProperty, "M3DefaultHeaderContentTemplate"),
+					StaticResourceSetter(global::FenlaNo.UI.Card.SubHeaderContentTemplateProperty, "M3DefaultSubHeaderContentTemplate"),
+					StaticResourceSetter(global::FenlaNo.UI.Card.SupportingContentTemplateProperty, "M3DefaultSupportingContentTemplate"),
+					StaticResourceSetter(global::FenlaNo.UI.Card.MediaContentTemplateProperty, "M3DefaultMediaContentTemplate"),
 					new global::Microsoft.UI.Xaml.Setter
 					{
 						// Fixed values need no lookup, so plain setters are used instead of
@@ -113,11 +113,11 @@ public sealed partial class GlobalStaticResources
 			// the base style is attached.
 			return WithBasedOn(new global::Microsoft.UI.Xaml.Style()
 			{
-				TargetType = typeof(global::FenlaNo.UI.Material.Card),
+				TargetType = typeof(global::FenlaNo.UI.Card),
 				Setters =
 				{
-					StaticResourceSetter(global::FenlaNo.UI.Material.Card.SupportingContentTemplateProperty, "M3DefaultAvatarSupportingContentTemplate"),
-					StaticResourceSetter(global::FenlaNo.UI.Material.Card.AvatarContentTemplateProperty, "M3DefaultAvatarContentTemplate"),
+					StaticResourceSetter(global::FenlaNo.UI.Card.SupportingContentTemplateProperty, "M3DefaultAvatarSupportingContentTemplate"),
+					StaticResourceSetter(global::FenlaNo.UI.Card.AvatarContentTemplateProperty, "M3DefaultAvatarContentTemplate"),
 				},
 			}, "MaterialBaseCardStyle");
 		}
@@ -131,7 +131,7 @@ public sealed partial class GlobalStaticResources
 		{
 			return WithBasedOn(new global::Microsoft.UI.Xaml.Style()
 			{
-				TargetType = typeof(global::FenlaNo.UI.Material.Card),
+				TargetType = typeof(global::FenlaNo.UI.Card),
 				Setters =
 				{
 					new global::Microsoft.UI.Xaml.Setter
@@ -153,8 +153,8 @@ public sealed partial class GlobalStaticResources
 						Property = global::Microsoft.UI.Xaml.Controls.Control.VerticalContentAlignmentProperty,
 						Value = global::Microsoft.UI.Xaml.VerticalAlignment.Stretch,
 					},
-					StaticResourceSetter(global::FenlaNo.UI.Material.Card.MediaContentTemplateProperty, "M3DefaultSmallMediaContentTemplate"),
-					StaticResourceSetter(global::FenlaNo.UI.Material.Card.SupportingContentTemplateProperty, "M3DefaultSmallMediaSupportingContentTemplate"),
+					StaticResourceSetter(global::FenlaNo.UI.Card.MediaContentTemplateProperty, "M3DefaultSmallMediaContentTemplate"),
+					StaticResourceSetter(global::FenlaNo.UI.Card.SupportingContentTemplateProperty, "M3DefaultSmallMediaSupportingContentTemplate"),
 				},
 			}, "MaterialBaseCardStyle");
 		}
@@ -169,7 +169,7 @@ public sealed partial class GlobalStaticResources
 		{
 			return WithBasedOn(new global::Microsoft.UI.Xaml.Style()
 			{
-				TargetType = typeof(global::FenlaNo.UI.Material.Card),
+				TargetType = typeof(global::FenlaNo.UI.Card),
 				Setters =
 				{
 					ThemeResourceSetter(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "FilledCardBackground"),
@@ -209,7 +209,7 @@ public sealed partial class GlobalStaticResources
 			{
 				// Setters here take precedence over the base style's setters for the same
 				// properties, which is how the outlined brushes replace the filled ones.
-				TargetType = typeof(global::FenlaNo.UI.Material.Card),
+				TargetType = typeof(global::FenlaNo.UI.Card),
 				Setters =
 				{
 					ThemeResourceSetter(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "OutlinedCardBackground"),

@@ -51,7 +51,7 @@ namespace FenlaNo.UI.Material
 					// The outer XamlApply receives the Style only after its initializer, Setters
 					// included, has run. It then hands the Style to the handler at the bottom, so
 					// BasedOn is assigned to a style whose own setters are already in place.
-					return global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
+					return global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
 new global::Microsoft.UI.Xaml.Style()
 {
 // TargetType Chip lets the setters below name Chip's own dependency properties, such as
@@ -59,7 +59,7 @@ new global::Microsoft.UI.Xaml.Style()
 TargetType = typeof(Chip),
 Setters =
 {
-global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
+global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
 global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
 new global::Microsoft.UI.Xaml.Setter()
 {
@@ -67,13 +67,13 @@ new global::Microsoft.UI.Xaml.Setter()
 // ChipBorderBrush, and the handler just below then fills Value by looking up the same key.
 Property = global::Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty,
 },"ChipBorderBrush", __ParseContext_, true, false),
-new global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
+new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
 // Asking for typeof(object) puts no type limit on the lookup, so BorderBrush itself must accept
 // whatever the ChipBorderBrush resource holds when the style is applied.
 __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ChipBorderBrush",typeof(object), __ParseContext_);
 }
 )),
-global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
+global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
 global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
 new global::Microsoft.UI.Xaml.Setter()
 {
@@ -82,7 +82,7 @@ new global::Microsoft.UI.Xaml.Setter()
 // together.
 Property = global::Microsoft.UI.Xaml.Controls.Control.BorderThicknessProperty,
 },"ChipBorderThickness", __ParseContext_, true, false),
-new global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
+new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
 __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ChipBorderThickness",typeof(object), __ParseContext_);
 }
 )),
@@ -95,7 +95,7 @@ Value = false,
 },
 },
 }, 
-new global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Style __p1) => {
+new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Style __p1) => {
 // The base is found by key when the style is built. Setters declared in this style win over
 // setters for the same properties in MaterialChipStyle, and all other properties come from the
 // base.
@@ -114,13 +114,13 @@ __p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverS
 			private object Get_41(object __ResourceOwner_1)
 			{
 				{
-					return global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
+					return global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
 new global::Microsoft.UI.Xaml.Style()
 {
 TargetType = typeof(Chip),
 Setters =
 {
-global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
+global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
 global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
 new global::Microsoft.UI.Xaml.Setter()
 {
@@ -128,11 +128,11 @@ new global::Microsoft.UI.Xaml.Setter()
 // border width without touching ordinary chips.
 Property = global::Microsoft.UI.Xaml.Controls.Control.BorderThicknessProperty,
 },"ChipElevationBorderThickness", __ParseContext_, true, false),
-new global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
+new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
 __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ChipElevationBorderThickness",typeof(object), __ParseContext_);
 }
 )),
-global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
+global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
 global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
 new global::Microsoft.UI.Xaml.Setter()
 {
@@ -140,11 +140,11 @@ new global::Microsoft.UI.Xaml.Setter()
 // whatever the ChipElevation resource holds.
 Property = Chip.ElevationProperty,
 },"ChipElevation", __ParseContext_, true, false),
-new global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
+new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
 __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ChipElevation",typeof(object), __ParseContext_);
 }
 )),
-global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
+global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
 global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
 new global::Microsoft.UI.Xaml.Setter()
 {
@@ -153,7 +153,7 @@ new global::Microsoft.UI.Xaml.Setter()
 // sets one.
 Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
 },"ElevatedChipBackground", __ParseContext_, true, false),
-new global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
+new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
 __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ElevatedChipBackground",typeof(object), __ParseContext_);
 }
 )),
@@ -166,7 +166,7 @@ Value = false,
 },
 },
 }, 
-new global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Style __p1) => {
+new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Style __p1) => {
 // Get_40, Get_41 and Get_42 share MaterialChipStyle as their base, so a change to that resource
 // reaches all three.
 __p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialChipStyle",typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_);
@@ -185,12 +185,12 @@ __p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverS
 				{
 					// The Style still passes through XamlApply, because BasedOn is the only thing
 					// this style carries and only the handler assigns it.
-					return global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
+					return global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
 new global::Microsoft.UI.Xaml.Style()
 {
 TargetType = typeof(Chip),
 }, 
-new global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Style __p1) => {
+new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Style __p1) => {
 // Apart from TargetType, this handler is the only step that gives this Style any content.
 __p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialChipStyle",typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_);
 }
@@ -213,14 +213,14 @@ __p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverS
 TargetType = typeof(ChipGroup),
 Setters =
 {
-global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
+global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
 new global::Microsoft.UI.Xaml.Setter()
 {
 // ItemsPanel decides how the group lays out its chips. The panel comes from the
 // MaterialHorizontalChipGroupItemsPanel resource.
 Property = global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsPanelProperty,
 },
-new global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
+new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
 // Here the value is looked up only in this handler, while the style is being built. No
 // ApplyThemeResourceUpdateValues call ties the key to this setter, as happens for the chip setters
 // above.
@@ -241,20 +241,20 @@ __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceSt
 			private object Get_45(object __ResourceOwner_1)
 			{
 				{
-					return global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
+					return global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
 new global::Microsoft.UI.Xaml.Style()
 {
 TargetType = typeof(ChipGroup),
 Setters =
 {
-global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
+global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
 new global::Microsoft.UI.Xaml.Setter()
 {
 // ItemContainerStyle is applied to each container the group creates for its items, so every chip
 // in the group takes the style resolved below.
 Property = global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemContainerStyleProperty,
 },
-new global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
+new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
 // This key is resolved on each call, so every Style built here picks up the MaterialInputChipStyle
 // resource as it stands at that moment.
 __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialInputChipStyle",typeof(object), __ParseContext_);
@@ -275,7 +275,7 @@ Value = ChipSelectionMode.Multiple,
 },
 },
 }, 
-new global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Style __p1) => {
+new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Style __p1) => {
 // Every group style from Get_45 to Get_50 bases itself on MaterialBaseChipGroupStyle. Settings
 // made there, such as an items panel, reach all of them unless one of them sets the same property.
 __p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialBaseChipGroupStyle",typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_);
@@ -294,18 +294,18 @@ __p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverS
 			private object Get_46(object __ResourceOwner_1)
 			{
 				{
-					return global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
+					return global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
 new global::Microsoft.UI.Xaml.Style()
 {
 TargetType = typeof(ChipGroup),
 Setters =
 {
-global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
+global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
 new global::Microsoft.UI.Xaml.Setter()
 {
 Property = global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemContainerStyleProperty,
 },
-new global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
+new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
 // Get_46 and Get_47 differ only in this key. Both keep CanRemove false and Single selection.
 __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialElevatedSuggestionChipStyle",typeof(object), __ParseContext_);
 }
@@ -325,7 +325,7 @@ Value = ChipSelectionMode.Single,
 },
 },
 }, 
-new global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Style __p1) => {
+new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Style __p1) => {
 __p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialBaseChipGroupStyle",typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_);
 }
 ));
@@ -340,18 +340,18 @@ __p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverS
 			private object Get_47(object __ResourceOwner_1)
 			{
 				{
-					return global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
+					return global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
 new global::Microsoft.UI.Xaml.Style()
 {
 TargetType = typeof(ChipGroup),
 Setters =
 {
-global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
+global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
 new global::Microsoft.UI.Xaml.Setter()
 {
 Property = global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemContainerStyleProperty,
 },
-new global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
+new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
 // The container style is whatever the MaterialSuggestionChipStyle resource holds when this method
 // runs.
 __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialSuggestionChipStyle",typeof(object), __ParseContext_);
@@ -371,7 +371,7 @@ Value = ChipSelectionMode.Single,
 },
 },
 }, 
-new global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Style __p1) => {
+new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Style __p1) => {
 __p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialBaseChipGroupStyle",typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_);
 }
 ));
@@ -387,18 +387,18 @@ __p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverS
 			private object Get_48(object __ResourceOwner_1)
 			{
 				{
-					return global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
+					return global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
 new global::Microsoft.UI.Xaml.Style()
 {
 TargetType = typeof(ChipGroup),
 Setters =
 {
-global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
+global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
 new global::Microsoft.UI.Xaml.Setter()
 {
 Property = global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemContainerStyleProperty,
 },
-new global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
+new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
 // This key is the only setting that separates this style from Get_49.
 __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialElevatedFilterChipStyle",typeof(object), __ParseContext_);
 }
@@ -416,7 +416,7 @@ Value = ChipSelectionMode.Multiple,
 },
 },
 }, 
-new global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Style __p1) => {
+new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Style __p1) => {
 __p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialBaseChipGroupStyle",typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_);
 }
 ));
@@ -432,18 +432,18 @@ __p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverS
 			private object Get_49(object __ResourceOwner_1)
 			{
 				{
-					return global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
+					return global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
 new global::Microsoft.UI.Xaml.Style()
 {
 TargetType = typeof(ChipGroup),
 Setters =
 {
-global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
+global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
 new global::Microsoft.UI.Xaml.Setter()
 {
 Property = global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemContainerStyleProperty,
 },
-new global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
+new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
 // The container style is looked up under MaterialFilterChipStyle when the method runs, like the
 // other group styles.
 __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialFilterChipStyle",typeof(object), __ParseContext_);
@@ -462,7 +462,7 @@ Value = ChipSelectionMode.Multiple,
 },
 },
 }, 
-new global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Style __p1) => {
+new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Style __p1) => {
 __p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialBaseChipGroupStyle",typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_);
 }
 ));
@@ -478,18 +478,18 @@ __p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverS
 			private object Get_50(object __ResourceOwner_1)
 			{
 				{
-					return global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
+					return global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
 new global::Microsoft.UI.Xaml.Style()
 {
 TargetType = typeof(ChipGroup),
 Setters =
 {
-global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
+global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
 new global::Microsoft.UI.Xaml.Setter()
 {
 Property = global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemContainerStyleProperty,
 },
-new global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
+new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
 // This is the only group style here whose containers use an assist chip style.
 __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialElevatedAssistChipStyle",typeof(object), __ParseContext_);
 }
@@ -508,7 +508,7 @@ Value = ChipSelectionMode.None,
 },
 },
 }, 
-new global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Style __p1) => {
+new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Style __p1) => {
 // As in the other group styles from Get_45 on, the base is assigned after the setters are built,
 // which the XamlApply call guarantees.
 __p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialBaseChipGroupStyle",typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_);

@@ -4,8 +4,6 @@
 
 namespace FenlaNo.UI.Material.__Resources
 {
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 	internal partial class __mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb
 	{
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
@@ -44,7 +42,7 @@ namespace FenlaNo.UI.Material.__Resources
 				__rootInstance =
 				mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply
 				(
-					new global::FenlaNo.UI.Material.TabBarListPanel() { IsParsing = true, Orientation = global::Microsoft.UI.Xaml.Controls.Orientation.Vertical }
+					new global::FenlaNo.UI.TabBarListPanel() { IsParsing = true, Orientation = global::Microsoft.UI.Xaml.Controls.Orientation.Vertical }
 #pragma warning disable 618
 ,
 					__element_c7a8476b71d848deb784be2e080745fc =>
@@ -245,8 +243,6 @@ namespace FenlaNo.UI.Material.__Resources
 		}
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 		public partial class __ResDicΞ78_StyΞ9_Set_ValΞ0_ConTem
 		{
 #pragma warning disable 414 // Suppress CS0414: The field '__ResourceOwner_1' is assigned but its value is never used

@@ -128,8 +128,6 @@ namespace FenlaNo.UI.Material.__Resources
 				{
 				}
 			}
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification="Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification="Generated code")]
 			public partial class __ResDicΞ63_StyΞ10_Set_ValΞ0_ConTem

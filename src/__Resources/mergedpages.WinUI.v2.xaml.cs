@@ -20,7 +20,7 @@ namespace FenlaNo.UI.Material.__Resources
 				__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ71_ConTem __that=this;
 				this.__ResourceOwner_1=__ResourceOwner_1;
 				global::FenlaNo.UI.Material.__Resources.__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ71_ConTem instance=this;
-				instance.__rootInstance=global::FenlaNo.UI.Material.__Resources.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::FenlaNo.UI.NavigationBarPresenter(){
+				instance.__rootInstance=global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::FenlaNo.UI.NavigationBarPresenter(){
 					IsParsing=true,
 					Name="NavigationBarPresenter",
 				}
@@ -41,7 +41,7 @@ namespace FenlaNo.UI.Material.__Resources
 						Path = "Padding",
 						RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
 					});
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "MaterialPrimaryNavigationBarPresenter", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "MaterialPrimaryNavigationBarPresenter", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 				}
@@ -115,12 +115,12 @@ namespace FenlaNo.UI.Material.__Resources
 				__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem __that=this;
 				this.__ResourceOwner_1=__ResourceOwner_1;
 				global::FenlaNo.UI.Material.__Resources.__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem instance=this;
-				instance.__rootInstance=global::FenlaNo.UI.Material.__Resources.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid(){
+				instance.__rootInstance=global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid(){
 					IsParsing=true,
 					Name="TabBarGrid",
 					Children=
 					{
-						global::FenlaNo.UI.Material.__Resources.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border(){
+						global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border(){
 							IsParsing=true,
 							Name="BackgroundBorder",
 						}
@@ -148,13 +148,13 @@ namespace FenlaNo.UI.Material.__Resources
 							__p1.CreationComplete();
 						}
 						),
-						global::FenlaNo.UI.Material.__Resources.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::FenlaNo.UI.Material.TabBarSelectionIndicatorPresenter(){
+						global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::FenlaNo.UI.TabBarSelectionIndicatorPresenter(){
 							IsParsing=true,
 							Name="BelowSelectionIndicatorPresenter",
 							Opacity=0,
 							Visibility=global::Microsoft.UI.Xaml.Visibility.Collapsed,
 						}
-,(global::FenlaNo.UI.Material.TabBarSelectionIndicatorPresenter __p1)=>
+,(global::FenlaNo.UI.TabBarSelectionIndicatorPresenter __p1)=>
 						{
 							__nameScope.RegisterName("BelowSelectionIndicatorPresenter",__p1);
 							__that.BelowSelectionIndicatorPresenter=__p1;
@@ -171,11 +171,11 @@ namespace FenlaNo.UI.Material.__Resources
 								Path = "Foreground",
 								RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
 							});
-							__p1.SetBinding(global::FenlaNo.UI.Material.TabBarSelectionIndicatorPresenter.IndicatorTransitionModeProperty, new global::Microsoft.UI.Xaml.Data.Binding{
+							__p1.SetBinding(global::FenlaNo.UI.TabBarSelectionIndicatorPresenter.IndicatorTransitionModeProperty, new global::Microsoft.UI.Xaml.Data.Binding{
 								Path = "SelectionIndicatorTransitionMode",
 								RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
 							});
-							__p1.SetBinding(global::FenlaNo.UI.Material.TabBarSelectionIndicatorPresenter.OwnerProperty, new global::Microsoft.UI.Xaml.Data.Binding{
+							__p1.SetBinding(global::FenlaNo.UI.TabBarSelectionIndicatorPresenter.OwnerProperty, new global::Microsoft.UI.Xaml.Data.Binding{
 								RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
 							});
 							__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, new global::Microsoft.UI.Xaml.Data.Binding{
@@ -186,7 +186,7 @@ namespace FenlaNo.UI.Material.__Resources
 							__p1.CreationComplete();
 						}
 						),
-						global::FenlaNo.UI.Material.__Resources.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Controls.ItemsPresenter(){
+						global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Controls.ItemsPresenter(){
 							IsParsing=true,
 							Name="TabBarItemsPresenter",
 						}
@@ -202,12 +202,12 @@ namespace FenlaNo.UI.Material.__Resources
 							__p1.CreationComplete();
 						}
 						),
-						global::FenlaNo.UI.Material.__Resources.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::FenlaNo.UI.Material.TabBarSelectionIndicatorPresenter(){
+						global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::FenlaNo.UI.TabBarSelectionIndicatorPresenter(){
 							IsParsing=true,
 							Name="AboveSelectionIndicatorPresenter",
 							Opacity=0,
 						}
-,(global::FenlaNo.UI.Material.TabBarSelectionIndicatorPresenter __p1)=>
+,(global::FenlaNo.UI.TabBarSelectionIndicatorPresenter __p1)=>
 						{
 							__nameScope.RegisterName("AboveSelectionIndicatorPresenter",__p1);
 							__that.AboveSelectionIndicatorPresenter=__p1;
@@ -224,11 +224,11 @@ namespace FenlaNo.UI.Material.__Resources
 								Path = "Foreground",
 								RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
 							});
-							__p1.SetBinding(global::FenlaNo.UI.Material.TabBarSelectionIndicatorPresenter.IndicatorTransitionModeProperty, new global::Microsoft.UI.Xaml.Data.Binding{
+							__p1.SetBinding(global::FenlaNo.UI.TabBarSelectionIndicatorPresenter.IndicatorTransitionModeProperty, new global::Microsoft.UI.Xaml.Data.Binding{
 								Path = "SelectionIndicatorTransitionMode",
 								RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
 							});
-							__p1.SetBinding(global::FenlaNo.UI.Material.TabBarSelectionIndicatorPresenter.OwnerProperty, new global::Microsoft.UI.Xaml.Data.Binding{
+							__p1.SetBinding(global::FenlaNo.UI.TabBarSelectionIndicatorPresenter.OwnerProperty, new global::Microsoft.UI.Xaml.Data.Binding{
 								RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
 							});
 							__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, new global::Microsoft.UI.Xaml.Data.Binding{
@@ -267,9 +267,9 @@ namespace FenlaNo.UI.Material.__Resources
 				get{ return (global::Microsoft.UI.Xaml.VisualState)_AboveSubject.ElementInstance;}
 				set{ _AboveSubject.ElementInstance=value;}
 			}
-			private global::FenlaNo.UI.Material.TabBarSelectionIndicatorPresenter AboveSelectionIndicatorPresenter
+			private global::FenlaNo.UI.TabBarSelectionIndicatorPresenter AboveSelectionIndicatorPresenter
 			{
-				get{ return (global::FenlaNo.UI.Material.TabBarSelectionIndicatorPresenter)_AboveSelectionIndicatorPresenterSubject.ElementInstance;}
+				get{ return (global::FenlaNo.UI.TabBarSelectionIndicatorPresenter)_AboveSelectionIndicatorPresenterSubject.ElementInstance;}
 				set{ _AboveSelectionIndicatorPresenterSubject.ElementInstance=value;}
 			}
 			private global::Microsoft.UI.Xaml.Controls.Border BackgroundBorder
@@ -282,9 +282,9 @@ namespace FenlaNo.UI.Material.__Resources
 				get{ return (global::Microsoft.UI.Xaml.VisualState)_BelowSubject.ElementInstance;}
 				set{ _BelowSubject.ElementInstance=value;}
 			}
-			private global::FenlaNo.UI.Material.TabBarSelectionIndicatorPresenter BelowSelectionIndicatorPresenter
+			private global::FenlaNo.UI.TabBarSelectionIndicatorPresenter BelowSelectionIndicatorPresenter
 			{
-				get{ return (global::FenlaNo.UI.Material.TabBarSelectionIndicatorPresenter)_BelowSelectionIndicatorPresenterSubject.ElementInstance;}
+				get{ return (global::FenlaNo.UI.TabBarSelectionIndicatorPresenter)_BelowSelectionIndicatorPresenterSubject.ElementInstance;}
 				set{ _BelowSelectionIndicatorPresenterSubject.ElementInstance=value;}
 			}
 			private global::Microsoft.UI.Xaml.VisualState Horizontal
