@@ -49,7 +49,7 @@ namespace FenlaNo.UI.Material
 				// the theme-refreshed value come from different resources.
 				__Style_1.Setters.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 				{
-					Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+					Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 				}, "NavigationBarOverflowAppBarButtonBackground", __ParseContext_, true, false), __p1 =>
 				{
 					__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"NavigationBarOverflowAppBarButtonBackground", typeof(object), __ParseContext_);
@@ -89,7 +89,7 @@ namespace FenlaNo.UI.Material
 				// same way as the overflow button above.
 				__Style_1.Setters.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 				{
-					Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+					Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 				}, "NavigationBarEllipsisButtonBackground", __ParseContext_, true, false), __p1 =>
 				{
 					__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"NavigationBarEllipsisButtonBackground", typeof(object), __ParseContext_);

@@ -172,7 +172,7 @@ public sealed partial class GlobalStaticResources
 				TargetType = typeof(global::FenlaNo.UI.Card),
 				Setters =
 				{
-					ThemeResourceSetter(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "FilledCardBackground"),
+					ThemeResourceSetter(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, "FilledCardBackground"),
 					ThemeResourceSetter(global::Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty, "FilledCardBorderBrush"),
 					new global::Microsoft.UI.Xaml.Setter
 					{
@@ -212,7 +212,7 @@ public sealed partial class GlobalStaticResources
 				TargetType = typeof(global::FenlaNo.UI.Card),
 				Setters =
 				{
-					ThemeResourceSetter(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "OutlinedCardBackground"),
+					ThemeResourceSetter(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, "OutlinedCardBackground"),
 					ThemeResourceSetter(global::Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty, "OutlinedCardBorderBrush"),
 					StaticResourceSetter(global::Microsoft.UI.Xaml.Controls.Control.BorderThicknessProperty, "CardBorderThickness"),
 				},

@@ -61,7 +61,7 @@ namespace FenlaNo.UI.Material
 					// resolved again when the theme changes. The XamlApply handler then sets the
 					// value for the current theme right away, so the setter is never left without
 					// a value before the first change.
-					Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+					Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 				}.ApplyThemeResourceUpdateValues("SmallMediaElevatedCardBackground", __ParseContext_, true, false), new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0(__p1 => __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SmallMediaElevatedCardBackground", typeof(object), __ParseContext_))))));
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)def.Setters).Add(((Microsoft.UI.Xaml.Setter)(global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Setter
 				{
@@ -148,7 +148,7 @@ namespace FenlaNo.UI.Material
 				{
 					// Like all brushes in this class, it is registered for theme updates and also
 					// resolved immediately for the current theme.
-					Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+					Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 				}.ApplyThemeResourceUpdateValues("FilledCardContentBackground", __ParseContext_, true, false), new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0(__p1 => __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("FilledCardContentBackground", typeof(object), __ParseContext_))))));
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)def.Setters).Add(((Microsoft.UI.Xaml.Setter)(global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Setter
 				{
@@ -182,7 +182,7 @@ namespace FenlaNo.UI.Material
 				{
 					// Overrides the filled background with the outlined key. The filled style
 					// beneath still supplies its own value until this setter takes precedence.
-					Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+					Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 				}.ApplyThemeResourceUpdateValues("OutlinedCardContentBackground", __ParseContext_, true, false), new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0(__p1 => __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("OutlinedCardContentBackground", typeof(object), __ParseContext_))))));
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)def.Setters).Add(((Microsoft.UI.Xaml.Setter)(global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Setter
 				{
@@ -214,7 +214,7 @@ namespace FenlaNo.UI.Material
 				{
 					// Background is the only theme-aware value in this style. Elevation and margin
 					// below are fixed once resolved.
-					Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+					Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 				}.ApplyThemeResourceUpdateValues("ElevatedCardContentBackground", __ParseContext_, true, false), new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0(__p1 => __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ElevatedCardContentBackground", typeof(object), __ParseContext_))))));
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)def.Setters).Add((global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Setter
 				{
@@ -262,7 +262,7 @@ namespace FenlaNo.UI.Material
 				}.ApplyThemeResourceUpdateValues("ChipDeleteIconForeground", __ParseContext_, true, false), new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0(__p1 => __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ChipDeleteIconForeground", typeof(object), __ParseContext_))))));
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)def.Setters).Add(((Microsoft.UI.Xaml.Setter)(global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Setter
 				{
-					Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+					Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 				}.ApplyThemeResourceUpdateValues("ChipDeleteIconBackground", __ParseContext_, true, false), new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0(__p1 => __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ChipDeleteIconBackground", typeof(object), __ParseContext_))))));
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)def.Setters).Add(new global::Microsoft.UI.Xaml.Setter
 				{

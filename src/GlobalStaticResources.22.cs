@@ -53,7 +53,7 @@ namespace FenlaNo.UI.Material
 				// get values.
 				style.Setters.Add(ThemeSetter(global::Microsoft.UI.Xaml.Controls.Control.CornerRadiusProperty, "FabTabBarItemCornerRadius"));
 				style.Setters.Add(ThemeSetter(global::Microsoft.UI.Xaml.Controls.Control.PaddingProperty, "FabTabBarItemPadding"));
-				style.Setters.Add(ThemeSetter(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "FabTabBarItemBackground"));
+				style.Setters.Add(ThemeSetter(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, "FabTabBarItemBackground"));
 				style.Setters.Add(ThemeSetter(global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty, "FabTabBarItemForeground"));
 				// The template's visual tree comes from the referenced builder method. The
 				// resource owner is passed into the template so that resources inside it resolve

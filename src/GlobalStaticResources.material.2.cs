@@ -151,7 +151,7 @@ new global::Microsoft.UI.Xaml.Setter()
 // Background is set through FrameworkElement.BackgroundProperty from ElevatedChipBackground. Being
 // a setter in the derived style, it overrides a Background from MaterialChipStyle if that style
 // sets one.
-Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 },"ElevatedChipBackground", __ParseContext_, true, false),
 new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) => {
 __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ElevatedChipBackground",typeof(object), __ParseContext_);

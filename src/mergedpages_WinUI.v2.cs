@@ -51,7 +51,7 @@ namespace FenlaNo.UI.Material
 				__o_1.Setters.Add(global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
 						(new global::Microsoft.UI.Xaml.Setter
 						{
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty 
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty 
 						}),
 						"MaterialModalNavigationBarBackground",
 						__ParseContext_,
@@ -182,7 +182,7 @@ namespace FenlaNo.UI.Material
 				__o_1.Setters.Add(global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
 						(new global::Microsoft.UI.Xaml.Setter
 						{
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty 
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty 
 						}),
 						"MaterialPrimaryNavigationBarBackground",
 						__ParseContext_,
@@ -395,7 +395,7 @@ namespace FenlaNo.UI.Material
 				__o_1.Setters.Add(global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
 						(new global::Microsoft.UI.Xaml.Setter
 						{
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty 
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty 
 						}),
 						"MaterialPrimaryModalNavigationBarBackground",
 						__ParseContext_,

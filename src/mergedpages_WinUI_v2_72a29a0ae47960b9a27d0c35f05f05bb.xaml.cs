@@ -76,7 +76,7 @@ namespace FenlaNo.UI.Material
 				// Background follows the same two-stage pattern with the "ChipBackground" key. The
 				// elevated variants in Get_36 and Get_39 set their own background from
 				// "ElevatedChipBackground" instead.
-				__rdInstance0.Setters.Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter() {Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}, @"ChipBackground", __ParseContext_, true, false), __rdInstance2 =>
+				__rdInstance0.Setters.Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter() {Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}, @"ChipBackground", __ParseContext_, true, false), __rdInstance2 =>
 				{
 					__rdInstance2.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"ChipBackground" /*{ThemeResourceExtensionValue}*/, typeof(object), __ParseContext_) /* ThemeResourceValue */;
 				}));
@@ -190,7 +190,7 @@ namespace FenlaNo.UI.Material
 				// This overrides the background the BasedOn chain would otherwise supply. For
 				// example, a chip using this style takes "ElevatedChipBackground", while a chip
 				// using Get_35 keeps whatever background the "MaterialChipStyle" chain gives it.
-				__rdInstance10.Setters.Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter() {Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}, @"ElevatedChipBackground", __ParseContext_, true, false), __rdInstance13 =>
+				__rdInstance10.Setters.Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter() {Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}, @"ElevatedChipBackground", __ParseContext_, true, false), __rdInstance13 =>
 				{
 					__rdInstance13.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"ElevatedChipBackground" /*{ThemeResourceExtensionValue}*/, typeof(object), __ParseContext_) /* ThemeResourceValue */;
 				}));
@@ -286,7 +286,7 @@ namespace FenlaNo.UI.Material
 					__rdInstance22.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"ChipElevation" /*{ThemeResourceExtensionValue}*/, typeof(object), __ParseContext_) /* ThemeResourceValue */;
 				}));
 				// Background comes from "ElevatedChipBackground", matching Get_36.
-				__rdInstance20.Setters.Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter() {Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}, @"ElevatedChipBackground", __ParseContext_, true, false), __rdInstance23 =>
+				__rdInstance20.Setters.Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter() {Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}, @"ElevatedChipBackground", __ParseContext_, true, false), __rdInstance23 =>
 				{
 					__rdInstance23.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"ElevatedChipBackground" /*{ThemeResourceExtensionValue}*/, typeof(object), __ParseContext_) /* ThemeResourceValue */;
 				}));

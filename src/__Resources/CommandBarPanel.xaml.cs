@@ -230,7 +230,7 @@ namespace FenlaNo.UI.Material.__Resources
 			{
 				__nameScope.RegisterName("OverflowContentRootTransform", __p1);
 				__that.OverflowContentRootTransform = __p1;
-				__p1.SetBinding(
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1,
 					global::Microsoft.UI.Xaml.Media.TranslateTransform.XProperty,
 					new global::Microsoft.UI.Xaml.Data.Binding
 					{
@@ -348,7 +348,7 @@ namespace FenlaNo.UI.Material.__Resources
 					});
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, "AppBarThemeCompactHeight", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
 				__p1.SetBinding(
-					global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+					global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty,
 					new global::Microsoft.UI.Xaml.Data.Binding
 					{
 						Path = (global::Microsoft.UI.Xaml.PropertyPath) ("Background"),

@@ -61,22 +61,22 @@ namespace FenlaNo.UI.Material.__Resources
 					__that.TabBarGrid = __p1;
 				global::Microsoft.UI.Xaml.Controls.Grid s = __p1;
 global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(s, new global::Microsoft.UI.Xaml.VisualStateGroup[] {
-						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup {
-							Name = "OrientationStates",
+						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualStateGroup {
+							
 							States =
 							{
-								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState { Name = "Horizontal" }, jdr),
-								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState { Name = "Vertical" }, jds),
+								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState { }, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Horizontal")), jdr),
+								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState { }, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Vertical")), jds),
 							},
-						}, jdt),
-						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup {
-							Name = "IndicatorPlacementStates",
+						}, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "OrientationStates")), jdt),
+						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualStateGroup {
+							
 							States =
 							{
-								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState { Name = "Above" }, jdu),
-								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState { Name = "Below" }, jdv),
+								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState { }, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Above")), jdu),
+								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState { }, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Below")), jdv),
 							},
-						}, jdw)
+						}, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "IndicatorPlacementStates")), jdw)
 					});
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
@@ -87,7 +87,7 @@ global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(s, new global:
 					__that.Horizontal = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-					__p1.Name = @"Horizontal";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Horizontal");
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
@@ -120,7 +120,7 @@ global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(s, new global:
 					__that.Vertical = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-					__p1.Name = @"Vertical";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Vertical");
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
@@ -163,7 +163,7 @@ global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(s, new global:
 					__that.Below = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-					__p1.Name = @"Below";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Below");
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{

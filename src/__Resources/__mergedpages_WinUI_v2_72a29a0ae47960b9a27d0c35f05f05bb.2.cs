@@ -14,7 +14,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__that.Disabled = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						__p1.Name = "Disabled";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(htc._HoverOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(htc._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(htc._GridRootSubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0.38" });
@@ -34,7 +34,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__that.Focused = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						__p1.Name = "Focused";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Focused");
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(htc._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "1" });
 						return;
 					});
@@ -52,7 +52,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__that.Unfocused = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						__p1.Name = "Unfocused";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unfocused");
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(htc._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
 						return;
 					});

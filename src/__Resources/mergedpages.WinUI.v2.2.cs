@@ -11,7 +11,7 @@ namespace FenlaNo.UI.Material.__Resources
 				Disabled = __p1;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 				{
-					__p1.Name = "Disabled";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_HoverOverlaySubject, "Opacity"), Value = "0" });
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_FocusedOverlaySubject, "Opacity"), Value = "0" });
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_GridRootSubject, "Opacity"), Value = "0.38" });
@@ -28,7 +28,7 @@ namespace FenlaNo.UI.Material.__Resources
 				Focused = __p1;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 				{
-					__p1.Name = "Focused";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Focused");
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_FocusedOverlaySubject, "Opacity"), Value = "1" });
 				});
 			}
@@ -43,7 +43,7 @@ namespace FenlaNo.UI.Material.__Resources
 				Unfocused = __p1;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 				{
-					__p1.Name = "Unfocused";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unfocused");
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_FocusedOverlaySubject, "Opacity"), Value = "0" });
 				});
 			}

@@ -122,7 +122,7 @@ namespace FenlaNo.UI.Material.__Resources
 					{
 						__that._component_0 = __element_c7a8476be55300ba1eb7fb06152008b0;
 #pragma warning disable 618
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__element_c7a8476be55300ba1eb7fb06152008b0 ,global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "TopTabBarBottomBorderBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__element_c7a8476be55300ba1eb7fb06152008b0 ,global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "TopTabBarBottomBorderBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
 #pragma warning restore 618
 
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(__element_c7a8476be55300ba1eb7fb06152008b0, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
@@ -210,7 +210,7 @@ namespace FenlaNo.UI.Material.__Resources
 					{
 						__that._component_0 = __element_c7a8476be55300ba1eb7fb06152008b0;
 #pragma warning disable 618
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__element_c7a8476be55300ba1eb7fb06152008b0 ,global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "ColoredTopTabBarBottomBorderBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__element_c7a8476be55300ba1eb7fb06152008b0 ,global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "ColoredTopTabBarBottomBorderBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
 #pragma warning restore 618
 
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(__element_c7a8476be55300ba1eb7fb06152008b0, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);

@@ -67,7 +67,7 @@ namespace FenlaNo.UI.Material.__Resources
 				{
 					__nameScope.RegisterName("Root", __p1);
 					__self.Root = __p1;
-					__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding
+					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding
 					{
 						Path = (global::Microsoft.UI.Xaml.PropertyPath)("Background"),
 						RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
@@ -84,14 +84,14 @@ namespace FenlaNo.UI.Material.__Resources
 					});
 					global::Microsoft.UI.Xaml.VisualStateGroup[] __states_1 =
 					{
-						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
+						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualStateGroup
 							{
-								Name = "IndicatorTransitionStates",
+								
 								States =
 								{
-									mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState
+									mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState
 									{
-										Name = "Horizontal",
+										
 										Storyboard = mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.Storyboard {
 										Children =
 										{
@@ -101,12 +101,12 @@ namespace FenlaNo.UI.Material.__Resources
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(d, "IndicatorTransform");
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(d, _IndicatorTransformSubject);
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(d, "TranslateX");
-											d.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.FromProperty, new global::Microsoft.UI.Xaml.Data.Binding
+											global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(d, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.FromProperty, new global::Microsoft.UI.Xaml.Data.Binding
 											{
 												RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
 												Path = (global::Microsoft.UI.Xaml.PropertyPath)("TemplateSettings.IndicatorTransitionFrom.X"),
 											});
-											d.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, new global::Microsoft.UI.Xaml.Data.Binding
+											global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(d, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, new global::Microsoft.UI.Xaml.Data.Binding
 											{
 												RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
 												Path = (global::Microsoft.UI.Xaml.PropertyPath)("TemplateSettings.IndicatorTransitionTo.X"),
@@ -118,14 +118,14 @@ namespace FenlaNo.UI.Material.__Resources
 									__nameScope.RegisterName("IndicatorTransitionHorizontalStoryboard", __p2);
 									__that.IndicatorTransitionHorizontalStoryboard = __p2;
 								})),
-									}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p2 =>
+									}, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Horizontal")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p2 =>
 									{
 										__nameScope.RegisterName("Horizontal", __p2);
 										__that.Horizontal = __p2;
 									})),
-									mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState
+									mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState
 									{
-										Name = "Vertical",
+										
 										Storyboard = mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.Storyboard {
 										Children =
 										{
@@ -135,12 +135,12 @@ namespace FenlaNo.UI.Material.__Resources
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(d, "IndicatorTransform");
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(d, _IndicatorTransformSubject);
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(d, "TranslateY");
-											d.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.FromProperty, new global::Microsoft.UI.Xaml.Data.Binding
+											global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(d, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.FromProperty, new global::Microsoft.UI.Xaml.Data.Binding
 											{
 												RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
 												Path = (global::Microsoft.UI.Xaml.PropertyPath)("TemplateSettings.IndicatorTransitionFrom.Y"),
 											});
-											d.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, new global::Microsoft.UI.Xaml.Data.Binding
+											global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(d, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, new global::Microsoft.UI.Xaml.Data.Binding
 											{
 												RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
 												Path = (global::Microsoft.UI.Xaml.PropertyPath)("TemplateSettings.IndicatorTransitionTo.Y"),
@@ -152,13 +152,13 @@ namespace FenlaNo.UI.Material.__Resources
 									__nameScope.RegisterName("IndicatorTransitionVerticalStoryboard", __p2);
 									__that.IndicatorTransitionVerticalStoryboard = __p2;
 								})),
-									}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p2 =>
+									}, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Vertical")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p2 =>
 									{
 										__nameScope.RegisterName("Vertical", __p2);
 										__that.Vertical = __p2;
 									})),
 								},
-							}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p2 =>
+							}, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "IndicatorTransitionStates")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p2 =>
 							{
 								__nameScope.RegisterName("IndicatorTransitionStates", __p2);
 								__that.IndicatorTransitionStates = __p2;

@@ -22,7 +22,7 @@ namespace FenlaNo.UI.Material.__Resources
 					hwu.__nameScope.RegisterName("Disabled", __p1);
 					@__that.Disabled = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
-						__p1.Name = "Disabled";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 						__p1.Setters.Add(new  global::Microsoft.UI.Xaml.Setter{Target= new global::Microsoft.UI.Xaml.TargetPropertyPath(hwu._HoverOverlaySubject, "Opacity"), Value= "0"});
 						__p1.Setters.Add(new  global::Microsoft.UI.Xaml.Setter{Target= new global::Microsoft.UI.Xaml.TargetPropertyPath(hwu._FocusedOverlaySubject, "Opacity"), Value= "0"});
 						__p1.Setters.Add(new  global::Microsoft.UI.Xaml.Setter{Target= new global::Microsoft.UI.Xaml.TargetPropertyPath(hwu._GridRootSubject, "Opacity"), Value= "0.38"});
@@ -40,7 +40,7 @@ namespace FenlaNo.UI.Material.__Resources
 					hwu.__nameScope.RegisterName("Focused", __p1);
 					@__that.Focused = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
-						__p1.Name = "Focused";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Focused");
 						__p1.Setters.Add(new  global::Microsoft.UI.Xaml.Setter{Target= new global::Microsoft.UI.Xaml.TargetPropertyPath(hwu._FocusedOverlaySubject, "Opacity"), Value= "1"});
 					} );
 				}
@@ -56,7 +56,7 @@ namespace FenlaNo.UI.Material.__Resources
 					hwu.__nameScope.RegisterName("Unfocused", __p1);
 					@__that.Unfocused = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
-						__p1.Name = "Unfocused";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unfocused");
 						__p1.Setters.Add(new  global::Microsoft.UI.Xaml.Setter{Target= new global::Microsoft.UI.Xaml.TargetPropertyPath(hwu._FocusedOverlaySubject, "Opacity"), Value= "0"});
 					} );
 				}

@@ -296,7 +296,7 @@ namespace FenlaNo.UI.Material.__Resources
 					nameScopeOwner.__nameScope.RegisterName("PointerRectangle", (object)__p1);
 					__that.PointerRectangle = __p1;
 					// _PointerRectangle (Fill)
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((__p1 as global::Microsoft.UI.Xaml.DependencyObject), global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "TopTabBarItemPointerFillBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((__p1 as global::Microsoft.UI.Xaml.DependencyObject), global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "TopTabBarItemPointerFillBrush", true, false, global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 				}
@@ -335,9 +335,9 @@ namespace FenlaNo.UI.Material.__Resources
 					nameScopeOwner.__nameScope.RegisterName("IconBox", (object)__p1);
 					__that.IconBox = __p1;
 					// _IconBox (Width)
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((__p1 as global::Microsoft.UI.Xaml.DependencyObject), global::Microsoft.UI.Xaml.FrameworkElement.WidthProperty, "TopTabBarItemIconHeight", true, false, GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((__p1 as global::Microsoft.UI.Xaml.DependencyObject), global::Microsoft.UI.Xaml.FrameworkElement.WidthProperty, "TopTabBarItemIconHeight", true, false, global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
 					// _IconBox (Height)
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((__p1 as global::Microsoft.UI.Xaml.DependencyObject), global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, "TopTabBarItemIconHeight", true, false, GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((__p1 as global::Microsoft.UI.Xaml.DependencyObject), global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, "TopTabBarItemIconHeight", true, false, global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 				}
