@@ -9,6 +9,9 @@ namespace FenlaNo.UI.Material
 		public delegate void XamlApplyHandler0(global::Microsoft.UI.Xaml.Setter instance);
 		public delegate void XamlApplyHandler1(global::Microsoft.UI.Xaml.Style instance);
 		public delegate void XamlApplyHandler2(global::Microsoft.UI.Xaml.Controls.CommandBar instance);
+		public delegate void XamlApplyHandler3(global::FenlaNo.UI.TabBarSelectionIndicatorPresenter instance);
+		public delegate void XamlApplyHandler7(global::Microsoft.UI.Xaml.Controls.ItemsPresenter instance);
+		public delegate void XamlApplyHandler12(global::FenlaNo.UI.NavigationBarPresenter instance);
 		public delegate void XamlApplyHandler4(global::Microsoft.UI.Xaml.Controls.TextBlock instance);
 		public delegate void XamlApplyHandler5(global::Microsoft.UI.Xaml.Controls.Border instance);
 		public delegate void XamlApplyHandler6(global::Microsoft.UI.Xaml.Controls.Image instance);
@@ -31,6 +34,24 @@ namespace FenlaNo.UI.Material
 		public delegate void XamlApplyHandler43(global::Microsoft.UI.Xaml.Media.CompositeTransform instance);
 		public delegate void XamlApplyHandler44(global::Microsoft.UI.Xaml.Media.Animation.Storyboard instance);
 
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::FenlaNo.UI.TabBarSelectionIndicatorPresenter mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::FenlaNo.UI.TabBarSelectionIndicatorPresenter instance, XamlApplyHandler3 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.ItemsPresenter mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Controls.ItemsPresenter instance, XamlApplyHandler7 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::FenlaNo.UI.NavigationBarPresenter mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::FenlaNo.UI.NavigationBarPresenter instance, XamlApplyHandler12 handler)
+		{
+			handler(instance);
+			return instance;
+		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Microsoft.UI.Xaml.Controls.CommandBar mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Controls.CommandBar instance, XamlApplyHandler2 handler)
 		{
