@@ -11,6 +11,6 @@ public partial class ListItem : Button
 {
     public ListItem() : base()
     {
-
+        DefaultStyleKey = typeof(ListItem);
     }
 }
