@@ -23,6 +23,10 @@ namespace FenlaNo.UI.Material
 		public delegate void XamlApplyHandler14(global::Microsoft.UI.Xaml.VisualStateGroup instance);
 		public delegate void XamlApplyHandler15(global::Uno.UI.Xaml.Controls.ElevatedView instance);
 		public delegate void XamlApplyHandler17(global::Microsoft.UI.Xaml.Controls.StackPanel instance);
+		public delegate void XamlApplyHandler16(global::Microsoft.UI.Xaml.Controls.RowDefinition instance);
+		public delegate void XamlApplyHandler18(global::Microsoft.UI.Xaml.Controls.ColumnDefinition instance);
+		public delegate void XamlApplyHandler19(global::Microsoft.UI.Xaml.Controls.Viewbox instance);
+		public delegate void XamlApplyHandler21(global::Microsoft.UI.Xaml.Shapes.Ellipse instance);
 		public delegate void XamlApplyHandler20(global::Microsoft.UI.Xaml.Shapes.Rectangle instance);
 		public delegate void XamlApplyHandler24(global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame instance);
 		public delegate void XamlApplyHandler25(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame instance);
@@ -192,6 +196,30 @@ namespace FenlaNo.UI.Material
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Microsoft.UI.Xaml.Media.Animation.Storyboard mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Media.Animation.Storyboard instance, XamlApplyHandler44 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.RowDefinition mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Controls.RowDefinition instance, XamlApplyHandler16 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.ColumnDefinition mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Controls.ColumnDefinition instance, XamlApplyHandler18 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.Viewbox mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Controls.Viewbox instance, XamlApplyHandler19 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Shapes.Ellipse mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Shapes.Ellipse instance, XamlApplyHandler21 handler)
 		{
 			handler(instance);
 			return instance;
