@@ -31,6 +31,12 @@ namespace FenlaNo.UI.Material
 		public delegate void XamlApplyHandler24(global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame instance);
 		public delegate void XamlApplyHandler25(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame instance);
 		public delegate void XamlApplyHandler26(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames instance);
+		public delegate void XamlApplyHandler22(global::Microsoft.UI.Xaml.Controls.ContentControl instance);
+		public delegate void XamlApplyHandler27(global::Microsoft.UI.Xaml.Controls.ItemsControl instance);
+		public delegate void XamlApplyHandler28(global::Microsoft.UI.Xaml.Controls.FontIcon instance);
+		public delegate void XamlApplyHandler29(global::Microsoft.UI.Xaml.Controls.Button instance);
+		public delegate void XamlApplyHandler30(global::Microsoft.UI.Xaml.Controls.CommandBarOverflowPresenter instance);
+		public delegate void XamlApplyHandler31(global::Microsoft.UI.Xaml.Controls.Primitives.Popup instance);
 		public delegate void XamlApplyHandler32(global::Microsoft.UI.Xaml.Media.RectangleGeometry instance);
 		public delegate void XamlApplyHandler35(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
 		public delegate void XamlApplyHandler36(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame instance);
@@ -220,6 +226,42 @@ namespace FenlaNo.UI.Material
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Microsoft.UI.Xaml.Shapes.Ellipse mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Shapes.Ellipse instance, XamlApplyHandler21 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.ContentControl mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Controls.ContentControl instance, XamlApplyHandler22 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.ItemsControl mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Controls.ItemsControl instance, XamlApplyHandler27 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.FontIcon mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Controls.FontIcon instance, XamlApplyHandler28 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.Button mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Controls.Button instance, XamlApplyHandler29 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.CommandBarOverflowPresenter mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Controls.CommandBarOverflowPresenter instance, XamlApplyHandler30 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.Primitives.Popup mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Controls.Primitives.Popup instance, XamlApplyHandler31 handler)
 		{
 			handler(instance);
 			return instance;
