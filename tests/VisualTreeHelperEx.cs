@@ -1,0 +1,26 @@
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Media;
+
+namespace FenlaNo.WinUI.Material.Tests;
+
+static class VisualTreeHelperEx
+{
+	// The first descendant of type T (with the given name, when one is given), depth first.
+	public static T Find<T>(DependencyObject root, string name) where T : DependencyObject
+	{
+		for (var i = 0; i < VisualTreeHelper.GetChildrenCount(root); i++)
+		{
+			var child = VisualTreeHelper.GetChild(root, i);
+			if (child is T t && (name == null || (child as FrameworkElement)?.Name == name))
+			{
+				return t;
+			}
+			var found = Find<T>(child, name);
+			if (found != null)
+			{
+				return found;
+			}
+		}
+		return null;
+	}
+}
