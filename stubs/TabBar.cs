@@ -81,6 +81,8 @@ namespace FenlaNo.UI
 		/// <summary>The container of the selected item, if it is realized.</summary>
 		internal TabBarItem? SelectedContainer { get; private set; }
 
+		internal event EventHandler? SelectedContainerChanged;
+
 		protected override void OnApplyTemplate()
 		{
 			base.OnApplyTemplate();
@@ -145,6 +147,7 @@ namespace FenlaNo.UI
 					container.IsSelected = true;
 				}
 				SelectedContainer = container;
+				SelectedContainerChanged?.Invoke(this, EventArgs.Empty);
 				var item = container == null ? null : ItemFromContainer(container);
 				SelectedItem = item!;
 				SelectedIndex = container == null ? -1 : IndexFromContainer(container);
@@ -254,8 +257,8 @@ namespace FenlaNo.UI
 
 	/// <summary>
 	/// Shows the TabBar's selection indicator over the selected item: TemplateSettings.IndicatorMaxSize is the item's size,
-	/// IndicatorTransitionFrom/To the indicator's previous and new offset; the template's IndicatorTransitionStates
-	/// ("Horizontal"/"Vertical", storyboards "IndicatorTransitionHorizontalStoryboard"/"...VerticalStoryboard") animate between them.
+	/// IndicatorTransitionFrom/To the indicator's previous and new offset (from the template part "IndicatorPresenter");
+	/// the storyboard of the template's "Horizontal"/"Vertical" state animates between them.
 	/// </summary>
 	public partial class TabBarSelectionIndicatorPresenter : ContentControl
 	{
@@ -300,15 +303,17 @@ namespace FenlaNo.UI
 			if (oldOwner != null)
 			{
 				oldOwner.LayoutUpdated -= OnOwnerLayoutUpdated;
+				oldOwner.SelectedContainerChanged -= OnOwnerLayoutUpdated;
 			}
 			if (newOwner != null)
 			{
 				newOwner.LayoutUpdated += OnOwnerLayoutUpdated;
+				newOwner.SelectedContainerChanged += OnOwnerLayoutUpdated;
 			}
 			_lastContainer = null;
 		}
 
-		// Selection and layout changes both end in a layout pass of the TabBar.
+		// On a selection change, and on a layout pass of the TabBar (item sizes and positions).
 		private void OnOwnerLayoutUpdated(object? sender, object e) => UpdateIndicator();
 
 		private void UpdateIndicator()
@@ -334,13 +339,29 @@ namespace FenlaNo.UI
 			settings.IndicatorTransitionFrom = slide ? settings.IndicatorTransitionTo : target;
 			settings.IndicatorTransitionTo = target;
 
-			var state = Owner!.Orientation == Orientation.Vertical ? "Vertical" : "Horizontal";
+			// The template's storyboard animates IndicatorTransform (the IndicatorPresenter's RenderTransform) from
+			// IndicatorTransitionFrom to IndicatorTransitionTo; target and From/To are given here too, so the run does not
+			// depend on the template's name and binding lookups being resolved first.
+			var horizontal = Owner!.Orientation != Orientation.Vertical;
+			var state = horizontal ? "Horizontal" : "Vertical";
+			var root = VisualTreeHelper.GetChildrenCount(this) > 0 ? VisualTreeHelper.GetChild(this, 0) as FrameworkElement : null;
+			var storyboard = root == null ? null : VisualStateManager.GetVisualStateGroups(root)
+				.SelectMany(g => g.States).FirstOrDefault(s => s.Name == state)?.Storyboard;
+			foreach (var animation in storyboard?.Children.OfType<DoubleAnimation>() ?? Enumerable.Empty<DoubleAnimation>())
+			{
+				animation.From = horizontal ? settings.IndicatorTransitionFrom.X : settings.IndicatorTransitionFrom.Y;
+				animation.To = horizontal ? settings.IndicatorTransitionTo.X : settings.IndicatorTransitionTo.Y;
+				if (_indicator?.RenderTransform is CompositeTransform transform)
+				{
+					Storyboard.SetTarget(animation, transform);
+				}
+			}
 			if (_currentState != state)
 			{
 				_currentState = state;
 				VisualStateManager.GoToState(this, state, true);
 			}
-			else if (GetTemplateChild("IndicatorTransition" + state + "Storyboard") is Storyboard storyboard)
+			else if (storyboard != null)
 			{
 				storyboard.Stop();
 				storyboard.Begin();

@@ -71,6 +71,9 @@ namespace Uno.Material
 				var root = new Grid { Background = new SolidColorBrush(Colors.Transparent) };
 				var presenter = new ContentPresenter();
 				var overlay = new Border { Name = "FeedbackOverlay", Opacity = 0d, IsHitTestVisible = false };
+				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(root, settings);
+				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(presenter, settings);
+				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(overlay, settings);
 				Bind(presenter, ContentPresenter.ContentProperty, "Content");
 				Bind(presenter, ContentPresenter.ContentTemplateProperty, "ContentTemplate");
 				Bind(presenter, ContentPresenter.ForegroundProperty, "Foreground");
@@ -85,9 +88,6 @@ namespace Uno.Material
 				var names = new NameScope();
 				names.RegisterName("FeedbackOverlay", overlay);
 				NameScope.SetNameScope(root, names);
-				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(root, settings);
-				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(presenter, settings);
-				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(overlay, settings);
 				return root;
 			});
 
