@@ -30,7 +30,7 @@ namespace FenlaNo.UI.Material {
 
 				var __sout_r_1 = new
 				global::Microsoft.UI.Xaml.Style();
-				__sout_r_1.TargetType = typeof(global::FenlaNo.UI.Material.Card);
+				__sout_r_1.TargetType = typeof(global::FenlaNo.UI.Card);
 				// The double literals box as double, which matches the type of the double-valued
 				// size properties.
 				__sout_r_1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, Value = 72d });
@@ -41,9 +41,9 @@ namespace FenlaNo.UI.Material {
 				__sout_r_1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, Value = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch });
 				__sout_r_1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.HorizontalContentAlignmentProperty, Value = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch });
 				__sout_r_1.Setters.Add(ResourceSetter(global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, "MaterialCardElevationMargin"));
-				__sout_r_1.Setters.Add(ResourceSetter(global::FenlaNo.UI.Material.Card.ElevationProperty, "MaterialCardElevation"));
-				__sout_r_1.Setters.Add(ResourceSetter(global::FenlaNo.UI.Material.Card.SupportingContentTemplateProperty, "DefaultAvatarSupportingContentTemplate"));
-				__sout_r_1.Setters.Add(ResourceSetter(global::FenlaNo.UI.Material.Card.AvatarContentTemplateProperty, "DefaultAvatarContentTemplate"));
+				__sout_r_1.Setters.Add(ResourceSetter(global::FenlaNo.UI.Card.ElevationProperty, "MaterialCardElevation"));
+				__sout_r_1.Setters.Add(ResourceSetter(global::FenlaNo.UI.Card.SupportingContentTemplateProperty, "DefaultAvatarSupportingContentTemplate"));
+				__sout_r_1.Setters.Add(ResourceSetter(global::FenlaNo.UI.Card.AvatarContentTemplateProperty, "DefaultAvatarContentTemplate"));
 				// The template setter holds a builder delegate together with the resource owner,
 				// so the visual tree is created each time the template is applied rather than
 				// here.
@@ -79,7 +79,7 @@ namespace FenlaNo.UI.Material {
 
 				var __sout_r_1 = new
 				global::Microsoft.UI.Xaml.Style();
-				__sout_r_1.TargetType = typeof(global::FenlaNo.UI.Material.Card);
+				__sout_r_1.TargetType = typeof(global::FenlaNo.UI.Card);
 				__sout_r_1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, Value = 72d });
 				__sout_r_1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.MaxWidthProperty, Value = 344d });
 				__sout_r_1.Setters.Add(ResourceSetter(global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, "MaterialCardElevationMargin"));
@@ -114,8 +114,8 @@ namespace FenlaNo.UI.Material {
 				__sout_r_1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.VerticalContentAlignmentProperty, Value = global::Microsoft.UI.Xaml.VerticalAlignment.Stretch });
 				// Supplies the small-media content and supporting templates by default, in place
 				// of the avatar templates of the elevated style.
-				__sout_r_1.Setters.Add(ResourceSetter(global::FenlaNo.UI.Material.Card.MediaContentTemplateProperty, "DefaultSmallMediaContentTemplate"));
-				__sout_r_1.Setters.Add(ResourceSetter(global::FenlaNo.UI.Material.Card.SupportingContentTemplateProperty, "DefaultSmallMediaSupportingContentTemplate"));
+				__sout_r_1.Setters.Add(ResourceSetter(global::FenlaNo.UI.Card.MediaContentTemplateProperty, "DefaultSmallMediaContentTemplate"));
+				__sout_r_1.Setters.Add(ResourceSetter(global::FenlaNo.UI.Card.SupportingContentTemplateProperty, "DefaultSmallMediaSupportingContentTemplate"));
 				__sout_r_1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,

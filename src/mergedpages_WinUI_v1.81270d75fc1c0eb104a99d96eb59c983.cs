@@ -422,7 +422,7 @@ namespace FenlaNo.UI.Material
     /// instance. The caller can then add the result to Setters or return it without a temporary
     /// variable.
     /// </summary>
-    file static class mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions
+    internal static class mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions
     {
         /// <summary>
         /// The Setter overload is used for every setter whose value comes from a resource lookup.
@@ -463,5 +463,138 @@ namespace FenlaNo.UI.Material
         /// The Style counterpart of XamlApplyHandler1, needed because a Style is not a Setter.
         /// </summary>
         internal delegate void XamlApplyHandler2(global::Microsoft.UI.Xaml.Style instance);
+
+        public delegate void XamlApplyHandler5(global::Microsoft.UI.Xaml.Controls.Border instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Controls.Border mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.Border instance, XamlApplyHandler5 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler7(global::Microsoft.UI.Xaml.Controls.Grid instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Controls.Grid mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.Grid instance, XamlApplyHandler7 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler8(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Controls.ContentPresenter mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.ContentPresenter instance, XamlApplyHandler8 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler9(global::Microsoft.UI.Xaml.Controls.Viewbox instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Controls.Viewbox mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.Viewbox instance, XamlApplyHandler9 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler10(global::Microsoft.UI.Xaml.Controls.StackPanel instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Controls.StackPanel mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.StackPanel instance, XamlApplyHandler10 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler11(global::Uno.Material.Ripple instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Uno.Material.Ripple mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Uno.Material.Ripple instance, XamlApplyHandler11 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler12(global::Uno.UI.Xaml.Controls.ElevatedView instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Uno.UI.Xaml.Controls.ElevatedView mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Uno.UI.Xaml.Controls.ElevatedView instance, XamlApplyHandler12 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler13(global::Microsoft.UI.Xaml.Shapes.Rectangle instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Shapes.Rectangle mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Shapes.Rectangle instance, XamlApplyHandler13 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler16(global::Microsoft.UI.Xaml.Controls.TextBlock instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Controls.TextBlock mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.TextBlock instance, XamlApplyHandler16 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler17(global::Microsoft.UI.Xaml.Controls.Image instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Controls.Image mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.Image instance, XamlApplyHandler17 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler26(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame instance, XamlApplyHandler26 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler27(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames instance, XamlApplyHandler27 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+        public delegate void XamlApplyHandler14(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame instance);
+
+        public delegate void XamlApplyHandler15(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation instance);
+
+        public delegate void XamlApplyHandler25(global::Microsoft.UI.Xaml.VisualState instance);
+
+        public delegate void XamlApplyHandler34(global::Microsoft.UI.Xaml.Controls.ColumnDefinition instance);
+
+        public delegate void XamlApplyHandler37(global::Microsoft.UI.Xaml.VisualTransition instance);
+
+        public delegate void XamlApplyHandler38(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
+
+        public delegate void XamlApplyHandler39(global::Microsoft.UI.Xaml.Media.Animation.Storyboard instance);
     }
 }

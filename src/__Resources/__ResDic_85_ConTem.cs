@@ -6,8 +6,6 @@ namespace FenlaNo.UI.Material.__Resources
 	using System.Diagnostics.CodeAnalysis;
 	using System.ComponentModel;
 
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 	internal partial class __mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983
 	{
 		
@@ -35,12 +33,12 @@ namespace FenlaNo.UI.Material.__Resources
 			nnNavigationBarPresenter_0.IsParsing = true;
 			nnNavigationBarPresenter_0.@Name = "NavigationBarPresenter";
 
-				__resourceOwner.__rootInstance = global::mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(nnNavigationBarPresenter_0, (__p1) => {
+				__resourceOwner.__rootInstance = global::FenlaNo.UI.Material.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(nnNavigationBarPresenter_0, (__p1) => {
 					__that._component_0 = __p1;
 					__nameScope.RegisterName("NavigationBarPresenter", __p1);
 					__that.NavigationBarPresenter = __p1;
 
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "MaterialNavigationBarPresenter", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "MaterialNavigationBarPresenter", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
 			__p1.SetBinding(
 				global::FenlaNo.UI.NavigationBarPresenter.ContentProperty,  new global::Microsoft.UI.Xaml.Data.Binding
 				{

@@ -6,8 +6,6 @@ namespace FenlaNo.UI.Material.__Resources
 	using System.Diagnostics.CodeAnalysis;
 	using System.ComponentModel;
 
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 	internal partial class __mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983
 	{
 		
@@ -35,7 +33,7 @@ namespace FenlaNo.UI.Material.__Resources
 			nnXamlNavigationBarCommandBar_0.IsParsing = true;
 			nnXamlNavigationBarCommandBar_0.@Name = "XamlNavigationBarCommandBar";
 
-				__resourceOwner.__rootInstance = global::mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(nnXamlNavigationBarCommandBar_0, (__p1) => {
+				__resourceOwner.__rootInstance = global::FenlaNo.UI.Material.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(nnXamlNavigationBarCommandBar_0, (__p1) => {
 					__that._component_0 = __p1;
 					__nameScope.RegisterName("XamlNavigationBarCommandBar", __p1);
 					__that.XamlNavigationBarCommandBar = __p1;
@@ -49,7 +47,7 @@ namespace FenlaNo.UI.Material.__Resources
 					Path = "Content"
 				});
 
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "MaterialNavigationBarCommandBar", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "MaterialNavigationBarCommandBar", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
 				__p1.CreationComplete();
 				});

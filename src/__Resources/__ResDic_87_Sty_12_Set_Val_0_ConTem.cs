@@ -6,8 +6,6 @@ namespace FenlaNo.UI.Material.__Resources
 	using System.Diagnostics.CodeAnalysis;
 	using System.ComponentModel;
 
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 	internal partial class __mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983
 	{
 		

@@ -1,7 +1,5 @@
 namespace FenlaNo.UI.Material.__Resources
 {
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 	internal partial class __mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983
 	{
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification="Generated code")]
@@ -49,7 +47,7 @@ namespace FenlaNo.UI.Material.__Resources
 					 {
 						__that._component_0 = child;
 						child.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding());
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(child, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "MaterialBody2", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(child, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "MaterialBody2", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(child, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983); 
 						child.CreationComplete();
 					}
@@ -141,7 +139,7 @@ namespace FenlaNo.UI.Material.__Resources
 					 {
 						__that._component_0 = child;
 						child.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding());
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(child, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "MaterialBody2", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(child, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "MaterialBody2", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(child, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983); 
 						child.CreationComplete();
 					}
@@ -235,7 +233,7 @@ namespace FenlaNo.UI.Material.__Resources
 					{
 						__that._component_0 = child;
 						child.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding());
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(child, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "MaterialBody2", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(child, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "MaterialBody2", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(child, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983); 
 						child.CreationComplete();
 					}
@@ -245,7 +243,7 @@ namespace FenlaNo.UI.Material.__Resources
 				#line 1 "Generated/mergedpages.WinUI.v1.xaml"
 					 {
 						__that._component_1 = border;
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(border, global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, "MaterialOnSurfaceFocusedBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(border, global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, "MaterialOnSurfaceFocusedBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983); 
 						border.CreationComplete();
 					}
