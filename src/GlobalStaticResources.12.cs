@@ -36,7 +36,7 @@ namespace FenlaNo.UI.Material {
 				__sout_r_1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, Value = 72d });
 				__sout_r_1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.MaxWidthProperty, Value = 344d });
 				__sout_r_1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.PaddingProperty, Value = new global::Microsoft.UI.Xaml.Thickness(16d, 14d) });
-				__sout_r_1.Setters.Add(ResourceSetter(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "MaterialSurfaceBrush"));
+				__sout_r_1.Setters.Add(ResourceSetter(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, "MaterialSurfaceBrush"));
 				__sout_r_1.Setters.Add(ResourceSetter(global::Microsoft.UI.Xaml.Controls.Control.CornerRadiusProperty, "MaterialCardCornerRadius"));
 				__sout_r_1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, Value = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch });
 				__sout_r_1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.HorizontalContentAlignmentProperty, Value = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch });
@@ -86,7 +86,7 @@ namespace FenlaNo.UI.Material {
 				// Zero padding replaces the padded value of the elevated style, so content reaches
 				// the border.
 				__sout_r_1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.PaddingProperty, Value = new global::Microsoft.UI.Xaml.Thickness(0d) });
-				__sout_r_1.Setters.Add(ResourceSetter(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "MaterialSurfaceBrush"));
+				__sout_r_1.Setters.Add(ResourceSetter(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, "MaterialSurfaceBrush"));
 
 				// This is the only setter whose key is also passed to
 				// ApplyThemeResourceUpdateValues, which ties the border brush to the theme

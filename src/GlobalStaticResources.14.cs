@@ -172,7 +172,7 @@ namespace FenlaNo.UI.Material
 				// element.
 				return new Style{TargetType = typeof(global::Microsoft.UI.Xaml.Controls.CommandBar), Setters = 
 				{
-					new Setter{Property = Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}.ApplyThemeResourceUpdateValues("CommandBarBackground", __ParseContext_, true, false).mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(__p1 => { __p1.Value = ResourceResolverSingleton.Instance.ResolveResourceStatic("CommandBarBackground", typeof(object), __ParseContext_); }),
+					new Setter{Property = Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}.ApplyThemeResourceUpdateValues("CommandBarBackground", __ParseContext_, true, false).mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(__p1 => { __p1.Value = ResourceResolverSingleton.Instance.ResolveResourceStatic("CommandBarBackground", typeof(object), __ParseContext_); }),
 					new Setter{Property = Microsoft.UI.Xaml.Controls.Control.ForegroundProperty}.ApplyThemeResourceUpdateValues("CommandBarForeground", __ParseContext_, true, false).mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(__p1 => { __p1.Value = ResourceResolverSingleton.Instance.ResolveResourceStatic("CommandBarForeground", typeof(object), __ParseContext_); }),
 					new Setter{Property = Microsoft.UI.Xaml.Controls.Control.PaddingProperty, Value = new global::Microsoft.UI.Xaml.Thickness(4.0,0.0,0.0,0.0)},
 					new Setter{Property = Microsoft.UI.Xaml.UIElement.IsTabStopProperty, Value = false},
@@ -210,7 +210,7 @@ namespace FenlaNo.UI.Material
 				// setters use.
 				return new Style{TargetType = typeof(global::Microsoft.UI.Xaml.Controls.Button), Setters = 
 				{
-					new Setter{Property = Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}.ApplyThemeResourceUpdateValues("AppBarButtonBackground", __ParseContext_, true, false).mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(__p1 => { __p1.Value = ResourceResolverSingleton.Instance.ResolveResourceStatic("AppBarButtonBackground", typeof(object), __ParseContext_); }),
+					new Setter{Property = Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}.ApplyThemeResourceUpdateValues("AppBarButtonBackground", __ParseContext_, true, false).mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(__p1 => { __p1.Value = ResourceResolverSingleton.Instance.ResolveResourceStatic("AppBarButtonBackground", typeof(object), __ParseContext_); }),
 					new Setter{Property = Microsoft.UI.Xaml.Controls.Control.ForegroundProperty}.ApplyThemeResourceUpdateValues("AppBarButtonForeground", __ParseContext_, true, false).mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(__p1 => { __p1.Value = ResourceResolverSingleton.Instance.ResolveResourceStatic("AppBarButtonForeground", typeof(object), __ParseContext_); }),
 					new Setter{Property = Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty}.ApplyThemeResourceUpdateValues("AppBarButtonBorderBrush", __ParseContext_, true, false).mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(__p1 => { __p1.Value = ResourceResolverSingleton.Instance.ResolveResourceStatic("AppBarButtonBorderBrush", typeof(object), __ParseContext_); }),
 					new Setter{Property = Microsoft.UI.Xaml.Controls.Control.BorderThicknessProperty, Value = new global::Microsoft.UI.Xaml.Thickness(0.0)},

@@ -51,7 +51,7 @@ namespace FenlaNo.UI.Material
 				__ResourceInstance_1.Setters.Add(
 					new global::Microsoft.UI.Xaml.Setter
 					{
-						Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+						Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 					}.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply((global::Microsoft.UI.Xaml.Setter __p1) =>
 					{
 						// Resolved a single time when the style is built. No theme-update
@@ -218,7 +218,7 @@ namespace FenlaNo.UI.Material
 						// Background and Foreground both follow theme changes here. The pair must
 						// stay in step so that on-surface text stays readable on the surface
 						// colour.
-						Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+						Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 					}
 					.ApplyThemeResourceUpdateValues(
 						"MaterialSurfaceBrush", __ParseContext_, true, false
@@ -311,7 +311,7 @@ namespace FenlaNo.UI.Material
 				__ResourceInstance_1.Setters.Add(
 					new global::Microsoft.UI.Xaml.Setter
 					{
-						Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+						Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 					}.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply((global::Microsoft.UI.Xaml.Setter __p1) =>
 					{
 						__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialTopTabBarBackground", typeof(object), __ParseContext_);

@@ -35,7 +35,7 @@ global::System.Object Get_122(global::System.Object __ResourceOwner_1)
 	// identical, so keep them in step when renaming a resource.
 	__style1.Setters.Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new global::Microsoft.UI.Xaml.Setter
 	{
-		Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+		Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 	}.ApplyThemeResourceUpdateValues("MaterialTopTabBarItemBackground", __ParseContext_, true, false), __owner_ =>
 	{
 		__owner_.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialTopTabBarItemBackground",typeof(global::System.Object), __ParseContext_);
@@ -154,7 +154,7 @@ global::System.Object Get_150(global::System.Object __ResourceOwner_1)
 	// resolved once, when the style is built.
 	__style1.Setters.Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new global::Microsoft.UI.Xaml.Setter
 	{
-		Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+		Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 	}, __owner_ =>
 	{
 		__owner_.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialColoredTopTabBarBackground",typeof(global::System.Object), __ParseContext_);
@@ -224,7 +224,7 @@ global::System.Object Get_151(global::System.Object __ResourceOwner_1)
 	// the resolver callback, and both must name the same resource.
 	__style2.Setters.Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new global::Microsoft.UI.Xaml.Setter
 	{
-		Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+		Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 	}.ApplyThemeResourceUpdateValues("MaterialColoredTopTabBarItemBackground", __ParseContext_, true, false), __owner__ =>
 	{
 	__owner__.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialColoredTopTabBarItemBackground",typeof(global::System.Object), __ParseContext_);

@@ -66,7 +66,7 @@ namespace FenlaNo.UI.Material
                 {
                     // The setter is created with only its property. Its Value is filled in by the
                     // lambda that XamlApply runs immediately, before the setter is added.
-                    Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+                    Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
                 }, (R____28_1) =>
                 {
                     // Looks up MaterialSurfaceBrush by key with this.__ParseContext_ while the
@@ -161,7 +161,7 @@ namespace FenlaNo.UI.Material
                     // Build_ResDicΞ45_StyΞ13_Set_ValΞ0_ConTem as a delegate. That method is not
                     // called here, so building the style creates no visual elements.
                     Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-                    Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, this.Build_ResDicΞ45_StyΞ13_Set_ValΞ0_ConTem)
+                    Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ45_StyΞ13_Set_ValΞ0_ConTem)
                 });
                 // BasedOn is set last through the Style overload of XamlApply, which runs the
                 // lambda on R____28_0 and returns that same instance. Setters in this style win
@@ -217,7 +217,7 @@ namespace FenlaNo.UI.Material
                 }));
                 ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)R____29_0.Setters).Add((global::Microsoft.UI.Xaml.SetterBase)_XamlApply.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new global::Microsoft.UI.Xaml.Setter()
                 {
-                    Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+                    Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
                 }, (R____29_1_15_971) =>
                 {
                     // Uses the same surface brush key as the other two card styles, so their
@@ -287,7 +287,7 @@ namespace FenlaNo.UI.Material
                     // Uses its own builder, Build_ResDicΞ46_StyΞ11_Set_ValΞ0_ConTem, passed as a
                     // delegate together with __ResourceOwner_1, and it is not invoked here.
                     Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-                    Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, this.Build_ResDicΞ46_StyΞ11_Set_ValΞ0_ConTem)
+                    Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ46_StyΞ11_Set_ValΞ0_ConTem)
                 });
                 // Returned as built, with no BasedOn link, unlike the Card style.
                 return R____29_0;
@@ -320,7 +320,7 @@ namespace FenlaNo.UI.Material
                 });
                 ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)R____30_0.Setters).Add((global::Microsoft.UI.Xaml.SetterBase)_XamlApply.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new global::Microsoft.UI.Xaml.Setter()
                 {
-                    Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+                    Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
                 }, (R____30_1) =>
                 {
                     // The background is resolved once from MaterialSurfaceBrush when the style is
@@ -383,7 +383,7 @@ namespace FenlaNo.UI.Material
                     // distinct from Get_47's, so the two CardContentControl styles render through
                     // different templates.
                     Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-                    Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, this.Build_ResDicΞ47_StyΞ10_Set_ValΞ0_ConTem)
+                    Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ47_StyΞ10_Set_ValΞ0_ConTem)
                 });
                 return R____30_0;
             }
@@ -406,7 +406,7 @@ namespace FenlaNo.UI.Material
                     // As in the other styles, the builder is passed as a delegate with
                     // __ResourceOwner_1 and is not run while the style is built.
                     Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-                    Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, this.Build_ResDicΞ56_StyΞ0_Set_ValΞ0_ConTem)
+                    Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ56_StyΞ0_Set_ValΞ0_ConTem)
                 });
                 return R____31_0;
             }
@@ -596,5 +596,44 @@ namespace FenlaNo.UI.Material
         public delegate void XamlApplyHandler38(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
 
         public delegate void XamlApplyHandler39(global::Microsoft.UI.Xaml.Media.Animation.Storyboard instance);
+        public delegate void XamlApplyHandler3(global::Microsoft.UI.Xaml.Media.SolidColorBrush instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Media.SolidColorBrush mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Media.SolidColorBrush instance, XamlApplyHandler3 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler4(global::Microsoft.UI.Xaml.Controls.ItemsPresenter instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Controls.ItemsPresenter mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.ItemsPresenter instance, XamlApplyHandler4 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler6(global::FenlaNo.UI.TabBarListPanel instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::FenlaNo.UI.TabBarListPanel mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::FenlaNo.UI.TabBarListPanel instance, XamlApplyHandler6 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler18(global::Microsoft.UI.Xaml.Controls.RowDefinition instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Controls.RowDefinition mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.RowDefinition instance, XamlApplyHandler18 handler)
+        {
+            handler(instance);
+            return instance;
+        }
     }
 }
