@@ -585,8 +585,6 @@ namespace FenlaNo.UI.Material
         }
         public delegate void XamlApplyHandler14(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame instance);
 
-        public delegate void XamlApplyHandler15(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation instance);
-
         public delegate void XamlApplyHandler25(global::Microsoft.UI.Xaml.VisualState instance);
 
         public delegate void XamlApplyHandler34(global::Microsoft.UI.Xaml.Controls.ColumnDefinition instance);
@@ -631,6 +629,35 @@ namespace FenlaNo.UI.Material
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
         public static global::Microsoft.UI.Xaml.Controls.RowDefinition mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.RowDefinition instance, XamlApplyHandler18 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+        public delegate void XamlApplyHandler15(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation instance, XamlApplyHandler15 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler19(global::FenlaNo.UI.NavigationBarPresenter instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::FenlaNo.UI.NavigationBarPresenter mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::FenlaNo.UI.NavigationBarPresenter instance, XamlApplyHandler19 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler20(global::Microsoft.UI.Xaml.Controls.CommandBar instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Controls.CommandBar mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.CommandBar instance, XamlApplyHandler20 handler)
         {
             handler(instance);
             return instance;

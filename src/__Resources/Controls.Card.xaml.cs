@@ -143,31 +143,31 @@ namespace FenlaNo.UI.Material.__Resources
 				__p1.CreationComplete();
 			}
 
-			private global::Microsoft.UI.Xaml.Controls.Border _component_0 { get => _component_0_Holder.Instance; set => _component_0_Holder.Instance = value; }
-			private global::Microsoft.UI.Xaml.Controls.Border _component_1 { get => _component_1_Holder.Instance; set => _component_1_Holder.Instance = value; }
-			private global::Uno.Material.Ripple _component_2 { get => _component_2_Holder.Instance; set => _component_2_Holder.Instance = value; }
-			private global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_3 { get => _component_3_Holder.Instance; set => _component_3_Holder.Instance = value; }
-			private global::Uno.UI.Xaml.Controls.ElevatedView _component_4 { get => _component_4_Holder.Instance; set => _component_4_Holder.Instance = value; }
-			private global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_5 { get => _component_5_Holder.Instance; set => _component_5_Holder.Instance = value; }
-			private global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_6 { get => _component_6_Holder.Instance; set => _component_6_Holder.Instance = value; }
-			private global::Microsoft.UI.Xaml.VisualStateGroup CommonStates { get => _CommonStatesSubject.ElementInstance; set => _CommonStatesSubject.ElementInstance = value; }
-			private global::Microsoft.UI.Xaml.VisualState Disabled { get => _DisabledSubject.ElementInstance; set => _DisabledSubject.ElementInstance = value; }
-			private global::Uno.UI.Xaml.Controls.ElevatedView ElevatedRoot { get => _ElevatedRootSubject.ElementInstance; set => _ElevatedRootSubject.ElementInstance = value; }
-			private global::Microsoft.UI.Xaml.VisualStateGroup FocusStates { get => _FocusStatesSubject.ElementInstance; set => _FocusStatesSubject.ElementInstance = value; }
-			private global::Microsoft.UI.Xaml.VisualState Focused { get => _FocusedSubject.ElementInstance; set => _FocusedSubject.ElementInstance = value; }
-			private global::Microsoft.UI.Xaml.Controls.Border FocusedOverlay { get => _FocusedOverlaySubject.ElementInstance; set => _FocusedOverlaySubject.ElementInstance = value; }
-			private global::Microsoft.UI.Xaml.Controls.Grid GridRoot { get => _GridRootSubject.ElementInstance; set => _GridRootSubject.ElementInstance = value; }
-			private global::Microsoft.UI.Xaml.Controls.ContentPresenter HeaderContentPresenter { get => _HeaderContentPresenterSubject.ElementInstance; set => _HeaderContentPresenterSubject.ElementInstance = value; }
-			private global::Microsoft.UI.Xaml.Controls.Border HoverOverlay { get => _HoverOverlaySubject.ElementInstance; set => _HoverOverlaySubject.ElementInstance = value; }
-			private global::Microsoft.UI.Xaml.Controls.ContentPresenter IconsContentPresenter { get => _IconsContentPresenterSubject.ElementInstance; set => _IconsContentPresenterSubject.ElementInstance = value; }
-			private global::Microsoft.UI.Xaml.Controls.ContentPresenter MediaContentPresenter { get => _MediaContentPresenterSubject.ElementInstance; set => _MediaContentPresenterSubject.ElementInstance = value; }
-			private global::Microsoft.UI.Xaml.VisualState Normal { get => _NormalSubject.ElementInstance; set => _NormalSubject.ElementInstance = value; }
-			private global::Microsoft.UI.Xaml.VisualState PointerFocused { get => _PointerFocusedSubject.ElementInstance; set => _PointerFocusedSubject.ElementInstance = value; }
-			private global::Microsoft.UI.Xaml.VisualState PointerOver { get => _PointerOverSubject.ElementInstance; set => _PointerOverSubject.ElementInstance = value; }
-			private global::Microsoft.UI.Xaml.VisualState Pressed { get => _PressedSubject.ElementInstance; set => _PressedSubject.ElementInstance = value; }
-			private global::Microsoft.UI.Xaml.Controls.ContentPresenter SubHeaderContentPresenter { get => _SubHeaderContentPresenterSubject.ElementInstance; set => _SubHeaderContentPresenterSubject.ElementInstance = value; }
-			private global::Microsoft.UI.Xaml.Controls.ContentPresenter SupportingContentPresenter { get => _SupportingContentPresenterSubject.ElementInstance; set => _SupportingContentPresenterSubject.ElementInstance = value; }
-			private global::Microsoft.UI.Xaml.VisualState Unfocused { get => _UnfocusedSubject.ElementInstance; set => _UnfocusedSubject.ElementInstance = value; }
+			private global::Microsoft.UI.Xaml.Controls.Border _component_0 { get => (global::Microsoft.UI.Xaml.Controls.Border)_component_0_Holder.Instance; set => _component_0_Holder.Instance = value; }
+			private global::Microsoft.UI.Xaml.Controls.Border _component_1 { get => (global::Microsoft.UI.Xaml.Controls.Border)_component_1_Holder.Instance; set => _component_1_Holder.Instance = value; }
+			private global::Uno.Material.Ripple _component_2 { get => (global::Uno.Material.Ripple)_component_2_Holder.Instance; set => _component_2_Holder.Instance = value; }
+			private global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_3 { get => (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)_component_3_Holder.Instance; set => _component_3_Holder.Instance = value; }
+			private global::Uno.UI.Xaml.Controls.ElevatedView _component_4 { get => (global::Uno.UI.Xaml.Controls.ElevatedView)_component_4_Holder.Instance; set => _component_4_Holder.Instance = value; }
+			private global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_5 { get => (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)_component_5_Holder.Instance; set => _component_5_Holder.Instance = value; }
+			private global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_6 { get => (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)_component_6_Holder.Instance; set => _component_6_Holder.Instance = value; }
+			private global::Microsoft.UI.Xaml.VisualStateGroup CommonStates { get => (global::Microsoft.UI.Xaml.VisualStateGroup)_CommonStatesSubject.ElementInstance; set => _CommonStatesSubject.ElementInstance = value; }
+			private global::Microsoft.UI.Xaml.VisualState Disabled { get => (global::Microsoft.UI.Xaml.VisualState)_DisabledSubject.ElementInstance; set => _DisabledSubject.ElementInstance = value; }
+			private global::Uno.UI.Xaml.Controls.ElevatedView ElevatedRoot { get => (global::Uno.UI.Xaml.Controls.ElevatedView)_ElevatedRootSubject.ElementInstance; set => _ElevatedRootSubject.ElementInstance = value; }
+			private global::Microsoft.UI.Xaml.VisualStateGroup FocusStates { get => (global::Microsoft.UI.Xaml.VisualStateGroup)_FocusStatesSubject.ElementInstance; set => _FocusStatesSubject.ElementInstance = value; }
+			private global::Microsoft.UI.Xaml.VisualState Focused { get => (global::Microsoft.UI.Xaml.VisualState)_FocusedSubject.ElementInstance; set => _FocusedSubject.ElementInstance = value; }
+			private global::Microsoft.UI.Xaml.Controls.Border FocusedOverlay { get => (global::Microsoft.UI.Xaml.Controls.Border)_FocusedOverlaySubject.ElementInstance; set => _FocusedOverlaySubject.ElementInstance = value; }
+			private global::Microsoft.UI.Xaml.Controls.Grid GridRoot { get => (global::Microsoft.UI.Xaml.Controls.Grid)_GridRootSubject.ElementInstance; set => _GridRootSubject.ElementInstance = value; }
+			private global::Microsoft.UI.Xaml.Controls.ContentPresenter HeaderContentPresenter { get => (global::Microsoft.UI.Xaml.Controls.ContentPresenter)_HeaderContentPresenterSubject.ElementInstance; set => _HeaderContentPresenterSubject.ElementInstance = value; }
+			private global::Microsoft.UI.Xaml.Controls.Border HoverOverlay { get => (global::Microsoft.UI.Xaml.Controls.Border)_HoverOverlaySubject.ElementInstance; set => _HoverOverlaySubject.ElementInstance = value; }
+			private global::Microsoft.UI.Xaml.Controls.ContentPresenter IconsContentPresenter { get => (global::Microsoft.UI.Xaml.Controls.ContentPresenter)_IconsContentPresenterSubject.ElementInstance; set => _IconsContentPresenterSubject.ElementInstance = value; }
+			private global::Microsoft.UI.Xaml.Controls.ContentPresenter MediaContentPresenter { get => (global::Microsoft.UI.Xaml.Controls.ContentPresenter)_MediaContentPresenterSubject.ElementInstance; set => _MediaContentPresenterSubject.ElementInstance = value; }
+			private global::Microsoft.UI.Xaml.VisualState Normal { get => (global::Microsoft.UI.Xaml.VisualState)_NormalSubject.ElementInstance; set => _NormalSubject.ElementInstance = value; }
+			private global::Microsoft.UI.Xaml.VisualState PointerFocused { get => (global::Microsoft.UI.Xaml.VisualState)_PointerFocusedSubject.ElementInstance; set => _PointerFocusedSubject.ElementInstance = value; }
+			private global::Microsoft.UI.Xaml.VisualState PointerOver { get => (global::Microsoft.UI.Xaml.VisualState)_PointerOverSubject.ElementInstance; set => _PointerOverSubject.ElementInstance = value; }
+			private global::Microsoft.UI.Xaml.VisualState Pressed { get => (global::Microsoft.UI.Xaml.VisualState)_PressedSubject.ElementInstance; set => _PressedSubject.ElementInstance = value; }
+			private global::Microsoft.UI.Xaml.Controls.ContentPresenter SubHeaderContentPresenter { get => (global::Microsoft.UI.Xaml.Controls.ContentPresenter)_SubHeaderContentPresenterSubject.ElementInstance; set => _SubHeaderContentPresenterSubject.ElementInstance = value; }
+			private global::Microsoft.UI.Xaml.Controls.ContentPresenter SupportingContentPresenter { get => (global::Microsoft.UI.Xaml.Controls.ContentPresenter)_SupportingContentPresenterSubject.ElementInstance; set => _SupportingContentPresenterSubject.ElementInstance = value; }
+			private global::Microsoft.UI.Xaml.VisualState Unfocused { get => (global::Microsoft.UI.Xaml.VisualState)_UnfocusedSubject.ElementInstance; set => _UnfocusedSubject.ElementInstance = value; }
 		
 			private void __UpdateBindingsAndResources(global::Microsoft.UI.Xaml.FrameworkElement s, object e)
 			{

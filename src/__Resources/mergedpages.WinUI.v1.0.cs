@@ -13,7 +13,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__that.Disabled = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						__p1.Name = "Disabled";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gds._HoverOverlaySubject, "Opacity"),
@@ -47,7 +47,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__that.Focused = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						__p1.Name = "Focused";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Focused");
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gds._FocusedOverlaySubject, "Opacity"),
@@ -71,7 +71,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__that.Unfocused = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						__p1.Name = "Unfocused";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unfocused");
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gds._FocusedOverlaySubject, "Opacity"),

@@ -24,7 +24,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__that.Pressed = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						__p1.Name = "Pressed";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Pressed");
 						__p1.Storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard()
 						{
 							Children =
@@ -77,7 +77,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__that.Disabled = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						__p1.Name = "Disabled";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gbt._HoverOverlaySubject, "Opacity"),
@@ -106,7 +106,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__that.Focused = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						__p1.Name = "Focused";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Focused");
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gbt._FocusedOverlaySubject, "Opacity"),
@@ -125,7 +125,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__that.Unfocused = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						__p1.Name = "Unfocused";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unfocused");
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gbt._FocusedOverlaySubject, "Opacity"),
@@ -310,14 +310,14 @@ namespace FenlaNo.UI.Material.__Resources
 					},
 					(global::Microsoft.UI.Xaml.Controls.Grid __p1) =>
 					{
-						SetBinding(__that, __p1, global::Microsoft.UI.Xaml.Controls.Grid.BackgroundProperty, new global::Uno.UI.SpecializedResourceDictionary.ResourceOwnerWeakReference(__ResourceOwner_1), "(Content).(Background)", "OneWay");
-						SetBinding(__that, __p1, global::Microsoft.UI.Xaml.Controls.Grid.BackgroundSizingProperty, new global::Uno.UI.SpecializedResourceDictionary.ResourceOwnerWeakReference(__ResourceOwner_1), "(Content).(BackgroundSizing)", "OneWay");
-						SetBinding(__that, __p1, global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, new global::Uno.UI.SpecializedResourceDictionary.ResourceOwnerWeakReference(__ResourceOwner_1), "(Content).(BorderBrush)", "OneWay");
-						SetBinding(__that, __p1, global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, new global::Uno.UI.SpecializedResourceDictionary.ResourceOwnerWeakReference(__ResourceOwner_1), "(Content).(BorderThickness)", "OneWay");
-						SetBinding(__that, __p1, global::Microsoft.UI.Xaml.Controls.Grid.CornerRadiusProperty, new global::Uno.UI.SpecializedResourceDictionary.ResourceOwnerWeakReference(__ResourceOwner_1), "(Content).(CornerRadius)", "OneWay");
-						SetBinding(__that, __p1, global::Microsoft.UI.Xaml.Controls.Grid.PaddingProperty, new global::Uno.UI.SpecializedResourceDictionary.ResourceOwnerWeakReference(__ResourceOwner_1), "(Content).(Padding)", "OneWay");
-						SetBinding(__that, __p1, global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, new global::Uno.UI.SpecializedResourceDictionary.ResourceOwnerWeakReference(__ResourceOwner_1), "(Content).(MinHeight)", "OneWay");
-						SetBinding(__that, __p1, global::Microsoft.UI.Xaml.FrameworkElement.MinWidthProperty, new global::Uno.UI.SpecializedResourceDictionary.ResourceOwnerWeakReference(__ResourceOwner_1), "(Content).(MinWidth)", "OneWay");
+						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Grid.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay });
+						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Grid.BackgroundSizingProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "BackgroundSizing", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay });
+						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "BorderBrush", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay });
+						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "BorderThickness", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay });
+						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Grid.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "CornerRadius", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay });
+						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Grid.PaddingProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Padding", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay });
+						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "MinHeight", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay });
+						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MinWidthProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "MinWidth", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay });
 						__that.GridRoot = __p1;
 					}
 				);
