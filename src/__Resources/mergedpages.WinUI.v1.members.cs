@@ -1,0 +1,383 @@
+// Members of the WinUI_v1 template classes that no fragment declares (subjects, holders, name scopes,
+// the nested helpers' owner fields and element handlers), in the shape of the complete siblings.
+namespace FenlaNo.UI.Material.__Resources
+{
+	internal partial class __mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983
+	{
+		public partial class __ResDicΞ25_StyΞ13_Set_ValΞ0_ConTem
+		{
+			private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ContentPanelSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private void __UpdateBindingsAndResources(global::Microsoft.UI.Xaml.FrameworkElement s, object e)
+			{
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_0);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_1);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_2);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_3);
+			}
+			private void __StopTracking(object s, global::Microsoft.UI.Xaml.RoutedEventArgs e)
+			{
+			}
+		}
+		public partial class __ResDicΞ41_StyΞ11_Set_ValΞ0_ConTem
+		{
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			private const string __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983 = "ms-appx:///FenlaNo.WinUI.Material/Generated/mergedpages.WinUI.v1.xaml";
+
+				private void ApplyElevatedRoot(global::Uno.UI.Xaml.Controls.ElevatedView __p1)
+				{
+					_component_4 = __p1;
+					__nameScope.RegisterName("ElevatedRoot", __p1);
+					ElevatedRoot = __p1;
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+
+				private void ApplyGridRoot(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				{
+					__nameScope.RegisterName("GridRoot", __p1);
+					GridRoot = __p1;
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+
+				private void ApplyHeaderContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				{
+					__nameScope.RegisterName("HeaderContentPresenter", __p1);
+					HeaderContentPresenter = __p1;
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+
+				private void ApplySubHeaderContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				{
+					__nameScope.RegisterName("SubHeaderContentPresenter", __p1);
+					SubHeaderContentPresenter = __p1;
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+
+				private void ApplyMediaContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				{
+					__nameScope.RegisterName("MediaContentPresenter", __p1);
+					MediaContentPresenter = __p1;
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+
+				private void ApplySupportingContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				{
+					__nameScope.RegisterName("SupportingContentPresenter", __p1);
+					SupportingContentPresenter = __p1;
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+
+				private void ApplyIconsContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				{
+					__nameScope.RegisterName("IconsContentPresenter", __p1);
+					IconsContentPresenter = __p1;
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+
+				private void ApplyRipple(global::Uno.Material.Ripple __p1)
+				{
+					_component_2 = __p1;
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+		}
+		public partial class __ResDicΞ42_StyΞ12_Set_ValΞ0_ConTem
+		{
+			sealed partial class oz
+			{
+				internal __ResDicΞ42_StyΞ12_Set_ValΞ0_ConTem fzv;
+				internal __ResDicΞ42_StyΞ12_Set_ValΞ0_ConTem __that;
+			}
+		}
+		public partial class __ResDicΞ43_StyΞ11_Set_ValΞ0_ConTem
+		{
+			private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AvatarContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _DisabledSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ElevatedRootSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _FocusStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _FocusedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _FocusedOverlaySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _GridRootSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HeaderContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HoverOverlaySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _IconsContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _MediaContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerFocusedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PressedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SubHeaderContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SupportingContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _UnfocusedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			internal sealed partial class ph
+			{
+				internal __ResDicΞ43_StyΞ11_Set_ValΞ0_ConTem gbt;
+				internal __ResDicΞ43_StyΞ11_Set_ValΞ0_ConTem __that;
+				internal void gcg(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				{
+					__that._component_0 = __p1;
+					gbt.__nameScope.RegisterName("HoverOverlay", __p1);
+					__that.HoverOverlay = __p1;
+					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1, 4);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 2);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "MaterialOnSurfaceHoverBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+				internal void gch(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				{
+					__that._component_1 = __p1;
+					gbt.__nameScope.RegisterName("FocusedOverlay", __p1);
+					__that.FocusedOverlay = __p1;
+					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1, 4);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 2);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "MaterialOnSurfaceFocusedBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+				internal void gci(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				{
+					gbt.__nameScope.RegisterName("AvatarContentPresenter", __p1);
+					__that.AvatarContentPresenter = __p1;
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+				internal void gcj(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				{
+					gbt.__nameScope.RegisterName("HeaderContentPresenter", __p1);
+					__that.HeaderContentPresenter = __p1;
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+				internal void gck(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				{
+					gbt.__nameScope.RegisterName("SubHeaderContentPresenter", __p1);
+					__that.SubHeaderContentPresenter = __p1;
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+				internal void gcl(global::Uno.Material.Ripple __p1)
+				{
+					__that._component_2 = __p1;
+					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1, 4);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 2);
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+				internal void gcm(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				{
+					gbt.__nameScope.RegisterName("IconsContentPresenter", __p1);
+					__that.IconsContentPresenter = __p1;
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+				internal void gcn(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				{
+					gbt.__nameScope.RegisterName("MediaContentPresenter", __p1);
+					__that.MediaContentPresenter = __p1;
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+				internal void gco(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				{
+					gbt.__nameScope.RegisterName("SupportingContentPresenter", __p1);
+					__that.SupportingContentPresenter = __p1;
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+				internal void gcp(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				{
+					gbt.__nameScope.RegisterName("GridRoot", __p1);
+					__that.GridRoot = __p1;
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+				internal void gcq(global::Uno.UI.Xaml.Controls.ElevatedView __p1)
+				{
+					__that._component_4 = __p1;
+					gbt.__nameScope.RegisterName("ElevatedRoot", __p1);
+					__that.ElevatedRoot = __p1;
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+			}
+		}
+		public partial class __ResDicΞ44_StyΞ14_Set_ValΞ0_ConTem
+		{
+			private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _DisabledSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _FocusStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _FocusedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _FocusedOverlaySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _GridRootSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HeaderContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HoverOverlaySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _IconsContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _MediaContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerFocusedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PressedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SubHeaderContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SupportingContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private global::Microsoft.UI.Xaml.Controls.ContentPresenter SupportingContentPresenter { get => (global::Microsoft.UI.Xaml.Controls.ContentPresenter)_SupportingContentPresenterSubject.ElementInstance; set => _SupportingContentPresenterSubject.ElementInstance = value; }
+			private void __UpdateBindingsAndResources(global::Microsoft.UI.Xaml.FrameworkElement s, object e)
+			{
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_0);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_1);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_2);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_4);
+			}
+			private void __StopTracking(object s, global::Microsoft.UI.Xaml.RoutedEventArgs e)
+			{
+			}
+			internal sealed partial class pp
+			{
+				internal __ResDicΞ44_StyΞ14_Set_ValΞ0_ConTem gds;
+				internal __ResDicΞ44_StyΞ14_Set_ValΞ0_ConTem __that;
+			}
+		}
+		public partial class __ResDicΞ45_StyΞ13_Set_ValΞ0_ConTem
+		{
+			private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _DisabledSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ElevatedRootSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _FocusStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _FocusedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _FocusedOverlaySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _GridRootSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HeaderContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HoverOverlaySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _IconsContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _MediaContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerFocusedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PressedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SubHeaderContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SupportingContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _UnfocusedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			internal sealed partial class px
+			{
+				internal __ResDicΞ45_StyΞ13_Set_ValΞ0_ConTem gfq;
+				internal __ResDicΞ45_StyΞ13_Set_ValΞ0_ConTem __that;
+				internal void ggd(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				{
+					__that._component_0 = __p1;
+					gfq.__nameScope.RegisterName("HoverOverlay", __p1);
+					__that.HoverOverlay = __p1;
+					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1, 3);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 2);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "MaterialOnSurfaceHoverBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+				internal void gge(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				{
+					__that._component_1 = __p1;
+					gfq.__nameScope.RegisterName("FocusedOverlay", __p1);
+					__that.FocusedOverlay = __p1;
+					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1, 3);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 2);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "MaterialOnSurfaceFocusedBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+				internal void ggf(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				{
+					gfq.__nameScope.RegisterName("MediaContentPresenter", __p1);
+					__that.MediaContentPresenter = __p1;
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+				internal void ggg(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				{
+					gfq.__nameScope.RegisterName("HeaderContentPresenter", __p1);
+					__that.HeaderContentPresenter = __p1;
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+				internal void ggh(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				{
+					gfq.__nameScope.RegisterName("SubHeaderContentPresenter", __p1);
+					__that.SubHeaderContentPresenter = __p1;
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+				internal void ggi(global::Uno.Material.Ripple __p1)
+				{
+					__that._component_2 = __p1;
+					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1, 3);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 2);
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+				internal void ggj(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				{
+					gfq.__nameScope.RegisterName("SupportingContentPresenter", __p1);
+					__that.SupportingContentPresenter = __p1;
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+				internal void ggk(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				{
+					gfq.__nameScope.RegisterName("IconsContentPresenter", __p1);
+					__that.IconsContentPresenter = __p1;
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+				internal void ggl(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				{
+					gfq.__nameScope.RegisterName("GridRoot", __p1);
+					__that.GridRoot = __p1;
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+				internal void ggm(global::Uno.UI.Xaml.Controls.ElevatedView __p1)
+				{
+					__that._component_4 = __p1;
+					gfq.__nameScope.RegisterName("ElevatedRoot", __p1);
+					__that.ElevatedRoot = __p1;
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}
+			}
+		}
+	}
+}
