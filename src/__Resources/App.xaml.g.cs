@@ -131,8 +131,8 @@ namespace FenlaNo.UI.Material.__Resources
 				{
 					hch.__nameScope.RegisterName("OverflowContentRootTransform", __p1);
 					__that.OverflowContentRootTransform = __p1;
-					(__p1 as global::Microsoft.UI.Xaml.Media.TranslateTransform)
-					.SetBinding(global::Microsoft.UI.Xaml.Media.TranslateTransform.XProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "CommandBarTemplateSettings.OverflowContentHorizontalOffset", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } });
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1 as global::Microsoft.UI.Xaml.Media.TranslateTransform,
+					global::Microsoft.UI.Xaml.Media.TranslateTransform.XProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "CommandBarTemplateSettings.OverflowContentHorizontalOffset", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } });
 				}
 				internal void ApplyOverflowContentRootClipTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
 				{

@@ -12,6 +12,16 @@ namespace FenlaNo.UI.Material.__Resources
 			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ContentPanelSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ElevatedViewSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _FabFocusBorderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RippleSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RootSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private global::Microsoft.UI.Xaml.Controls.ContentPresenter ContentPresenter { get => (global::Microsoft.UI.Xaml.Controls.ContentPresenter)_ContentPresenterSubject.ElementInstance; set => _ContentPresenterSubject.ElementInstance = value; }
+			private global::Uno.UI.Xaml.Controls.ElevatedView ElevatedView { get => (global::Uno.UI.Xaml.Controls.ElevatedView)_ElevatedViewSubject.ElementInstance; set => _ElevatedViewSubject.ElementInstance = value; }
+			private global::Microsoft.UI.Xaml.Controls.Border FabFocusBorder { get => (global::Microsoft.UI.Xaml.Controls.Border)_FabFocusBorderSubject.ElementInstance; set => _FabFocusBorderSubject.ElementInstance = value; }
+			private global::Uno.Material.Ripple Ripple { get => (global::Uno.Material.Ripple)_RippleSubject.ElementInstance; set => _RippleSubject.ElementInstance = value; }
+			private global::Microsoft.UI.Xaml.Controls.Grid Root { get => (global::Microsoft.UI.Xaml.Controls.Grid)_RootSubject.ElementInstance; set => _RootSubject.ElementInstance = value; }
 			private void __UpdateBindingsAndResources(global::Microsoft.UI.Xaml.FrameworkElement s, object e)
 			{
 				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_0);
@@ -248,7 +258,9 @@ namespace FenlaNo.UI.Material.__Resources
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PressedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SubHeaderContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SupportingContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _UnfocusedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
 			private global::Microsoft.UI.Xaml.Controls.ContentPresenter SupportingContentPresenter { get => (global::Microsoft.UI.Xaml.Controls.ContentPresenter)_SupportingContentPresenterSubject.ElementInstance; set => _SupportingContentPresenterSubject.ElementInstance = value; }
+			private global::Microsoft.UI.Xaml.VisualState Unfocused { get => (global::Microsoft.UI.Xaml.VisualState)_UnfocusedSubject.ElementInstance; set => _UnfocusedSubject.ElementInstance = value; }
 			private void __UpdateBindingsAndResources(global::Microsoft.UI.Xaml.FrameworkElement s, object e)
 			{
 				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_0);
