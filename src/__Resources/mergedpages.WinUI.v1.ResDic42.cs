@@ -135,7 +135,13 @@ namespace FenlaNo.UI.Material.__Resources
 							Name = "SupportingContentPresenter"
 						}),
 					}
-				});
+				}, new mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.XamlApplyHandler7(__p1 =>
+				{
+					__that.__nameScope.RegisterName("GridRoot", __p1);
+					__that.GridRoot = __p1;
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
+					__p1.CreationComplete();
+				}));
 				var __rootInstance = this.__rootInstance;
 				if (__rootInstance is global::Microsoft.UI.Xaml.FrameworkElement __rootInstanceFE)
 				{
