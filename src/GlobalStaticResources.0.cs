@@ -36,17 +36,6 @@ namespace FenlaNo.UI.Material
         internal sealed partial class ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64 : global::Uno.UI.IXamlResourceDictionaryProvider
         {
             /// <summary>
-            /// The dictionary this provider hands out. It has only a getter, so it can be assigned
-            /// only while the object is being constructed. `GetResourceDictionary` therefore
-            /// returns the same instance for the object's whole lifetime, and null if it was never
-            /// assigned.
-            /// </summary>
-            internal global::Microsoft.UI.Xaml.ResourceDictionary mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_ResourceDictionary
-            {
-                get;
-            }
-
-            /// <summary>
             /// Explicit interface implementation, so it is reachable only through an
             /// `IXamlResourceDictionaryProvider` reference, not through the concrete class. It
             /// builds and caches nothing itself and only forwards the property value.

@@ -22,19 +22,6 @@ namespace FenlaNo.UI.Material
 		internal sealed partial class ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64 : global::Uno.UI.IXamlResourceDictionaryProvider
 		{
 			/// <summary>
-			/// Parse context passed to every ResolveResourceStatic call in this class, so all key
-			/// lookups share one context; it is readonly and none of the getters reassign it.
-			/// </summary>
-			private readonly global::Uno.UI.Xaml.XamlParseContext __ParseContext_;
-
-			/// <summary>
-			/// Single shared provider, created once when the type is initialized and exposed
-			/// through the IXamlResourceDictionaryProvider interface, so every caller uses the same
-			/// instance and parse context.
-			/// </summary>
-			internal static global::Uno.UI.IXamlResourceDictionaryProvider Instance { get; } = new ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64();
-
-			/// <summary>
 			/// Returns a filled chip style whose own setters for Background, Foreground, CanRemove
 			/// and Template replace any values for those properties in the filled base style,
 			/// because under WinUI's BasedOn rules a setter in the derived style wins over one for

@@ -16,14 +16,10 @@ using GlobalStaticResources = global::FenlaNo.UI.Material.GlobalStaticResources;
 
 namespace FenlaNo.UI.Material.__Resources;
 
-[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
-internal class __mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64
+internal partial class __mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64
 {
 	[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
 	[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 	public partial class __ResDicΞ87_StyΞ12_Set_ValΞ0_ConTem
 	{
 		private sealed class __Resource

@@ -75,8 +75,6 @@ global::Uno.UI.FrameworkElementHelper.AddObjectReference(doRootDO40, this);
 }
 namespace FenlaNo.UI.Material.__Resources
 {
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 	internal partial class __mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64 
 	{
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
@@ -150,8 +148,6 @@ global::Uno.UI.FrameworkElementHelper.AddObjectReference(doRootDO40, this);
 }
 namespace FenlaNo.UI.Material.__Resources
 {
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 	internal partial class __mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64 
 	{
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
@@ -250,8 +246,6 @@ global::Uno.UI.FrameworkElementHelper.AddObjectReference(doRootDO40, this);
 }
 namespace FenlaNo.UI.Material.__Resources
 {
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 	internal partial class __mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64 
 	{
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
@@ -301,8 +295,6 @@ global::Uno.UI.FrameworkElementHelper.AddObjectReference(doRootDO39, this);
 }
 namespace FenlaNo.UI.Material.__Resources
 {
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 	internal partial class __mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64 
 	{
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
@@ -353,8 +345,6 @@ global::Uno.UI.FrameworkElementHelper.AddObjectReference(doRootDO39, this);
 }
 namespace FenlaNo.UI.Material.__Resources
 {
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 	internal partial class __mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64 
 	{
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]

@@ -1,9 +1,7 @@
 namespace FenlaNo.UI.Material.__Resources
 {
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
-	internal class __mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64
+	internal partial class __mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64
 	{
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]

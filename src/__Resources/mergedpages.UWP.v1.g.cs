@@ -2,8 +2,6 @@
 #pragma warning disable 114 // new keyword hiding
 namespace FenlaNo.UI.Material.__Resources
 {
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    [System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
     partial class __mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64
     {
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification="Generated code")]
