@@ -65,7 +65,7 @@ namespace FenlaNo.UI.Material
 					{
 						// Value is left unset in the initializer and is filled by the lambda
 						// below, which resolves the brush by key when XamlApply runs.
-						Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+						Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 					}, __p1 =>
 					{
 						// ResolveResourceStatic looks the key up against __ParseContext_. Renaming
@@ -193,7 +193,7 @@ namespace FenlaNo.UI.Material
 					},
 					/* Background (Microsoft.UI.Xaml.Setter) */mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new global::Microsoft.UI.Xaml.Setter()
 					{
-						Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+						Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 					}, __p1 =>
 					{
 						__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialSurfaceBrush", typeof(object), __ParseContext_);
@@ -302,7 +302,7 @@ namespace FenlaNo.UI.Material
 					},
 					/* Background (Microsoft.UI.Xaml.Setter) */mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new global::Microsoft.UI.Xaml.Setter()
 					{
-						Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+						Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 					}, __p1 =>
 					{
 						__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialSurfaceBrush", typeof(object), __ParseContext_);

@@ -32,7 +32,7 @@ namespace FenlaNo.UI.Material
                 // The setters below target FrameworkElement and Control properties, plus
                 // CardContentControl's own ElevationProperty. That last one only fits because
                 // TargetType is CardContentControl.
-                __styleΔ48.TargetType = typeof(global::FenlaNo.UI.Material.CardContentControl);
+                __styleΔ48.TargetType = typeof(global::FenlaNo.UI.CardContentControl);
                 // MinHeight 72 and MaxWidth 344 bound the card. In a 500-wide slot the stretched
                 // card is still capped at 344 wide, and even with no content it stays at least 72
                 // tall.
@@ -52,7 +52,7 @@ namespace FenlaNo.UI.Material
                 // applied to a control. The lookup is typed as object, so it checks nothing about
                 // the type; a value that does not fit Background only fails once the style is
                 // applied.
-                __styleΔ48.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty }.GenericApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialSurfaceBrush", typeof(object), __ParseContext_)));
+                __styleΔ48.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }.GenericApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialSurfaceBrush", typeof(object), __ParseContext_)));
                 __styleΔ48.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.CornerRadiusProperty }.GenericApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialCardCornerRadius", typeof(object), __ParseContext_)));
                 
                 // The four stretch settings let the card fill its layout slot, within the Min and
@@ -87,7 +87,7 @@ namespace FenlaNo.UI.Material
                 
                 // ElevationProperty is declared on CardContentControl itself, so this setter works
                 // only on that type or types derived from it.
-                __styleΔ48.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::FenlaNo.UI.Material.CardContentControl.ElevationProperty }.GenericApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialCardElevation", typeof(object), __ParseContext_)));
+                __styleΔ48.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::FenlaNo.UI.CardContentControl.ElevationProperty }.GenericApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialCardElevation", typeof(object), __ParseContext_)));
                 
                 // The ControlTemplate keeps __ResourceOwner_1 and the builder delegate. The visual
                 // tree is built by that builder each time a control applies the template, not
@@ -142,7 +142,7 @@ namespace FenlaNo.UI.Material
                     Value = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
                 });
                 
-                __styleΔ58.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty }.GenericApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialOnSurfacePressedBrush", typeof(object), __ParseContext_)));
+                __styleΔ58.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }.GenericApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialOnSurfacePressedBrush", typeof(object), __ParseContext_)));
                 __styleΔ58.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty }.GenericApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialOnSurfaceMediumBrush", typeof(object), __ParseContext_)));
                 // An explicit Height takes precedence over the Stretch alignment above, so every
                 // chip takes its height from ChipHeight whatever the parent's height is.
@@ -192,7 +192,7 @@ namespace FenlaNo.UI.Material
                     Value = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
                 });
                 
-                __styleΔ59.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty }.GenericApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialSurfaceBrush", typeof(object), __ParseContext_)));
+                __styleΔ59.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }.GenericApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialSurfaceBrush", typeof(object), __ParseContext_)));
                 __styleΔ59.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty }.GenericApply(__p1=>__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialOnSurfaceMediumBrush", typeof(object), __ParseContext_)));
                 
                 // Thickness(1d) is uniform, giving a border of 1 on each of the four sides.

@@ -36,7 +36,7 @@ namespace FenlaNo.UI.Material
 			global::Microsoft.UI.Xaml.Style d = new global::Microsoft.UI.Xaml.Style();
 			// TargetType is Card because the media and supporting template setters below name
 			// properties declared on Card.
-			d.TargetType = typeof(global::Card);
+			d.TargetType = typeof(global::FenlaNo.UI.Card);
 			((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters).Add((global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter()
 			{Property = global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty,Value = (object)(double)(72)});
 			((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters).Add((global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter()
@@ -58,7 +58,7 @@ namespace FenlaNo.UI.Material
 			{Property = global::Microsoft.UI.Xaml.Controls.Control.PaddingProperty,Value = (object)new global::Microsoft.UI.Xaml.Thickness(0)});
 			((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(
 			new global::Microsoft.UI.Xaml.Setter()
-			{Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}
+			{Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}
 			, __p1 =>
 			{
 				// The background comes from MaterialSurfaceBrush. Because Padding above is a
@@ -115,7 +115,7 @@ namespace FenlaNo.UI.Material
 			{Property = global::Microsoft.UI.Xaml.Controls.Control.VerticalContentAlignmentProperty,Value = (object)global::Microsoft.UI.Xaml.VerticalAlignment.Stretch});
 			((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(
 			new global::Microsoft.UI.Xaml.Setter()
-			{Property = global::Card.MediaContentTemplateProperty}
+			{Property = global::FenlaNo.UI.Card.MediaContentTemplateProperty}
 			, __p1 =>
 			{
 				// This media template is only a style default. A Card that sets
@@ -127,7 +127,7 @@ namespace FenlaNo.UI.Material
 			));
 			((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(
 			new global::Microsoft.UI.Xaml.Setter()
-			{Property = global::Card.SupportingContentTemplateProperty}
+			{Property = global::FenlaNo.UI.Card.SupportingContentTemplateProperty}
 			, __p1 =>
 			{
 				// The supporting template pairs with the media template key above. Both Card
@@ -179,7 +179,7 @@ namespace FenlaNo.UI.Material
 			// This style also targets Card, so the two Card styles can be swapped on one control.
 			// A card switched here from Get_45 loses the two border setters, and any border left
 			// comes from the base style or the control's defaults.
-			d.TargetType = typeof(global::Card);
+			d.TargetType = typeof(global::FenlaNo.UI.Card);
 			((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters).Add((global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter()
 			{Property = global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty,Value = (object)(double)(72)});
 			((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters).Add((global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter()
@@ -188,7 +188,7 @@ namespace FenlaNo.UI.Material
 			{Property = global::Microsoft.UI.Xaml.Controls.Control.PaddingProperty,Value = (object)new global::Microsoft.UI.Xaml.Thickness(0)});
 			((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(
 			new global::Microsoft.UI.Xaml.Setter()
-			{Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}
+			{Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}
 			, __p1 =>
 			{
 				// The same MaterialSurfaceBrush key as the other two styles is used, so every card
@@ -228,7 +228,7 @@ namespace FenlaNo.UI.Material
 			));
 			((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(
 			new global::Microsoft.UI.Xaml.Setter()
-			{Property = global::Card.ElevationProperty}
+			{Property = global::FenlaNo.UI.Card.ElevationProperty}
 			, __p1 =>
 			{
 				// Elevation appears only in this style and comes from MaterialCardElevation. The
@@ -239,7 +239,7 @@ namespace FenlaNo.UI.Material
 			));
 			((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(
 			new global::Microsoft.UI.Xaml.Setter()
-			{Property = global::Card.MediaContentTemplateProperty}
+			{Property = global::FenlaNo.UI.Card.MediaContentTemplateProperty}
 			, __p1 =>
 			{
 				// This is the same default media template as Get_45, so to change the small-media
@@ -251,7 +251,7 @@ namespace FenlaNo.UI.Material
 			));
 			((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(
 			new global::Microsoft.UI.Xaml.Setter()
-			{Property = global::Card.SupportingContentTemplateProperty}
+			{Property = global::FenlaNo.UI.Card.SupportingContentTemplateProperty}
 			, __p1 =>
 			{
 				// This is the same supporting template key as Get_45, so it keeps the pair
@@ -295,7 +295,7 @@ namespace FenlaNo.UI.Material
 			global::Microsoft.UI.Xaml.Style d = new global::Microsoft.UI.Xaml.Style();
 			// The target is CardContentControl, so this style has no Card-only setters: no media
 			// or supporting templates and no elevation.
-			d.TargetType = typeof(global::CardContentControl);
+			d.TargetType = typeof(global::FenlaNo.UI.CardContentControl);
 			((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters).Add((global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter()
 			{Property = global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty,Value = (object)(double)(72)});
 			((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters).Add((global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter()
@@ -313,7 +313,7 @@ namespace FenlaNo.UI.Material
 			));
 			((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(
 			new global::Microsoft.UI.Xaml.Setter()
-			{Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}
+			{Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}
 			, __p1 =>
 			{
 				// The surface brush key is shared with both Card styles.

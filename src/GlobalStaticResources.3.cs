@@ -174,8 +174,8 @@ namespace FenlaNo.UI.Material
 				/*R*/"MaterialOnSurfaceLowBrush", typeof(object), __ParseContext_);
 				// The template setter holds only the owner and the builder delegate; the Divider's
 				// visual tree is produced from that delegate when the template is used, not here.
-				;})); resourceStyle_1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = new
-				global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ78_StyΞ2_Set_ValΞ0_ConTem) });
+				;})); resourceStyle_1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value =
+				global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ78_StyΞ2_Set_ValΞ0_ConTem) });
 				return resourceStyle_1;
 				}
 			/// <summary>
@@ -259,8 +259,8 @@ namespace FenlaNo.UI.Material
 				resourceStyle_1 = new global::Microsoft.UI.Xaml.Style {
 					TargetType = typeof(NavigationBarPresenter)
 				};
-				resourceStyle_1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = new
-				global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ86_StyΞ0_Set_ValΞ0_ConTem) });
+				resourceStyle_1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value =
+				global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ86_StyΞ0_Set_ValΞ0_ConTem) });
 				return resourceStyle_1;
 			}
 			/// <summary>
@@ -279,7 +279,7 @@ namespace FenlaNo.UI.Material
 				// resolved for the initial value, so renaming a theme key means changing both
 				// strings together.
 				resourceStyle_1.Setters.Add(
-					new global::Microsoft.UI.Xaml.Setter {Property=global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}
+					new global::Microsoft.UI.Xaml.Setter {Property=global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}
 					.ApplyThemeResourceUpdateValues("CommandBarBackground", __ParseContext_ ,  true, false)
 					.GenericApply(__p1 =>{
 						__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
@@ -332,8 +332,8 @@ namespace FenlaNo.UI.Material
 				resourceStyle_1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = CommandBarExtensions.MainCommandProperty, Value = null});
 				// The template comes from its own builder delegate, like the Divider and presenter
 				// templates, and is produced only when the template is used.
-				resourceStyle_1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value = new
-				global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ87_StyΞ12_Set_ValΞ0_ConTem) });
+				resourceStyle_1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, Value =
+				global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ87_StyΞ12_Set_ValΞ0_ConTem) });
 				return resourceStyle_1;
 			}
 		}

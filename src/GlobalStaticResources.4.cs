@@ -36,7 +36,7 @@ namespace FenlaNo.UI.Material
                     TargetType = typeof(global::FenlaNo.UI.TabBar),
                     Setters =
                     {
-                        (global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter(){ Property=global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__p1=>
+                        (global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter(){ Property=global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__p1=>
                         {
 // The lookup runs inside the XamlApply callback, so the key is read when the setter is built and
 // not when a bar first uses it. A missing key shows up at that point.
@@ -105,7 +105,7 @@ __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceSt
                     TargetType = typeof(global::FenlaNo.UI.TabBarItem),
                     Setters =
                     {
-                        (global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter(){ Property=global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}.ApplyThemeResourceUpdateValues("MaterialTopTabBarItemBackground",__ParseContext_, true, false).mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__p1=>
+                        (global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter(){ Property=global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}.ApplyThemeResourceUpdateValues("MaterialTopTabBarItemBackground",__ParseContext_, true, false).mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__p1=>
                         {
 // These brush setters first pass their key to ApplyThemeResourceUpdateValues and then resolve the
 // same key for the initial value. Only Background, Foreground and BorderBrush get that pairing, so
@@ -215,7 +215,7 @@ __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceSt
                     TargetType = typeof(global::FenlaNo.UI.TabBar),
                     Setters =
                     {
-                        (global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter(){ Property=global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__p1=>
+                        (global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter(){ Property=global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__p1=>
                         {
 // The background uses the colored key, which is the main visible difference from the standard bar.
 __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialColoredTopTabBarBackground", typeof(object), __ParseContext_)
@@ -276,7 +276,7 @@ __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceSt
                     TargetType = typeof(global::FenlaNo.UI.TabBarItem),
                     Setters =
                     {
-                        (global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter(){ Property=global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}.ApplyThemeResourceUpdateValues("MaterialColoredTopTabBarItemBackground",__ParseContext_, true, false).mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__p1=>
+                        (global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter(){ Property=global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}.ApplyThemeResourceUpdateValues("MaterialColoredTopTabBarItemBackground",__ParseContext_, true, false).mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__p1=>
                         {
 // The same pairing as in Get_122 applies: the key registered for theme updates must match the key
 // resolved for the initial value, or the brush would start from one resource and be tied to

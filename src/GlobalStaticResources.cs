@@ -57,19 +57,19 @@ namespace FenlaNo.UI.Material
 				global::FenlaNo.UI.GlobalStaticResources.Initialize();
 				global::Uno.UI.GlobalStaticResources.Initialize();
 				global::Uno.UI.Lottie.GlobalStaticResources.Initialize();
-				global::Uno.UI.Toolkit.GlobalStaticResources.Initialize();
+				global::Uno.UI.Extras.GlobalStaticResources.Initialize();
 				global::Uno.Material.WinUI.GlobalStaticResources.RegisterDefaultStyles();
 				global::Uno.Themes.WinUI.GlobalStaticResources.RegisterDefaultStyles();
 				global::FenlaNo.UI.GlobalStaticResources.RegisterDefaultStyles();
 				global::Uno.UI.GlobalStaticResources.RegisterDefaultStyles();
 				global::Uno.UI.Lottie.GlobalStaticResources.RegisterDefaultStyles();
-				global::Uno.UI.Toolkit.GlobalStaticResources.RegisterDefaultStyles();
+				global::Uno.UI.Extras.GlobalStaticResources.RegisterDefaultStyles();
 				global::Uno.Material.WinUI.GlobalStaticResources.RegisterResourceDictionariesBySource();
 				global::Uno.Themes.WinUI.GlobalStaticResources.RegisterResourceDictionariesBySource();
 				global::FenlaNo.UI.GlobalStaticResources.RegisterResourceDictionariesBySource();
 				global::Uno.UI.GlobalStaticResources.RegisterResourceDictionariesBySource();
 				global::Uno.UI.Lottie.GlobalStaticResources.RegisterResourceDictionariesBySource();
-				global::Uno.UI.Toolkit.GlobalStaticResources.RegisterResourceDictionariesBySource();
+				global::Uno.UI.Extras.GlobalStaticResources.RegisterResourceDictionariesBySource();
 			}
 		}
 
@@ -162,7 +162,7 @@ namespace FenlaNo.UI.Material
 					{
 						mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply((new global::Microsoft.UI.Xaml.Setter()
 						{
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 						}).ApplyThemeResourceUpdateValues("MaterialBottomTabBarBackground", __ParseContext_, true, false), (__p1)=>{
 							__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"MaterialBottomTabBarBackground", typeof(object), (object)__ParseContext_);
 						}
@@ -214,7 +214,7 @@ namespace FenlaNo.UI.Material
 					{
 						mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply((new global::Microsoft.UI.Xaml.Setter()
 						{
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 						}).ApplyThemeResourceUpdateValues("MaterialSecondaryBrush", __ParseContext_, true, false), (__p1)=>{
 							__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"MaterialSecondaryBrush", typeof(object), (object)__ParseContext_);
 						}

@@ -44,7 +44,7 @@ namespace FenlaNo.UI.Material
 					{
 						new global::Microsoft.UI.Xaml.Setter
 						{
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 						}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply((__p1) =>
 						{
 							// The brush is looked up by key inside the callback passed to
@@ -105,7 +105,7 @@ namespace FenlaNo.UI.Material
 					{
 						new global::Microsoft.UI.Xaml.Setter
 						{
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 						}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply((__p1) =>
 						{
 							__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialSurfaceBrush", typeof(object), __ParseContext_);

@@ -15,7 +15,7 @@ namespace FenlaNo.UI.Material.__Resources {
 				this.Unfocused = state;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 				{
-					state.Name = "Unfocused";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "Unfocused");
 					state.Setters.Add(
 						new global::Microsoft.UI.Xaml.Setter
 						{

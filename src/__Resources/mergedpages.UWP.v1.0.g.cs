@@ -23,7 +23,7 @@ namespace FenlaNo.UI.Material.__Resources
 				var __that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				var local = this;
-				this.__rootInstance = global::Uno.UI.__Resources.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new global::Microsoft.UI.Xaml.Controls.TextBlock(){
+				this.__rootInstance = global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new global::Microsoft.UI.Xaml.Controls.TextBlock(){
 IsParsing = true,
 Margin = new global::Microsoft.UI.Xaml.Thickness(left: 16, top: 0, right: 16, bottom: 14)
 }
@@ -96,7 +96,7 @@ namespace FenlaNo.UI.Material.__Resources
 				var __that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				var local = this;
-				this.__rootInstance = global::Uno.UI.__Resources.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new global::Microsoft.UI.Xaml.Controls.TextBlock(){
+				this.__rootInstance = global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new global::Microsoft.UI.Xaml.Controls.TextBlock(){
 IsParsing = true,
 Margin = new global::Microsoft.UI.Xaml.Thickness(left: 16, top: 12, right: 16, bottom: 14)
 }
@@ -169,11 +169,11 @@ namespace FenlaNo.UI.Material.__Resources
 				var __that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				var local = this;
-				this.__rootInstance = global::Uno.UI.__Resources.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border(){
+				this.__rootInstance = global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border(){
 IsParsing = true,
 BorderThickness = new global::Microsoft.UI.Xaml.Thickness(left: 0, top: 1, right: 0, bottom: 0)
 ,
-Child = global::Uno.UI.__Resources.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new global::Microsoft.UI.Xaml.Controls.TextBlock(){
+Child = global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new global::Microsoft.UI.Xaml.Controls.TextBlock(){
 IsParsing = true,
 Margin = new global::Microsoft.UI.Xaml.Thickness(left: 16, top: 12, right: 16, bottom: 14)
 }
@@ -267,7 +267,7 @@ namespace FenlaNo.UI.Material.__Resources
 				var __that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				var local = this;
-				this.__rootInstance = global::Uno.UI.__Resources.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new global::Microsoft.UI.Xaml.Controls.Image(){
+				this.__rootInstance = global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new global::Microsoft.UI.Xaml.Controls.Image(){
 IsParsing = true,
 Stretch = global::Microsoft.UI.Xaml.Media.Stretch.Uniform,
 MaxHeight = 194d
@@ -316,7 +316,7 @@ namespace FenlaNo.UI.Material.__Resources
 				var __that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				var local = this;
-				this.__rootInstance = global::Uno.UI.__Resources.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new global::Microsoft.UI.Xaml.Controls.Image(){
+				this.__rootInstance = global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new global::Microsoft.UI.Xaml.Controls.Image(){
 IsParsing = true,
 Stretch = global::Microsoft.UI.Xaml.Media.Stretch.Uniform,
 MaxHeight = 94d,
@@ -366,7 +366,7 @@ namespace FenlaNo.UI.Material.__Resources
 				var __that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				var local = this;
-				this.__rootInstance = global::Uno.UI.__Resources.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new global::Microsoft.UI.Xaml.Controls.Image(){
+				this.__rootInstance = global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new global::Microsoft.UI.Xaml.Controls.Image(){
 IsParsing = true,
 Stretch = global::Microsoft.UI.Xaml.Media.Stretch.Uniform,
 MaxHeight = 40d

@@ -68,7 +68,7 @@ namespace FenlaNo.UI.Material.__Resources
 							__that.HoverOverlay = __p1;
 							Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1, 3);
 							Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 3);
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "MaterialOnSurfaceHoverBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "MaterialOnSurfaceHoverBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
 							global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 							__p1.CreationComplete();
 						})),
@@ -84,7 +84,7 @@ namespace FenlaNo.UI.Material.__Resources
 							__that.FocusedOverlay = __p1;
 							Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1, 3);
 							Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 3);
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "MaterialOnSurfaceFocusedBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "MaterialOnSurfaceFocusedBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
 							global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 							__p1.CreationComplete();
 						})),
@@ -139,7 +139,14 @@ namespace FenlaNo.UI.Material.__Resources
 							Name = "SupportingContentPresenter"
 						}),
 					}
-				});
+				}, new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler7(__p1 =>
+				{
+					__that._component_4 = __p1;
+					__that.__nameScope.RegisterName("GridRoot", __p1);
+					__that.GridRoot = __p1;
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
+					__p1.CreationComplete();
+				}));
 				var __rootInstance = this.__rootInstance;
 				if (__rootInstance is global::Microsoft.UI.Xaml.FrameworkElement __rootInstanceFE)
 				{

@@ -41,7 +41,7 @@ namespace FenlaNo.UI.Material.__Resources
                             __nameScope.RegisterName("HoverOverlay", ____that);
                             HoverOverlay = ____that;
                             global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(____that, 4);
-                            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(____that, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "MaterialOnSurfaceHoverBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
+                            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(____that, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "MaterialOnSurfaceHoverBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
                             global::Uno.UI.FrameworkElementHelper.SetBaseUri(____that, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
                             ((global::Microsoft.UI.Xaml.FrameworkElement)____that).CreationComplete();
                         }),
@@ -55,7 +55,7 @@ namespace FenlaNo.UI.Material.__Resources
                             __nameScope.RegisterName("FocusedOverlay", ____that);
                             FocusedOverlay = ____that;
                             global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(____that, 4);
-                            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(____that, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "MaterialOnSurfaceFocusedBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
+                            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(____that, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "MaterialOnSurfaceFocusedBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
                             global::Uno.UI.FrameworkElementHelper.SetBaseUri(____that, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
                             ((global::Microsoft.UI.Xaml.FrameworkElement)____that).CreationComplete();
                         }),
