@@ -7,7 +7,9 @@ namespace FenlaNo.UI.Material
 		public delegate void XamlApplyHandler1(global::Microsoft.UI.Xaml.Setter instance);
 		public delegate void XamlApplyHandler2(global::Microsoft.UI.Xaml.Style instance);
 		public delegate void XamlApplyHandler3(global::Microsoft.UI.Xaml.Media.SolidColorBrush instance);
+		public delegate void XamlApplyHandler4(global::Microsoft.UI.Xaml.Controls.TextBlock instance);
 		public delegate void XamlApplyHandler5(global::Microsoft.UI.Xaml.Controls.Border instance);
+		public delegate void XamlApplyHandler6(global::Microsoft.UI.Xaml.Controls.Image instance);
 		public delegate void XamlApplyHandler7(global::Microsoft.UI.Xaml.Controls.Grid instance);
 		public delegate void XamlApplyHandler8(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance);
 		public delegate void XamlApplyHandler9(global::Microsoft.UI.Xaml.Controls.Viewbox instance);
@@ -43,7 +45,21 @@ namespace FenlaNo.UI.Material
 		}
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+		public static global::Microsoft.UI.Xaml.Controls.TextBlock mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(this global::Microsoft.UI.Xaml.Controls.TextBlock instance, XamlApplyHandler4 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
 		public static global::Microsoft.UI.Xaml.Controls.Border mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(this global::Microsoft.UI.Xaml.Controls.Border instance, XamlApplyHandler5 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+		public static global::Microsoft.UI.Xaml.Controls.Image mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(this global::Microsoft.UI.Xaml.Controls.Image instance, XamlApplyHandler6 handler)
 		{
 			handler(instance);
 			return instance;
