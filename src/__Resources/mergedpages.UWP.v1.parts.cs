@@ -76,7 +76,7 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 				internal void ApplyHeaderContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance)
 				{
-					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "HeaderContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "Header", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "HeaderContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(instance, 1);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(instance, 1);
@@ -87,7 +87,7 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 				internal void ApplySubHeaderContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance)
 				{
-					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SubHeaderContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SubHeader", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SubHeaderContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(instance, 1);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(instance, 2);
@@ -196,7 +196,7 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 				internal void bws(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance)
 				{
-					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "HeaderContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "Header", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "HeaderContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					bwc.__nameScope.RegisterName("HeaderContentPresenter", instance);
 					__that.HeaderContentPresenter = instance;
@@ -205,7 +205,7 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 				internal void bwt(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance)
 				{
-					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SubHeaderContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SubHeader", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SubHeaderContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					bwc.__nameScope.RegisterName("SubHeaderContentPresenter", instance);
 					__that.SubHeaderContentPresenter = instance;
