@@ -20,6 +20,9 @@ namespace FenlaNo.UI.Material
 		public delegate void XamlApplyHandler14(global::Microsoft.UI.Xaml.VisualState instance);
 		public delegate void XamlApplyHandler15(global::Microsoft.UI.Xaml.VisualStateGroup instance);
 		public delegate void XamlApplyHandler19(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation instance);
+		public delegate void XamlApplyHandler20(global::Microsoft.UI.Xaml.Controls.ItemsPresenter instance);
+		public delegate void XamlApplyHandler21(global::FenlaNo.UI.TabBarListPanel instance);
+		public delegate void XamlApplyHandler22(global::Microsoft.UI.Xaml.Controls.RowDefinition instance);
 		public delegate void XamlApplyHandler23(global::FenlaNo.UI.NavigationBarPresenter instance);
 		public delegate void XamlApplyHandler24(global::Microsoft.UI.Xaml.Controls.CommandBar instance);
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
@@ -130,6 +133,27 @@ namespace FenlaNo.UI.Material
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
 		public static global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(this global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation instance, XamlApplyHandler19 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+		public static global::Microsoft.UI.Xaml.Controls.ItemsPresenter mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(this global::Microsoft.UI.Xaml.Controls.ItemsPresenter instance, XamlApplyHandler20 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+		public static global::FenlaNo.UI.TabBarListPanel mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(this global::FenlaNo.UI.TabBarListPanel instance, XamlApplyHandler21 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+		public static global::Microsoft.UI.Xaml.Controls.RowDefinition mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(this global::Microsoft.UI.Xaml.Controls.RowDefinition instance, XamlApplyHandler22 handler)
 		{
 			handler(instance);
 			return instance;
