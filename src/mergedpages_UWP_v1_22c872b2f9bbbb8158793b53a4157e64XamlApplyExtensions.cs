@@ -19,6 +19,8 @@ namespace FenlaNo.UI.Material
 		public delegate void XamlApplyHandler13(global::Microsoft.UI.Xaml.Shapes.Rectangle instance);
 		public delegate void XamlApplyHandler14(global::Microsoft.UI.Xaml.VisualState instance);
 		public delegate void XamlApplyHandler15(global::Microsoft.UI.Xaml.VisualStateGroup instance);
+		public delegate void XamlApplyHandler16(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame instance);
+		public delegate void XamlApplyHandler17(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames instance);
 		public delegate void XamlApplyHandler19(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation instance);
 		public delegate void XamlApplyHandler20(global::Microsoft.UI.Xaml.Controls.ItemsPresenter instance);
 		public delegate void XamlApplyHandler21(global::FenlaNo.UI.TabBarListPanel instance);
@@ -126,6 +128,20 @@ namespace FenlaNo.UI.Material
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
 		public static global::Microsoft.UI.Xaml.VisualStateGroup mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(this global::Microsoft.UI.Xaml.VisualStateGroup instance, XamlApplyHandler15 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+		public static global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(this global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame instance, XamlApplyHandler16 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+		public static global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(this global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames instance, XamlApplyHandler17 handler)
 		{
 			handler(instance);
 			return instance;

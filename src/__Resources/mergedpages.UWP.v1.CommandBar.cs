@@ -1,0 +1,169 @@
+// Build() of UWP_v1's ResDic87_Sty12 (MaterialNavigationBarCommandBar template) and the members its pieces use: the tree
+// that the fi handlers (mergedpages_UWP_v1_..._XamlApply.g.cs) and the __Resource setters/styles
+// (__mergedpages_UWP_v1_....cs) name, assembled as the WinUI_v1 twin assembles its tl handlers.
+namespace FenlaNo.UI.Material.__Resources
+{
+	internal partial class __mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64
+	{
+		public partial class __ResDicΞ87_StyΞ12_Set_ValΞ0_ConTem
+		{
+			private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			internal global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame _component_0 { get => (global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame)_component_0_Holder.Instance; set => _component_0_Holder.Instance = value; }
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			internal global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame _component_2 { get => (global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame)_component_2_Holder.Instance; set => _component_2_Holder.Instance = value; }
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			internal global::Microsoft.UI.Xaml.Style _component_3 { get => (global::Microsoft.UI.Xaml.Style)_component_3_Holder.Instance; set => _component_3_Holder.Instance = value; }
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			internal global::Microsoft.UI.Xaml.Style _component_4 { get => (global::Microsoft.UI.Xaml.Style)_component_4_Holder.Instance; set => _component_4_Holder.Instance = value; }
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			internal global::Microsoft.UI.Xaml.Style _component_5 { get => (global::Microsoft.UI.Xaml.Style)_component_5_Holder.Instance; set => _component_5_Holder.Instance = value; }
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			internal global::Microsoft.UI.Xaml.Controls.ContentControl _component_6 { get => (global::Microsoft.UI.Xaml.Controls.ContentControl)_component_6_Holder.Instance; set => _component_6_Holder.Instance = value; }
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			internal global::Microsoft.UI.Xaml.Controls.ItemsControl _component_7 { get => (global::Microsoft.UI.Xaml.Controls.ItemsControl)_component_7_Holder.Instance; set => _component_7_Holder.Instance = value; }
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_8_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			internal global::Microsoft.UI.Xaml.Controls.FontIcon _component_8 { get => (global::Microsoft.UI.Xaml.Controls.FontIcon)_component_8_Holder.Instance; set => _component_8_Holder.Instance = value; }
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_9_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			internal global::Microsoft.UI.Xaml.Controls.Button _component_9 { get => (global::Microsoft.UI.Xaml.Controls.Button)_component_9_Holder.Instance; set => _component_9_Holder.Instance = value; }
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_10_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			internal global::Microsoft.UI.Xaml.Controls.Grid _component_10 { get => (global::Microsoft.UI.Xaml.Controls.Grid)_component_10_Holder.Instance; set => _component_10_Holder.Instance = value; }
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_11_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			internal global::Microsoft.UI.Xaml.Controls.Grid _component_11 { get => (global::Microsoft.UI.Xaml.Controls.Grid)_component_11_Holder.Instance; set => _component_11_Holder.Instance = value; }
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ContentControlSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			internal global::Microsoft.UI.Xaml.Controls.ContentControl ContentControl { get => (global::Microsoft.UI.Xaml.Controls.ContentControl)_ContentControlSubject.ElementInstance; set => _ContentControlSubject.ElementInstance = value; }
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PrimaryItemsControlSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			internal global::Microsoft.UI.Xaml.Controls.ItemsControl PrimaryItemsControl { get => (global::Microsoft.UI.Xaml.Controls.ItemsControl)_PrimaryItemsControlSubject.ElementInstance; set => _PrimaryItemsControlSubject.ElementInstance = value; }
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _EllipsisIconSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			internal global::Microsoft.UI.Xaml.Controls.FontIcon EllipsisIcon { get => (global::Microsoft.UI.Xaml.Controls.FontIcon)_EllipsisIconSubject.ElementInstance; set => _EllipsisIconSubject.ElementInstance = value; }
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _MoreButtonSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			internal global::Microsoft.UI.Xaml.Controls.Button MoreButton { get => (global::Microsoft.UI.Xaml.Controls.Button)_MoreButtonSubject.ElementInstance; set => _MoreButtonSubject.ElementInstance = value; }
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HighContrastBorderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			internal global::Microsoft.UI.Xaml.Shapes.Rectangle HighContrastBorder { get => (global::Microsoft.UI.Xaml.Shapes.Rectangle)_HighContrastBorderSubject.ElementInstance; set => _HighContrastBorderSubject.ElementInstance = value; }
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _OpenBorderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			internal global::Microsoft.UI.Xaml.Controls.Border OpenBorder { get => (global::Microsoft.UI.Xaml.Controls.Border)_OpenBorderSubject.ElementInstance; set => _OpenBorderSubject.ElementInstance = value; }
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ContentRootSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			internal global::Microsoft.UI.Xaml.Controls.Grid ContentRoot { get => (global::Microsoft.UI.Xaml.Controls.Grid)_ContentRootSubject.ElementInstance; set => _ContentRootSubject.ElementInstance = value; }
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _OverflowContentRootMarginOffsetTransformSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			internal global::Microsoft.UI.Xaml.Media.TranslateTransform OverflowContentRootMarginOffsetTransform { get => (global::Microsoft.UI.Xaml.Media.TranslateTransform)_OverflowContentRootMarginOffsetTransformSubject.ElementInstance; set => _OverflowContentRootMarginOffsetTransformSubject.ElementInstance = value; }
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _OverflowContentRootTransformSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			internal global::Microsoft.UI.Xaml.Media.TranslateTransform OverflowContentRootTransform { get => (global::Microsoft.UI.Xaml.Media.TranslateTransform)_OverflowContentRootTransformSubject.ElementInstance; set => _OverflowContentRootTransformSubject.ElementInstance = value; }
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _OverflowContentRootClipTransformSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			internal global::Microsoft.UI.Xaml.Media.TranslateTransform OverflowContentRootClipTransform { get => (global::Microsoft.UI.Xaml.Media.TranslateTransform)_OverflowContentRootClipTransformSubject.ElementInstance; set => _OverflowContentRootClipTransformSubject.ElementInstance = value; }
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _OverflowContentTransformSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			internal global::Microsoft.UI.Xaml.Media.TranslateTransform OverflowContentTransform { get => (global::Microsoft.UI.Xaml.Media.TranslateTransform)_OverflowContentTransformSubject.ElementInstance; set => _OverflowContentTransformSubject.ElementInstance = value; }
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SecondaryItemsControlSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			internal global::Microsoft.UI.Xaml.Controls.CommandBarOverflowPresenter SecondaryItemsControl { get => (global::Microsoft.UI.Xaml.Controls.CommandBarOverflowPresenter)_SecondaryItemsControlSubject.ElementInstance; set => _SecondaryItemsControlSubject.ElementInstance = value; }
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SecondaryItemsControlShadowWrapperSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			internal global::Microsoft.UI.Xaml.Controls.Grid SecondaryItemsControlShadowWrapper { get => (global::Microsoft.UI.Xaml.Controls.Grid)_SecondaryItemsControlShadowWrapperSubject.ElementInstance; set => _SecondaryItemsControlShadowWrapperSubject.ElementInstance = value; }
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _WindowedPopupPaddingSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			internal global::Microsoft.UI.Xaml.Shapes.Rectangle WindowedPopupPadding { get => (global::Microsoft.UI.Xaml.Shapes.Rectangle)_WindowedPopupPaddingSubject.ElementInstance; set => _WindowedPopupPaddingSubject.ElementInstance = value; }
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _OverflowContentRootSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			internal global::Microsoft.UI.Xaml.Controls.Grid OverflowContentRoot { get => (global::Microsoft.UI.Xaml.Controls.Grid)_OverflowContentRootSubject.ElementInstance; set => _OverflowContentRootSubject.ElementInstance = value; }
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _OverflowPopupSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			internal global::Microsoft.UI.Xaml.Controls.Primitives.Popup OverflowPopup { get => (global::Microsoft.UI.Xaml.Controls.Primitives.Popup)_OverflowPopupSubject.ElementInstance; set => _OverflowPopupSubject.ElementInstance = value; }
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ContentTransformSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			internal global::Microsoft.UI.Xaml.Media.TranslateTransform ContentTransform { get => (global::Microsoft.UI.Xaml.Media.TranslateTransform)_ContentTransformSubject.ElementInstance; set => _ContentTransformSubject.ElementInstance = value; }
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _MainCommandColumnDefinitionSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			internal global::Microsoft.UI.Xaml.Controls.ColumnDefinition MainCommandColumnDefinition { get => (global::Microsoft.UI.Xaml.Controls.ColumnDefinition)_MainCommandColumnDefinitionSubject.ElementInstance; set => _MainCommandColumnDefinitionSubject.ElementInstance = value; }
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ContentControlColumnDefinitionSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			internal global::Microsoft.UI.Xaml.Controls.ColumnDefinition ContentControlColumnDefinition { get => (global::Microsoft.UI.Xaml.Controls.ColumnDefinition)_ContentControlColumnDefinitionSubject.ElementInstance; set => _ContentControlColumnDefinitionSubject.ElementInstance = value; }
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PrimaryItemsControlColumnDefinitionSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			internal global::Microsoft.UI.Xaml.Controls.ColumnDefinition PrimaryItemsControlColumnDefinition { get => (global::Microsoft.UI.Xaml.Controls.ColumnDefinition)_PrimaryItemsControlColumnDefinitionSubject.ElementInstance; set => _PrimaryItemsControlColumnDefinitionSubject.ElementInstance = value; }
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _MainCommandPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+			internal global::Microsoft.UI.Xaml.Controls.ContentPresenter MainCommandPresenter { get => (global::Microsoft.UI.Xaml.Controls.ContentPresenter)_MainCommandPresenterSubject.ElementInstance; set => _MainCommandPresenterSubject.ElementInstance = value; }
+			internal sealed partial class fi
+			{
+				internal __ResDicΞ87_StyΞ12_Set_ValΞ0_ConTem cwp;
+				internal __ResDicΞ87_StyΞ12_Set_ValΞ0_ConTem __that;
+				internal mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler13 cwv;
+			}
+
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
+			{
+				var __that = this;
+				this.__ResourceOwner_1 = __ResourceOwner_1;
+				var _ = new fi { cwp = this, __that = this, };
+				var __resource = new __Resource { __that = this, __owner = this, };
+				var __contentRoot = new global::Microsoft.UI.Xaml.Controls.Grid { IsParsing = true, Name = "ContentRoot", };
+				var __mainCommandColumn = new global::Microsoft.UI.Xaml.Controls.ColumnDefinition { Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto) };
+				__resource._name_ApplyTemplate7(__mainCommandColumn);
+				var __contentControlColumn = new global::Microsoft.UI.Xaml.Controls.ColumnDefinition { Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star) };
+				__resource._name_ApplyTemplate8(__contentControlColumn);
+				var __primaryItemsControlColumn = new global::Microsoft.UI.Xaml.Controls.ColumnDefinition { Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto) };
+				__resource._name_ApplyTemplate9(__primaryItemsControlColumn);
+				__contentRoot.ColumnDefinitions.Add(__mainCommandColumn);
+				__contentRoot.ColumnDefinitions.Add(__contentControlColumn);
+				__contentRoot.ColumnDefinitions.Add(__primaryItemsControlColumn);
+				var __contentTransform = new global::Microsoft.UI.Xaml.Media.TranslateTransform();
+				__resource._name_ApplyTemplate6(__contentTransform);
+				__contentRoot.RenderTransform = __contentTransform;
+				__contentRoot.Resources[typeof(global::Microsoft.UI.Xaml.Controls.SplitButton)] = __resource._Style_3(__ResourceOwner_1);
+				__contentRoot.Resources[typeof(global::Microsoft.UI.Xaml.Controls.ToggleSplitButton)] = __resource._Style_4(__ResourceOwner_1);
+				__contentRoot.Resources[typeof(global::Microsoft.UI.Xaml.Controls.AppBarButton)] = __resource._Style_5(__ResourceOwner_1);
+				__contentRoot.Children.Add((global::Microsoft.UI.Xaml.UIElement)_.czm());
+				var __openBorder = new global::Microsoft.UI.Xaml.Controls.Border { IsParsing = true, Name = "OpenBorder", };
+				_.czp(__openBorder);
+				__contentRoot.Children.Add(__openBorder);
+				var __mainCommandPresenter = new global::Microsoft.UI.Xaml.Controls.ContentPresenter { IsParsing = true, Name = "MainCommandPresenter", };
+				__resource._name_ApplyTemplate10(__mainCommandPresenter);
+				__contentRoot.Children.Add(__mainCommandPresenter);
+				var __contentControl = new global::Microsoft.UI.Xaml.Controls.ContentControl { IsParsing = true, Name = "ContentControl", IsTabStop = false, };
+				_.czi(__contentControl);
+				__contentRoot.Children.Add(__contentControl);
+				var __commands = new global::Microsoft.UI.Xaml.Controls.StackPanel { IsParsing = true, Orientation = global::Microsoft.UI.Xaml.Controls.Orientation.Horizontal, };
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__commands, 2);
+				var __primaryItemsControl = new global::Microsoft.UI.Xaml.Controls.ItemsControl { IsParsing = true, Name = "PrimaryItemsControl", IsTabStop = false, };
+				__primaryItemsControl.ItemsPanel = global::Uno.UI.Helpers.MarkupHelper.CreateItemsPanelTemplate(__ResourceOwner_1, (__owner, __s) => new global::Microsoft.UI.Xaml.Controls.StackPanel { Orientation = global::Microsoft.UI.Xaml.Controls.Orientation.Horizontal });
+				_.czj(__primaryItemsControl);
+				__commands.Children.Add(__primaryItemsControl);
+				var __ellipsisIcon = new global::Microsoft.UI.Xaml.Controls.FontIcon { IsParsing = true, Name = "EllipsisIcon", Glyph = "\uE10C", FontSize = 16, VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center, };
+				_.czk(__ellipsisIcon);
+				var __moreButton = new global::Microsoft.UI.Xaml.Controls.Button { IsParsing = true, Name = "MoreButton", VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Stretch, Content = __ellipsisIcon, };
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__moreButton, global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "CommandBarTemplateSettings.EffectiveOverflowButtonVisibility", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+				_.czl(__moreButton);
+				__commands.Children.Add(__moreButton);
+				__contentRoot.Children.Add(__commands);
+				var __overflowContentRoot = new global::Microsoft.UI.Xaml.Controls.Grid { IsParsing = true, Name = "OverflowContentRoot", };
+				__overflowContentRoot.RowDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.RowDefinition { Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto) });
+				__overflowContentRoot.RowDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.RowDefinition { Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto) });
+				var __marginOffsetTransform = new global::Microsoft.UI.Xaml.Media.TranslateTransform();
+				_.czr(__marginOffsetTransform);
+				var __overflowContentRootTransform = new global::Microsoft.UI.Xaml.Media.TranslateTransform();
+				_.czs(__overflowContentRootTransform);
+				__overflowContentRoot.RenderTransform = new global::Microsoft.UI.Xaml.Media.TransformGroup { Children = { __marginOffsetTransform, __overflowContentRootTransform, } };
+				var __clipTransform = new global::Microsoft.UI.Xaml.Media.TranslateTransform();
+				_.czt(__clipTransform);
+				__overflowContentRoot.Clip = new global::Microsoft.UI.Xaml.Media.RectangleGeometry { Transform = __clipTransform };
+				var __shadowWrapper = new global::Microsoft.UI.Xaml.Controls.Grid { IsParsing = true, Name = "SecondaryItemsControlShadowWrapper", };
+				var __overflowContentTransform = new global::Microsoft.UI.Xaml.Media.TranslateTransform();
+				_.czu(__overflowContentTransform);
+				__shadowWrapper.RenderTransform = __overflowContentTransform;
+				var __secondaryItemsControl = new global::Microsoft.UI.Xaml.Controls.CommandBarOverflowPresenter { IsParsing = true, Name = "SecondaryItemsControl", IsTabStop = false, };
+				_.czv(__secondaryItemsControl);
+				__shadowWrapper.Children.Add(__secondaryItemsControl);
+				_.czw(__shadowWrapper);
+				__overflowContentRoot.Children.Add(__shadowWrapper);
+				var __windowedPopupPadding = new global::Microsoft.UI.Xaml.Shapes.Rectangle { IsParsing = true, Name = "WindowedPopupPadding", };
+				_.czx(__windowedPopupPadding);
+				__overflowContentRoot.Children.Add(__windowedPopupPadding);
+				_.czy(__overflowContentRoot);
+				var __overflowPopup = new global::Microsoft.UI.Xaml.Controls.Primitives.Popup { IsParsing = true, Name = "OverflowPopup", Child = __overflowContentRoot, };
+				_.czz(__overflowPopup);
+				__contentRoot.Children.Add(__overflowPopup);
+				_.czq(__contentRoot);
+				this.__rootInstance = __contentRoot;
+				if (__rootInstance is global::Microsoft.UI.Xaml.DependencyObject __dependencyObject)
+				{
+					if (global::Microsoft.UI.Xaml.NameScope.GetNameScope(__dependencyObject) == null)
+					{
+						global::Microsoft.UI.Xaml.NameScope.SetNameScope(__dependencyObject, __nameScope);
+						__nameScope.Owner = __dependencyObject;
+					}
+					global::Uno.UI.FrameworkElementHelper.AddObjectReference(__dependencyObject, this);
+				}
+				return __rootInstance;
+			}
+		}
+	}
+}
