@@ -58,18 +58,23 @@ namespace FenlaNo.UI.Material
 				global::Uno.UI.GlobalStaticResources.Initialize();
 				global::Uno.UI.Lottie.GlobalStaticResources.Initialize();
 				global::Uno.UI.Extras.GlobalStaticResources.Initialize();
+				global::FenlaNo.WinUI.Material.GlobalStaticResources.Initialize();
 				global::Uno.Material.WinUI.GlobalStaticResources.RegisterDefaultStyles();
 				global::Uno.Themes.WinUI.GlobalStaticResources.RegisterDefaultStyles();
 				global::FenlaNo.UI.GlobalStaticResources.RegisterDefaultStyles();
 				global::Uno.UI.GlobalStaticResources.RegisterDefaultStyles();
 				global::Uno.UI.Lottie.GlobalStaticResources.RegisterDefaultStyles();
 				global::Uno.UI.Extras.GlobalStaticResources.RegisterDefaultStyles();
+				global::FenlaNo.WinUI.Material.GlobalStaticResources.RegisterDefaultStyles();
 				global::Uno.Material.WinUI.GlobalStaticResources.RegisterResourceDictionariesBySource();
 				global::Uno.Themes.WinUI.GlobalStaticResources.RegisterResourceDictionariesBySource();
 				global::FenlaNo.UI.GlobalStaticResources.RegisterResourceDictionariesBySource();
 				global::Uno.UI.GlobalStaticResources.RegisterResourceDictionariesBySource();
 				global::Uno.UI.Lottie.GlobalStaticResources.RegisterResourceDictionariesBySource();
 				global::Uno.UI.Extras.GlobalStaticResources.RegisterResourceDictionariesBySource();
+				global::FenlaNo.WinUI.Material.GlobalStaticResources.RegisterResourceDictionariesBySource();
+				RegisterDefaultStyles();
+				RegisterResourceDictionariesBySource();
 			}
 		}
 
