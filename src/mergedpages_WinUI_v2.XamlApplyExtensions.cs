@@ -38,6 +38,7 @@ namespace FenlaNo.UI.Material
 		public delegate void XamlApplyHandler30(global::Microsoft.UI.Xaml.Controls.CommandBarOverflowPresenter instance);
 		public delegate void XamlApplyHandler31(global::Microsoft.UI.Xaml.Controls.Primitives.Popup instance);
 		public delegate void XamlApplyHandler32(global::Microsoft.UI.Xaml.Media.RectangleGeometry instance);
+		public delegate void XamlApplyHandler33(global::Microsoft.UI.Xaml.Shapes.Path instance);
 		public delegate void XamlApplyHandler35(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
 		public delegate void XamlApplyHandler36(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame instance);
 		public delegate void XamlApplyHandler37(global::Microsoft.UI.Xaml.Media.TranslateTransform instance);
@@ -262,6 +263,12 @@ namespace FenlaNo.UI.Material
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Microsoft.UI.Xaml.Controls.Primitives.Popup mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Controls.Primitives.Popup instance, XamlApplyHandler31 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Shapes.Path mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Shapes.Path instance, XamlApplyHandler33 handler)
 		{
 			handler(instance);
 			return instance;
