@@ -6,6 +6,35 @@ namespace FenlaNo.UI.Material
 	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	internal static class mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions
 	{
+		// Uno 7 sets a template member's templated parent (which its TemplateBindings read) through
+		// MarkupHelper.OnTemplateMemberCreated, before the member's bindings are set. The template
+		// builders of this dictionary run under __BuildTemplate, which makes their settings current,
+		// so that each element handed to a handler here is registered first.
+		[global::System.ThreadStatic]
+		private static global::Uno.UI.TemplateMaterializationSettings __templateSettings;
+
+		internal static global::Microsoft.UI.Xaml.UIElement __BuildTemplate(global::Uno.UI.TemplateMaterializationSettings settings, global::System.Func<global::Microsoft.UI.Xaml.UIElement> build)
+		{
+			var previous = __templateSettings;
+			__templateSettings = settings;
+			try
+			{
+				return build();
+			}
+			finally
+			{
+				__templateSettings = previous;
+			}
+		}
+
+		private static void OnTemplateMemberCreated(global::Microsoft.UI.Xaml.DependencyObject instance)
+		{
+			if (__templateSettings != null)
+			{
+				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, __templateSettings);
+			}
+		}
+
 		public delegate void XamlApplyHandler0(global::Microsoft.UI.Xaml.Setter instance);
 		public delegate void XamlApplyHandler1(global::Microsoft.UI.Xaml.Style instance);
 		public delegate void XamlApplyHandler2(global::Microsoft.UI.Xaml.Controls.CommandBar instance);
@@ -48,24 +77,28 @@ namespace FenlaNo.UI.Material
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::FenlaNo.UI.TabBarSelectionIndicatorPresenter mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::FenlaNo.UI.TabBarSelectionIndicatorPresenter instance, XamlApplyHandler3 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Microsoft.UI.Xaml.Controls.ItemsPresenter mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Controls.ItemsPresenter instance, XamlApplyHandler7 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::FenlaNo.UI.NavigationBarPresenter mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::FenlaNo.UI.NavigationBarPresenter instance, XamlApplyHandler12 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Microsoft.UI.Xaml.Controls.CommandBar mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Controls.CommandBar instance, XamlApplyHandler2 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
@@ -84,36 +117,42 @@ namespace FenlaNo.UI.Material
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Microsoft.UI.Xaml.Controls.TextBlock mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Controls.TextBlock instance, XamlApplyHandler4 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Microsoft.UI.Xaml.Controls.Border mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Controls.Border instance, XamlApplyHandler5 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Microsoft.UI.Xaml.Controls.Image mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Controls.Image instance, XamlApplyHandler6 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Microsoft.UI.Xaml.Controls.ContentPresenter mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Controls.ContentPresenter instance, XamlApplyHandler8 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Uno.Material.Ripple mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Uno.Material.Ripple instance, XamlApplyHandler9 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Microsoft.UI.Xaml.Controls.Grid mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Controls.Grid instance, XamlApplyHandler10 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
@@ -138,18 +177,21 @@ namespace FenlaNo.UI.Material
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Uno.UI.Xaml.Controls.ElevatedView mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Uno.UI.Xaml.Controls.ElevatedView instance, XamlApplyHandler15 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Microsoft.UI.Xaml.Controls.StackPanel mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Controls.StackPanel instance, XamlApplyHandler17 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Microsoft.UI.Xaml.Shapes.Rectangle mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Shapes.Rectangle instance, XamlApplyHandler20 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
@@ -174,6 +216,7 @@ namespace FenlaNo.UI.Material
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Microsoft.UI.Xaml.Media.RectangleGeometry mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Media.RectangleGeometry instance, XamlApplyHandler32 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
@@ -192,12 +235,14 @@ namespace FenlaNo.UI.Material
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Microsoft.UI.Xaml.Media.TranslateTransform mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Media.TranslateTransform instance, XamlApplyHandler37 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Microsoft.UI.Xaml.Media.CompositeTransform mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Media.CompositeTransform instance, XamlApplyHandler43 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
@@ -222,54 +267,63 @@ namespace FenlaNo.UI.Material
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Microsoft.UI.Xaml.Controls.Viewbox mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Controls.Viewbox instance, XamlApplyHandler19 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Microsoft.UI.Xaml.Shapes.Ellipse mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Shapes.Ellipse instance, XamlApplyHandler21 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Microsoft.UI.Xaml.Controls.ContentControl mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Controls.ContentControl instance, XamlApplyHandler22 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Microsoft.UI.Xaml.Controls.ItemsControl mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Controls.ItemsControl instance, XamlApplyHandler27 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Microsoft.UI.Xaml.Controls.FontIcon mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Controls.FontIcon instance, XamlApplyHandler28 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Microsoft.UI.Xaml.Controls.Button mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Controls.Button instance, XamlApplyHandler29 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Microsoft.UI.Xaml.Controls.CommandBarOverflowPresenter mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Controls.CommandBarOverflowPresenter instance, XamlApplyHandler30 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Microsoft.UI.Xaml.Controls.Primitives.Popup mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Controls.Primitives.Popup instance, XamlApplyHandler31 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Microsoft.UI.Xaml.Shapes.Path mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(this global::Microsoft.UI.Xaml.Shapes.Path instance, XamlApplyHandler33 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
