@@ -99,11 +99,13 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Normal", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Normal");
 									_NormalSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("PointerOver", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerOver");
 									_PointerOverSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -115,6 +117,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Pressed", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Pressed");
 									_PressedSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -125,6 +128,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Disabled", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 									_DisabledSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -136,6 +140,7 @@ namespace FenlaNo.UI.Material.__Resources
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("CommonStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CommonStates");
 							_CommonStatesSubject.ElementInstance = __p1;
 						})),
 						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
@@ -145,6 +150,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Focused", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Focused");
 									_FocusedSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -156,17 +162,20 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Unfocused", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unfocused");
 									_UnfocusedSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("PointerFocused", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerFocused");
 									_PointerFocusedSubject.ElementInstance = __p1;
 								})),
 							},
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("FocusStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "FocusStates");
 							_FocusStatesSubject.ElementInstance = __p1;
 						})),
 					});
@@ -305,11 +314,13 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Normal", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Normal");
 									_NormalSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("PointerOver", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerOver");
 									_PointerOverSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -321,6 +332,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Pressed", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Pressed");
 									_PressedSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -331,6 +343,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Disabled", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 									_DisabledSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -342,6 +355,7 @@ namespace FenlaNo.UI.Material.__Resources
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("CommonStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CommonStates");
 							_CommonStatesSubject.ElementInstance = __p1;
 						})),
 						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
@@ -351,6 +365,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Focused", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Focused");
 									_FocusedSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -362,17 +377,20 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Unfocused", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unfocused");
 									_UnfocusedSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("PointerFocused", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerFocused");
 									_PointerFocusedSubject.ElementInstance = __p1;
 								})),
 							},
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("FocusStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "FocusStates");
 							_FocusStatesSubject.ElementInstance = __p1;
 						})),
 					});
@@ -480,21 +498,25 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Normal", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Normal");
 									_NormalSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("PointerOver", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerOver");
 									_PointerOverSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Pressed", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Pressed");
 									_PressedSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Disabled", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 									_DisabledSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -506,6 +528,7 @@ namespace FenlaNo.UI.Material.__Resources
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("CommonStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CommonStates");
 							_CommonStatesSubject.ElementInstance = __p1;
 						})),
 					});
@@ -667,11 +690,13 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Normal", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Normal");
 									_NormalSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("PointerOver", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerOver");
 									_PointerOverSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -686,6 +711,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Pressed", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Pressed");
 									_PressedSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -700,6 +726,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Disabled", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 									_DisabledSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -714,6 +741,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Checked", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Checked");
 									_CheckedSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -728,6 +756,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("CheckedPointerOver", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CheckedPointerOver");
 									_CheckedPointerOverSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -742,6 +771,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("CheckedPressed", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CheckedPressed");
 									_CheckedPressedSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -756,6 +786,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("CheckedDisabled", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CheckedDisabled");
 									_CheckedDisabledSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -771,6 +802,7 @@ namespace FenlaNo.UI.Material.__Resources
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("CommonStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CommonStates");
 							_CommonStatesSubject.ElementInstance = __p1;
 						})),
 						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
@@ -780,6 +812,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Focused", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Focused");
 									_FocusedSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -794,17 +827,20 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Unfocused", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unfocused");
 									_UnfocusedSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("PointerFocused", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerFocused");
 									_PointerFocusedSubject.ElementInstance = __p1;
 								})),
 							},
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("FocusStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "FocusStates");
 							_FocusStatesSubject.ElementInstance = __p1;
 						})),
 					});

@@ -113,17 +113,20 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Normal", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Normal");
 									_NormalSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Disabled", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 									_DisabledSubject.ElementInstance = __p1;
 								})),
 							},
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("CommonStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CommonStates");
 							_CommonStatesSubject.ElementInstance = __p1;
 						})),
 						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
@@ -133,22 +136,26 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("CompactClosed", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CompactClosed");
 									_CompactClosedSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("CompactOpenUp", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CompactOpenUp");
 									_CompactOpenUpSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("CompactOpenDown", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CompactOpenDown");
 									_CompactOpenDownSubject.ElementInstance = __p1;
 								})),
 							},
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("DisplayModeStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DisplayModeStates");
 							_DisplayModeStatesSubject.ElementInstance = __p1;
 						})),
 						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
@@ -158,22 +165,26 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("BothCommands", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "BothCommands");
 									_BothCommandsSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("PrimaryCommandsOnly", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PrimaryCommandsOnly");
 									_PrimaryCommandsOnlySubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("SecondaryCommandsOnly", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "SecondaryCommandsOnly");
 									_SecondaryCommandsOnlySubject.ElementInstance = __p1;
 								})),
 							},
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("AvailableCommandsStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "AvailableCommandsStates");
 							_AvailableCommandsStatesSubject.ElementInstance = __p1;
 						})),
 						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
@@ -183,17 +194,20 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("DynamicOverflowEnabled", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DynamicOverflowEnabled");
 									_DynamicOverflowEnabledSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("DynamicOverflowDisabled", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DynamicOverflowDisabled");
 									_DynamicOverflowDisabledSubject.ElementInstance = __p1;
 								})),
 							},
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("DynamicOverflowStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DynamicOverflowStates");
 							_DynamicOverflowStatesSubject.ElementInstance = __p1;
 						})),
 					});
@@ -319,17 +333,20 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Normal", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Normal");
 									_NormalSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Disabled", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 									_DisabledSubject.ElementInstance = __p1;
 								})),
 							},
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("CommonStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CommonStates");
 							_CommonStatesSubject.ElementInstance = __p1;
 						})),
 						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
@@ -339,22 +356,26 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("CompactClosed", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CompactClosed");
 									_CompactClosedSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("CompactOpenUp", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CompactOpenUp");
 									_CompactOpenUpSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("CompactOpenDown", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CompactOpenDown");
 									_CompactOpenDownSubject.ElementInstance = __p1;
 								})),
 							},
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("DisplayModeStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DisplayModeStates");
 							_DisplayModeStatesSubject.ElementInstance = __p1;
 						})),
 						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
@@ -364,22 +385,26 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("BothCommands", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "BothCommands");
 									_BothCommandsSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("PrimaryCommandsOnly", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PrimaryCommandsOnly");
 									_PrimaryCommandsOnlySubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("SecondaryCommandsOnly", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "SecondaryCommandsOnly");
 									_SecondaryCommandsOnlySubject.ElementInstance = __p1;
 								})),
 							},
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("AvailableCommandsStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "AvailableCommandsStates");
 							_AvailableCommandsStatesSubject.ElementInstance = __p1;
 						})),
 						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
@@ -389,17 +414,20 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("DynamicOverflowEnabled", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DynamicOverflowEnabled");
 									_DynamicOverflowEnabledSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("DynamicOverflowDisabled", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DynamicOverflowDisabled");
 									_DynamicOverflowDisabledSubject.ElementInstance = __p1;
 								})),
 							},
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("DynamicOverflowStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DynamicOverflowStates");
 							_DynamicOverflowStatesSubject.ElementInstance = __p1;
 						})),
 					});

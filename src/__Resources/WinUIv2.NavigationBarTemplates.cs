@@ -295,21 +295,25 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Normal", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Normal");
 									_NormalSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("PointerOver", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerOver");
 									_PointerOverSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Pressed", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Pressed");
 									_PressedSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Disabled", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 									_DisabledSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -321,6 +325,7 @@ namespace FenlaNo.UI.Material.__Resources
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("CommonStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CommonStates");
 							_CommonStatesSubject.ElementInstance = __p1;
 						})),
 					});
@@ -428,21 +433,25 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Normal", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Normal");
 									_NormalSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("PointerOver", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerOver");
 									_PointerOverSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Pressed", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Pressed");
 									_PressedSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Disabled", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 									_DisabledSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -454,6 +463,7 @@ namespace FenlaNo.UI.Material.__Resources
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("CommonStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CommonStates");
 							_CommonStatesSubject.ElementInstance = __p1;
 						})),
 					});

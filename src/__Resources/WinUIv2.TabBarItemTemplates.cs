@@ -88,6 +88,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("PointerOver", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerOver");
 									_PointerOverSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -102,6 +103,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Pressed", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Pressed");
 									_PressedSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -116,6 +118,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Selected", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Selected");
 									_SelectedSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -129,6 +132,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("PointerOverSelected", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerOverSelected");
 									_PointerOverSelectedSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -143,6 +147,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("PressedSelected", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PressedSelected");
 									_PressedSelectedSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -157,12 +162,14 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Normal", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Normal");
 									_NormalSubject.ElementInstance = __p1;
 								})),
 							},
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("PointerStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerStates");
 							_PointerStatesSubject.ElementInstance = __p1;
 						})),
 						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
@@ -172,6 +179,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Disabled", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 									_DisabledSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -184,12 +192,14 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Enabled", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Enabled");
 									_EnabledSubject.ElementInstance = __p1;
 								})),
 							},
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("DisabledStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DisabledStates");
 							_DisabledStatesSubject.ElementInstance = __p1;
 						})),
 						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
@@ -199,11 +209,13 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("IconOnTop", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "IconOnTop");
 									_IconOnTopSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("IconOnly", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "IconOnly");
 									_IconOnlySubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -214,6 +226,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("ContentOnly", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "ContentOnly");
 									_ContentOnlySubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -225,6 +238,7 @@ namespace FenlaNo.UI.Material.__Resources
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("TabBarIconPositionStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "TabBarIconPositionStates");
 							_TabBarIconPositionStatesSubject.ElementInstance = __p1;
 						})),
 					});
@@ -307,11 +321,13 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Normal", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Normal");
 									_NormalSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("PointerOver", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerOver");
 									_PointerOverSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -325,6 +341,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Pressed", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Pressed");
 									_PressedSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -338,6 +355,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Selected", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Selected");
 									_SelectedSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -351,6 +369,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("PointerOverSelected", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerOverSelected");
 									_PointerOverSelectedSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -364,6 +383,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("PressedSelected", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PressedSelected");
 									_PressedSelectedSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -378,6 +398,7 @@ namespace FenlaNo.UI.Material.__Resources
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("CommonStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CommonStates");
 							_CommonStatesSubject.ElementInstance = __p1;
 						})),
 						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
@@ -387,11 +408,13 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Enabled", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Enabled");
 									_EnabledSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Disabled", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 									_DisabledSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -406,6 +429,7 @@ namespace FenlaNo.UI.Material.__Resources
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("DisabledStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DisabledStates");
 							_DisabledStatesSubject.ElementInstance = __p1;
 						})),
 						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
@@ -415,6 +439,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Focused", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Focused");
 									_FocusedSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -428,17 +453,20 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Unfocused", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unfocused");
 									_UnfocusedSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("PointerFocused", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerFocused");
 									_PointerFocusedSubject.ElementInstance = __p1;
 								})),
 							},
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("FocusStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "FocusStates");
 							_FocusStatesSubject.ElementInstance = __p1;
 						})),
 						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
@@ -448,11 +476,13 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("IconOnTop", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "IconOnTop");
 									_IconOnTopSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("IconOnly", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "IconOnly");
 									_IconOnlySubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -463,6 +493,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("ContentOnly", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "ContentOnly");
 									_ContentOnlySubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -474,6 +505,7 @@ namespace FenlaNo.UI.Material.__Resources
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("TabBarIconPositionStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "TabBarIconPositionStates");
 							_TabBarIconPositionStatesSubject.ElementInstance = __p1;
 						})),
 					});
@@ -606,11 +638,13 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Normal", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Normal");
 									_NormalSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("PointerOver", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerOver");
 									_PointerOverSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -624,6 +658,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Pressed", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Pressed");
 									_PressedSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -637,6 +672,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Selected", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Selected");
 									_SelectedSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -650,6 +686,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("PointerOverSelected", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerOverSelected");
 									_PointerOverSelectedSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -663,6 +700,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("PressedSelected", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PressedSelected");
 									_PressedSelectedSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -677,6 +715,7 @@ namespace FenlaNo.UI.Material.__Resources
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("CommonStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CommonStates");
 							_CommonStatesSubject.ElementInstance = __p1;
 						})),
 						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
@@ -686,11 +725,13 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Enabled", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Enabled");
 									_EnabledSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Disabled", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 									_DisabledSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -705,6 +746,7 @@ namespace FenlaNo.UI.Material.__Resources
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("DisabledStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DisabledStates");
 							_DisabledStatesSubject.ElementInstance = __p1;
 						})),
 						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
@@ -714,6 +756,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Focused", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Focused");
 									_FocusedSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -727,17 +770,20 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Unfocused", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unfocused");
 									_UnfocusedSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("PointerFocused", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerFocused");
 									_PointerFocusedSubject.ElementInstance = __p1;
 								})),
 							},
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("FocusStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "FocusStates");
 							_FocusStatesSubject.ElementInstance = __p1;
 						})),
 						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
@@ -747,11 +793,13 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("IconOnTop", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "IconOnTop");
 									_IconOnTopSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("IconOnly", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "IconOnly");
 									_IconOnlySubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -762,6 +810,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("ContentOnly", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "ContentOnly");
 									_ContentOnlySubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -773,6 +822,7 @@ namespace FenlaNo.UI.Material.__Resources
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("TabBarIconPositionStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "TabBarIconPositionStates");
 							_TabBarIconPositionStatesSubject.ElementInstance = __p1;
 						})),
 					});
@@ -922,11 +972,13 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Normal", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Normal");
 									_NormalSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("PointerOver", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerOver");
 									_PointerOverSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -939,6 +991,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Pressed", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Pressed");
 									_PressedSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -951,6 +1004,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Selected", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Selected");
 									_SelectedSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -963,6 +1017,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("PointerOverSelected", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerOverSelected");
 									_PointerOverSelectedSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -975,6 +1030,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("PressedSelected", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PressedSelected");
 									_PressedSelectedSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -988,6 +1044,7 @@ namespace FenlaNo.UI.Material.__Resources
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("CommonStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CommonStates");
 							_CommonStatesSubject.ElementInstance = __p1;
 						})),
 						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
@@ -997,11 +1054,13 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Enabled", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Enabled");
 									_EnabledSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Disabled", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 									_DisabledSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -1015,6 +1074,7 @@ namespace FenlaNo.UI.Material.__Resources
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("DisabledStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DisabledStates");
 							_DisabledStatesSubject.ElementInstance = __p1;
 						})),
 						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
@@ -1024,6 +1084,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Focused", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Focused");
 									_FocusedSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -1036,17 +1097,20 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Unfocused", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unfocused");
 									_UnfocusedSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("PointerFocused", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerFocused");
 									_PointerFocusedSubject.ElementInstance = __p1;
 								})),
 							},
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("FocusStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "FocusStates");
 							_FocusStatesSubject.ElementInstance = __p1;
 						})),
 						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
@@ -1056,11 +1120,13 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("IconOnTop", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "IconOnTop");
 									_IconOnTopSubject.ElementInstance = __p1;
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("IconOnly", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "IconOnly");
 									_IconOnlySubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -1071,6 +1137,7 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("ContentOnly", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "ContentOnly");
 									_ContentOnlySubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -1082,6 +1149,7 @@ namespace FenlaNo.UI.Material.__Resources
 						}, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("TabBarIconPositionStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "TabBarIconPositionStates");
 							_TabBarIconPositionStatesSubject.ElementInstance = __p1;
 						})),
 					});
