@@ -34,7 +34,7 @@ namespace FenlaNo.UI.Material.__Resources
 
 				internal object etc(object __ResourceOwner_2)
 				{
-					return global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Style
+					return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Style
 					{
 						TargetType = typeof(global::Microsoft.UI.Xaml.Controls.SplitButton)
 					}, eqr ?? (eqr = etd));
@@ -49,7 +49,7 @@ namespace FenlaNo.UI.Material.__Resources
 
 				internal object ete(object __ResourceOwner_2)
 				{
-					return global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Style
+					return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Style
 					{
 						TargetType = typeof(global::Microsoft.UI.Xaml.Controls.ToggleSplitButton)
 					}, eqs ?? (eqs = etf));
@@ -64,7 +64,7 @@ namespace FenlaNo.UI.Material.__Resources
 
 				internal object etg(object __ResourceOwner_2)
 				{
-					return global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Style
+					return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Style
 					{
 						TargetType = typeof(global::Microsoft.UI.Xaml.Controls.AppBarButton)
 					}, eqt ?? (eqt = eth));
@@ -219,7 +219,7 @@ namespace FenlaNo.UI.Material.__Resources
 						StrokeThickness = 1.0,
 						Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed
 					};
-					return global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(result, equ ?? (equ = ets));
+					return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(result, equ ?? (equ = ets));
 				}
 
 				internal void ets(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)

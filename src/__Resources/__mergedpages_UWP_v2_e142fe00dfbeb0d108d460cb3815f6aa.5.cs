@@ -20,7 +20,7 @@ using Microsoft.UI.Xaml.Media.Media3D;
 using System;
 using System.Runtime.CompilerServices;
 using System.Diagnostics.CodeAnalysis;
-using ToolkitUnoAppS = FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions;
+using ToolkitUnoAppS = FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions;
 
 
 namespace FenlaNo.UI.Material.__Resources

@@ -27,7 +27,7 @@ namespace FenlaNo.UI.Material.__Resources
 				global::Microsoft.UI.Xaml.Controls.StackPanel @as = new global::Microsoft.UI.Xaml.Controls.StackPanel();
 				@as.IsParsing = true;
 				@as.Orientation = global::Microsoft.UI.Xaml.Controls.Orientation.Horizontal;
-				__rootInstance = global::mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(@as , (global::mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler17) (p1 =>
+				__rootInstance = global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(@as , (global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler17) (p1 =>
 				{
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(p1, __baseUri_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa);
 					p1.CreationComplete();
@@ -73,7 +73,7 @@ namespace FenlaNo.UI.Material.__Resources
 				global::Microsoft.UI.Xaml.Controls.CommandBar @if = new global::Microsoft.UI.Xaml.Controls.CommandBar();
 				@if.IsParsing = true;
 				@if.Name = "XamlNavigationBarCommandBar";
-				@do.Add((global::Microsoft.UI.Xaml.UIElement) global::mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(@if , (global::mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler23) (p1 =>
+				@do.Add((global::Microsoft.UI.Xaml.UIElement) global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(@if , (global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler23) (p1 =>
 				{
 					_component_0 = p1;
 					__nameScope.RegisterName("XamlNavigationBarCommandBar", p1);
@@ -94,7 +94,7 @@ namespace FenlaNo.UI.Material.__Resources
 					p1.CreationComplete();
 				}
 				)));
-				__rootInstance = global::mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(by , (global::mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler10) (p1 =>
+				__rootInstance = global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(by , (global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler10) (p1 =>
 				{
 					p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding ()
 					{Path = (global::Microsoft.UI.Xaml.PropertyPath)("Background"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)}

@@ -21,35 +21,35 @@ namespace FenlaNo.UI.Material.__Resources
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> horizontalStates = orientationGroup.States;
 					global::Microsoft.UI.Xaml.VisualState horizontalState = new global::Microsoft.UI.Xaml.VisualState();
 					horizontalState.Name = "Horizontal";
-					global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 horizontalHandler = exn;
-					global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 stateHandler;
+					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 horizontalHandler = exn;
+					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 stateHandler;
 					if (horizontalHandler == null)
 					{
-						exn = stateHandler = new global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(exy);
+						exn = stateHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(exy);
 						horizontalHandler = stateHandler;
 					}
 
-					horizontalStates.Add(global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(horizontalState, horizontalHandler! ));
+					horizontalStates.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(horizontalState, horizontalHandler! ));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> verticalStates = orientationGroup.States;
 					global::Microsoft.UI.Xaml.VisualState verticalState = new global::Microsoft.UI.Xaml.VisualState();
 					verticalState.Name = "Vertical";
-					global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 verticalHandler = exo;
+					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 verticalHandler = exo;
 					if (verticalHandler == null)
 					{
-						exo = stateHandler = new global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(exz);
+						exo = stateHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(exz);
 						verticalHandler = stateHandler;
 					}
 
-					verticalStates.Add(global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(verticalState, verticalHandler! ));
-					global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 orientationHandler = exp;
-					global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 groupHandler;
+					verticalStates.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(verticalState, verticalHandler! ));
+					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 orientationHandler = exp;
+					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 groupHandler;
 					if (orientationHandler == null)
 					{
-						exp = groupHandler = new global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14(eya);
+						exp = groupHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14(eya);
 						orientationHandler = groupHandler;
 					}
 
-					orientationTarget[orientationIndex] = global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(orientationGroup, orientationHandler! );
+					orientationTarget[orientationIndex] = global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(orientationGroup, orientationHandler! );
 					global::Microsoft.UI.Xaml.VisualStateGroup[] placementTarget = groups;
 					int placementIndex = 1;
 					global::Microsoft.UI.Xaml.VisualStateGroup placementGroup = new global::Microsoft.UI.Xaml.VisualStateGroup
@@ -59,33 +59,33 @@ namespace FenlaNo.UI.Material.__Resources
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> aboveStates = placementGroup.States;
 					global::Microsoft.UI.Xaml.VisualState aboveState = new global::Microsoft.UI.Xaml.VisualState();
 					aboveState.Name = "Above";
-					global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 aboveHandler = exq;
+					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 aboveHandler = exq;
 					if (aboveHandler == null)
 					{
-						exq = stateHandler = new global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(eyb);
+						exq = stateHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(eyb);
 						aboveHandler = stateHandler;
 					}
 
-					aboveStates.Add(global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(aboveState, aboveHandler! ));
+					aboveStates.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(aboveState, aboveHandler! ));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> belowStates = placementGroup.States;
 					global::Microsoft.UI.Xaml.VisualState belowState = new global::Microsoft.UI.Xaml.VisualState();
 					belowState.Name = "Below";
-					global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 belowHandler = exr;
+					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 belowHandler = exr;
 					if (belowHandler == null)
 					{
-						exr = stateHandler = new global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(eyc);
+						exr = stateHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(eyc);
 						belowHandler = stateHandler;
 					}
 
-					belowStates.Add(global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(belowState, belowHandler! ));
-					global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 placementHandler = exs;
+					belowStates.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(belowState, belowHandler! ));
+					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 placementHandler = exs;
 					if (placementHandler == null)
 					{
-						exs = groupHandler = new global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14(eyd);
+						exs = groupHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14(eyd);
 						placementHandler = groupHandler;
 					}
 
-					placementTarget[placementIndex] = global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(placementGroup, placementHandler! );
+					placementTarget[placementIndex] = global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(placementGroup, placementHandler! );
 					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(grid, groups);
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 						__p1,
@@ -274,12 +274,12 @@ namespace FenlaNo.UI.Material.__Resources
 				global::Microsoft.UI.Xaml.Controls.Border backgroundBorder = new global::Microsoft.UI.Xaml.Controls.Border
 				{IsParsing = true, Name = "BackgroundBorder"}
 				;
-				backgroundChildren.Add(global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(backgroundBorder, new global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler5(scope.eyr)));
+				backgroundChildren.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(backgroundBorder, new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler5(scope.eyr)));
 				global::Microsoft.UI.Xaml.Controls.UIElementCollection tintChildren = (global::Microsoft.UI.Xaml.Controls.UIElementCollection)tabBarGrid.Children;
 				global::Microsoft.UI.Xaml.Controls.Border tintBorder = new global::Microsoft.UI.Xaml.Controls.Border
 				{IsParsing = true, Name = "TintBorder"}
 				;
-				tintChildren.Add(global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(tintBorder, new global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler5(scope.eys)));
+				tintChildren.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(tintBorder, new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler5(scope.eys)));
 				global::Microsoft.UI.Xaml.Controls.UIElementCollection belowChildren = (global::Microsoft.UI.Xaml.Controls.UIElementCollection)tabBarGrid.Children;
 				TabBarSelectionIndicatorPresenter belowPresenter = new TabBarSelectionIndicatorPresenter
 				{
@@ -289,12 +289,12 @@ namespace FenlaNo.UI.Material.__Resources
 					Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed
 				}
 				;
-				belowChildren.Add(global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(belowPresenter, new global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler39(scope.eyt)));
+				belowChildren.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(belowPresenter, new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler39(scope.eyt)));
 				global::Microsoft.UI.Xaml.Controls.UIElementCollection itemsChildren = (global::Microsoft.UI.Xaml.Controls.UIElementCollection)tabBarGrid.Children;
 				global::Microsoft.UI.Xaml.Controls.ItemsPresenter itemsPresenter = new global::Microsoft.UI.Xaml.Controls.ItemsPresenter
 				{IsParsing = true, Name = "TabBarItemsPresenter"}
 				;
-				itemsChildren.Add(global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(itemsPresenter, new global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler40(scope.eyu)));
+				itemsChildren.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(itemsPresenter, new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler40(scope.eyu)));
 				global::Microsoft.UI.Xaml.Controls.UIElementCollection aboveChildren = (global::Microsoft.UI.Xaml.Controls.UIElementCollection)tabBarGrid.Children;
 				TabBarSelectionIndicatorPresenter abovePresenter = new TabBarSelectionIndicatorPresenter
 				{
@@ -303,8 +303,8 @@ namespace FenlaNo.UI.Material.__Resources
 					Opacity = 0
 				}
 				;
-				aboveChildren.Add(global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(abovePresenter, new global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler39(scope.eyv)));
-				owner.__rootInstance = global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(tabBarGrid, new global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler10(scope.eyw));
+				aboveChildren.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(abovePresenter, new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler39(scope.eyv)));
+				owner.__rootInstance = global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(tabBarGrid, new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler10(scope.eyw));
 				global::Microsoft.UI.Xaml.FrameworkElement rootElement = __rootInstance as global::Microsoft.UI.Xaml.FrameworkElement;
 				if (rootElement != null)
 				{
@@ -369,12 +369,12 @@ namespace FenlaNo.UI.Material.__Resources
 			{
 				public global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ73_StyΞ2_Set_ValΞ0_ConTem eyk;
 				public global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ73_StyΞ2_Set_ValΞ0_ConTem __that;
-				public global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 eyl;
-				public global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 eym;
-				public global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 eyn;
-				public global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 eyo;
-				public global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 eyp;
-				public global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 eyq;
+				public global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 eyl;
+				public global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 eym;
+				public global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 eyn;
+				public global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 eyo;
+				public global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 eyp;
+				public global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 eyq;
 			}
 		}
 	}

@@ -1,0 +1,177 @@
+// The XamlApply extensions of the UWP_v2 dictionary (mergedpages.UWP.v2.xaml): one delegate per
+// element type the generated code applies a handler to, and one _XamlApply overload per delegate.
+namespace FenlaNo.UI.Material
+{
+	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+	internal static class mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions
+	{
+		public delegate void XamlApplyHandler0(global::Microsoft.UI.Xaml.Setter instance);
+		public delegate void XamlApplyHandler1(global::Microsoft.UI.Xaml.Style instance);
+		public delegate void XamlApplyHandler4(global::Microsoft.UI.Xaml.Controls.TextBlock instance);
+		public delegate void XamlApplyHandler5(global::Microsoft.UI.Xaml.Controls.Border instance);
+		public delegate void XamlApplyHandler8(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance);
+		public delegate void XamlApplyHandler9(global::Uno.Material.Ripple instance);
+		public delegate void XamlApplyHandler10(global::Microsoft.UI.Xaml.Controls.Grid instance);
+		public delegate void XamlApplyHandler11(global::Microsoft.UI.Xaml.VisualState instance);
+		public delegate void XamlApplyHandler13(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation instance);
+		public delegate void XamlApplyHandler14(global::Microsoft.UI.Xaml.VisualStateGroup instance);
+		public delegate void XamlApplyHandler15(global::Uno.UI.Xaml.Controls.ElevatedView instance);
+		public delegate void XamlApplyHandler17(global::Microsoft.UI.Xaml.Controls.StackPanel instance);
+		public delegate void XamlApplyHandler20(global::Microsoft.UI.Xaml.Shapes.Rectangle instance);
+		public delegate void XamlApplyHandler23(global::Microsoft.UI.Xaml.Controls.CommandBar instance);
+		public delegate void XamlApplyHandler24(global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame instance);
+		public delegate void XamlApplyHandler25(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame instance);
+		public delegate void XamlApplyHandler26(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames instance);
+		public delegate void XamlApplyHandler32(global::Microsoft.UI.Xaml.Media.TranslateTransform instance);
+		public delegate void XamlApplyHandler35(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
+		public delegate void XamlApplyHandler36(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame instance);
+		public delegate void XamlApplyHandler37(global::Microsoft.UI.Xaml.Media.Animation.Storyboard instance);
+		public delegate void XamlApplyHandler39(global::FenlaNo.UI.TabBarSelectionIndicatorPresenter instance);
+		public delegate void XamlApplyHandler40(global::Microsoft.UI.Xaml.Controls.ItemsPresenter instance);
+
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Setter mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Setter instance, XamlApplyHandler0 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Style mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Style instance, XamlApplyHandler1 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Controls.TextBlock mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.TextBlock instance, XamlApplyHandler4 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Controls.Border mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.Border instance, XamlApplyHandler5 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Controls.ContentPresenter mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.ContentPresenter instance, XamlApplyHandler8 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Uno.Material.Ripple mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Uno.Material.Ripple instance, XamlApplyHandler9 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Controls.Grid mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.Grid instance, XamlApplyHandler10 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.VisualState mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.VisualState instance, XamlApplyHandler11 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation instance, XamlApplyHandler13 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.VisualStateGroup mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.VisualStateGroup instance, XamlApplyHandler14 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Uno.UI.Xaml.Controls.ElevatedView mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Uno.UI.Xaml.Controls.ElevatedView instance, XamlApplyHandler15 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Controls.StackPanel mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.StackPanel instance, XamlApplyHandler17 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Shapes.Rectangle mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Shapes.Rectangle instance, XamlApplyHandler20 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Controls.CommandBar mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.CommandBar instance, XamlApplyHandler23 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame instance, XamlApplyHandler24 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame instance, XamlApplyHandler25 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames instance, XamlApplyHandler26 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Media.TranslateTransform mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Media.TranslateTransform instance, XamlApplyHandler32 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance, XamlApplyHandler35 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame instance, XamlApplyHandler36 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Media.Animation.Storyboard mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Media.Animation.Storyboard instance, XamlApplyHandler37 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::FenlaNo.UI.TabBarSelectionIndicatorPresenter mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::FenlaNo.UI.TabBarSelectionIndicatorPresenter instance, XamlApplyHandler39 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Controls.ItemsPresenter mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.ItemsPresenter instance, XamlApplyHandler40 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static T mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply<T>(this T instance, global::System.Action<T> handler)
+		{
+			handler(instance);
+			return instance;
+		}
+	}
+}
