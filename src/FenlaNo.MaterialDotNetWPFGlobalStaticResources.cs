@@ -148,7 +148,7 @@ namespace FenlaNo.UI.Material
 					// The background is set here instead of being left to the base, so elevated
 					// chips draw the ElevatedChipBackground resource in place of whatever
 					// MaterialChipStyle supplies.
-					Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+					Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 				}, "ElevatedChipBackground", __ParseContext_, true, false), (global::Microsoft.UI.Xaml.Setter __p1) =>
 				{
 					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"ElevatedChipBackground", typeof(object), __ParseContext_);

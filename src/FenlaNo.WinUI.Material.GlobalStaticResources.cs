@@ -395,7 +395,7 @@ namespace FenlaNo.UI.Material
 					TargetType = typeof(TabBar),
 					Setters =
 					{
-						((global::Microsoft.UI.Xaml.Setter)new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty }.ApplyThemeResourceUpdateValues("MaterialBottomTabBarBackground", __ParseContext_, true, false)).mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(__p1 => 
+						((global::Microsoft.UI.Xaml.Setter)new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }.ApplyThemeResourceUpdateValues("MaterialBottomTabBarBackground", __ParseContext_, true, false)).mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(__p1 => 
 						{
 							// The setter is first registered with ApplyThemeResourceUpdateValues
 							// for the background key, and then the callback assigns an immediate

@@ -221,7 +221,7 @@ namespace FenlaNo.UI.Material
                 d = new global::Microsoft.UI.Xaml.Style();
                 d.TargetType = typeof(Card);
                 ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters).Add(
-                    new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}.ApplyThemeResourceUpdateValues(
+                    new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}.ApplyThemeResourceUpdateValues(
 "FilledCardBackground", __ParseContext_, true, false).mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(__p1 =>
                     {
                         // Unlike the plain keyed setters in Get_16, this setter first goes through
@@ -278,7 +278,7 @@ namespace FenlaNo.UI.Material
                 d = new global::Microsoft.UI.Xaml.Style();
                 d.TargetType = typeof(Card);
                 ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters).Add(
-                    new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}.ApplyThemeResourceUpdateValues(
+                    new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}.ApplyThemeResourceUpdateValues(
 "OutlinedCardBackground", __ParseContext_, true, false).mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(__p1 =>
                     {
                         __p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"OutlinedCardBackground", typeof(object), __ParseContext_);

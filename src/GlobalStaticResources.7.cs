@@ -54,7 +54,7 @@ namespace FenlaNo.UI.Material
 							// lambda assigns Value from a static lookup of the same key. The
 							// resolved brush therefore fills the setter now, while the key stays
 							// recorded against it as a theme resource.
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 						}.ApplyThemeResourceUpdateValues("ElevatedCardBackground", __ParseContext_, true, false), new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(
 						__p1 =>
 						{
@@ -153,7 +153,7 @@ namespace FenlaNo.UI.Material
 							// theme-resource registration plus an immediate static lookup of the
 							// same key. Changing a key therefore means editing both strings in the
 							// same setter.
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 						}.ApplyThemeResourceUpdateValues("AvatarFilledCardBackground", __ParseContext_, true, false), new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(
 						__p1 =>
 						{
@@ -212,7 +212,7 @@ namespace FenlaNo.UI.Material
 							// through BasedOn. For example, a Card using this style takes its
 							// Background from AvatarOutlinedCardBackground, never from
 							// AvatarFilledCardBackground.
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 						}.ApplyThemeResourceUpdateValues("AvatarOutlinedCardBackground", __ParseContext_, true, false), new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(
 						__p1 =>
 						{
@@ -276,7 +276,7 @@ namespace FenlaNo.UI.Material
 							// These brush keys are separate from both the filled and the outlined
 							// avatar keys, so each avatar style can be recolored independently
 							// through its resources.
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 						}.ApplyThemeResourceUpdateValues("AvatarElevatedCardBackground", __ParseContext_, true, false), new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(
 						__p1 =>
 						{
@@ -348,7 +348,7 @@ namespace FenlaNo.UI.Material
 							// Background and border brush follow the same two-step pattern used by
 							// the other styles: the setter is registered with the theme key, and
 							// its value is resolved at once from the same key.
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 						}.ApplyThemeResourceUpdateValues("SmallMediaFilledCardBackground", __ParseContext_, true, false), new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(
 						__p1 =>
 						{
@@ -414,7 +414,7 @@ namespace FenlaNo.UI.Material
 						{
 							// These outlined keys take precedence over the SmallMediaFilledCard
 							// brush keys that the parent style sets for the same properties.
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 						}.ApplyThemeResourceUpdateValues("SmallMediaOutlinedCardBackground", __ParseContext_, true, false), new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(
 						__p1 =>
 						{

@@ -60,7 +60,7 @@ namespace FenlaNo.UI.Material
 				// TargetType limits the style to Card and types derived from it, and it is what
 				// the Card.ElevationProperty setter below is checked against.
 				d.TargetType = typeof(global::FenlaNo.UI.Material.Card);
-				( (global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters ).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty }, "SmallMediaElevatedCardBackground", __ParseContext_, true, false), (global::Microsoft.UI.Xaml.Setter __p1) =>
+				( (global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters ).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }, "SmallMediaElevatedCardBackground", __ParseContext_, true, false), (global::Microsoft.UI.Xaml.Setter __p1) =>
 								{
 									// The setter is first handed with its key and the flags true
 									// and false to ApplyThemeResourceUpdateValues, and this lambda
@@ -143,7 +143,7 @@ namespace FenlaNo.UI.Material
 			{
 				global::Microsoft.UI.Xaml.Style d = new global::Microsoft.UI.Xaml.Style();
 				d.TargetType = typeof(global::FenlaNo.UI.Material.CardContentControl);
-				( (global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters ).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty }, "FilledCardContentBackground", __ParseContext_, true, false), (global::Microsoft.UI.Xaml.Setter __p1) =>
+				( (global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters ).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }, "FilledCardContentBackground", __ParseContext_, true, false), (global::Microsoft.UI.Xaml.Setter __p1) =>
 								{
 									// As with the other colour setters, the key registered with
 									// ApplyThemeResourceUpdateValues and the key read here are the
@@ -186,7 +186,7 @@ namespace FenlaNo.UI.Material
 			{
 				global::Microsoft.UI.Xaml.Style d = new global::Microsoft.UI.Xaml.Style();
 				d.TargetType = typeof(global::FenlaNo.UI.Material.CardContentControl);
-				( (global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters ).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty }, "OutlinedCardContentBackground", __ParseContext_, true, false), (global::Microsoft.UI.Xaml.Setter __p1) =>
+				( (global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters ).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }, "OutlinedCardContentBackground", __ParseContext_, true, false), (global::Microsoft.UI.Xaml.Setter __p1) =>
 								{
 									__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("OutlinedCardContentBackground", typeof(object), __ParseContext_);
 								}));
@@ -222,7 +222,7 @@ namespace FenlaNo.UI.Material
 			{
 				global::Microsoft.UI.Xaml.Style d = new global::Microsoft.UI.Xaml.Style();
 				d.TargetType = typeof(global::FenlaNo.UI.Material.CardContentControl);
-				( (global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters ).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty }, "ElevatedCardContentBackground", __ParseContext_, true, false), (global::Microsoft.UI.Xaml.Setter __p1) =>
+				( (global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters ).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }, "ElevatedCardContentBackground", __ParseContext_, true, false), (global::Microsoft.UI.Xaml.Setter __p1) =>
 								{
 									__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ElevatedCardContentBackground", typeof(object), __ParseContext_);
 								}));
@@ -274,7 +274,7 @@ namespace FenlaNo.UI.Material
 									// key-pairing as the card colour setters.
 									__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ChipDeleteIconForeground", typeof(object), __ParseContext_);
 								}));
-				( (global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters ).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty }, "ChipDeleteIconBackground", __ParseContext_, true, false), (global::Microsoft.UI.Xaml.Setter __p1) =>
+				( (global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters ).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }, "ChipDeleteIconBackground", __ParseContext_, true, false), (global::Microsoft.UI.Xaml.Setter __p1) =>
 								{
 									__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ChipDeleteIconBackground", typeof(object), __ParseContext_);
 								}));

@@ -24,7 +24,7 @@ namespace FenlaNo.UI.Material
 										, __ParseContext_);
 								}),
 						mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(Uno.UI.Helpers.Xaml.SetterExtensions
-								.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter{Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty},
+								.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter{Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty},
 								"ChipBackground", __ParseContext_, true, false), (__p1) =>
 								{
 									__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
@@ -144,7 +144,7 @@ namespace FenlaNo.UI.Material
 										, __ParseContext_);
 								}),
 						mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(Uno.UI.Helpers.Xaml.SetterExtensions
-								.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter{Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty},
+								.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter{Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty},
 								"ElevatedChipBackground", __ParseContext_, true, false), (__p1) =>
 								{
 									__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
@@ -270,7 +270,7 @@ namespace FenlaNo.UI.Material
 										, __ParseContext_);
 								}),
 						mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(Uno.UI.Helpers.Xaml.SetterExtensions
-								.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter{Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty},
+								.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter{Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty},
 								"ElevatedChipBackground", __ParseContext_, true, false), (__p1) =>
 								{
 									__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(

@@ -18,7 +18,7 @@ namespace FenlaNo.UI.Material
 				TargetType = typeof(global::Microsoft.UI.Xaml.Controls.AppBarButton),
 				Setters = 
 				{new global::Microsoft.UI.Xaml.Setter(){
-				Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+				Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 				}.ApplyThemeResourceUpdateValues("NavigationBarOverflowAppBarButtonBackground", (object)__ParseContext_, true, false).mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(__p1 => {__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("NavigationBarOverflowAppBarButtonBackground", typeof(object), (object)__ParseContext_);}), new global::Microsoft.UI.Xaml.Setter(){
 				Property = global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty
 				}.ApplyThemeResourceUpdateValues("NavigationBarOverflowAppBarButtonForeground", (object)__ParseContext_, true, false).mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(__p1 => {__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("NavigationBarOverflowAppBarButtonForeground", typeof(object), (object)__ParseContext_);})}
@@ -34,7 +34,7 @@ namespace FenlaNo.UI.Material
 				TargetType = typeof(global::Microsoft.UI.Xaml.Controls.Button),
 				Setters = 
 				{new global::Microsoft.UI.Xaml.Setter(){
-				Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+				Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 				}.ApplyThemeResourceUpdateValues("NavigationBarEllipsisButtonBackground", (object)__ParseContext_, true, false).mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(__p1 => {__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("NavigationBarEllipsisButtonBackground", typeof(object), (object)__ParseContext_);}), new global::Microsoft.UI.Xaml.Setter(){
 				Property = global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty
 				}.ApplyThemeResourceUpdateValues("NavigationBarEllipsisButtonForeground", (object)__ParseContext_, true, false).mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(__p1 => {__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("NavigationBarEllipsisButtonForeground", typeof(object), (object)__ParseContext_);}), new global::Microsoft.UI.Xaml.Setter(){

@@ -9,6 +9,7 @@ namespace FenlaNo.UI.Material
 		public delegate void XamlApplyHandler1(global::Microsoft.UI.Xaml.Style instance);
 		public delegate void XamlApplyHandler4(global::Microsoft.UI.Xaml.Controls.TextBlock instance);
 		public delegate void XamlApplyHandler5(global::Microsoft.UI.Xaml.Controls.Border instance);
+		public delegate void XamlApplyHandler6(global::Microsoft.UI.Xaml.Controls.Image instance);
 		public delegate void XamlApplyHandler8(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance);
 		public delegate void XamlApplyHandler9(global::Uno.Material.Ripple instance);
 		public delegate void XamlApplyHandler10(global::Microsoft.UI.Xaml.Controls.Grid instance);
@@ -25,9 +26,12 @@ namespace FenlaNo.UI.Material
 		public delegate void XamlApplyHandler32(global::Microsoft.UI.Xaml.Media.TranslateTransform instance);
 		public delegate void XamlApplyHandler35(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
 		public delegate void XamlApplyHandler36(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame instance);
-		public delegate void XamlApplyHandler37(global::Microsoft.UI.Xaml.Media.Animation.Storyboard instance);
+		public delegate void XamlApplyHandler37(global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame instance);
 		public delegate void XamlApplyHandler39(global::FenlaNo.UI.TabBarSelectionIndicatorPresenter instance);
 		public delegate void XamlApplyHandler40(global::Microsoft.UI.Xaml.Controls.ItemsPresenter instance);
+		public delegate void XamlApplyHandler43(global::Microsoft.UI.Xaml.Media.CompositeTransform instance);
+		public delegate void XamlApplyHandler44(global::Microsoft.UI.Xaml.Media.Animation.Storyboard instance);
+		public delegate void XamlApplyHandler45(global::Microsoft.UI.Xaml.Media.SolidColorBrush instance);
 
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::Microsoft.UI.Xaml.Setter mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Setter instance, XamlApplyHandler0 handler)
@@ -49,6 +53,12 @@ namespace FenlaNo.UI.Material
 		}
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::Microsoft.UI.Xaml.Controls.Border mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.Border instance, XamlApplyHandler5 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Controls.Image mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.Image instance, XamlApplyHandler6 handler)
 		{
 			handler(instance);
 			return instance;
@@ -150,7 +160,7 @@ namespace FenlaNo.UI.Material
 			return instance;
 		}
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static global::Microsoft.UI.Xaml.Media.Animation.Storyboard mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Media.Animation.Storyboard instance, XamlApplyHandler37 handler)
+		public static global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame instance, XamlApplyHandler37 handler)
 		{
 			handler(instance);
 			return instance;
@@ -168,7 +178,19 @@ namespace FenlaNo.UI.Material
 			return instance;
 		}
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static T mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply<T>(this T instance, global::System.Action<T> handler)
+		public static global::Microsoft.UI.Xaml.Media.CompositeTransform mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Media.CompositeTransform instance, XamlApplyHandler43 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Media.Animation.Storyboard mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Media.Animation.Storyboard instance, XamlApplyHandler44 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Media.SolidColorBrush mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Media.SolidColorBrush instance, XamlApplyHandler45 handler)
 		{
 			handler(instance);
 			return instance;

@@ -377,7 +377,7 @@ namespace FenlaNo.UI.Material.__Resources
 						context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext()
 						);
 					__p1.SetBinding(
-						global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+						global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty,
 						new global::Microsoft.UI.Xaml.Data.Binding
 						{
 							Path = "Background",
@@ -398,7 +398,7 @@ namespace FenlaNo.UI.Material.__Resources
 				{
 					ejb.__nameScope.RegisterName("OverflowContentRootTransform", __p1);
 					__that.OverflowContentRootTransform = __p1;
-					__p1.SetBinding(
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, 
 						global::Microsoft.UI.Xaml.Media.TranslateTransform.XProperty,
 						new global::Microsoft.UI.Xaml.Data.Binding
 						{

@@ -13,7 +13,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__that.Disabled = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-					__p1.Name = @"Disabled";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Disabled");
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter{Target=new global::Microsoft.UI.Xaml.TargetPropertyPath(drc._HoverOverlaySubject, @"Opacity"), Value=@"0"});
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter{Target=new global::Microsoft.UI.Xaml.TargetPropertyPath(drc._FocusedOverlaySubject, @"Opacity"), Value=@"0"});
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter{Target=new global::Microsoft.UI.Xaml.TargetPropertyPath(drc._GridRootSubject, @"Opacity"), Value=@"0.38"});
@@ -31,7 +31,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__that.Focused = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-					__p1.Name = @"Focused";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Focused");
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter{Target=new global::Microsoft.UI.Xaml.TargetPropertyPath(drc._FocusedOverlaySubject, @"Opacity"), Value=@"1"});
 					return;
 					});
@@ -47,7 +47,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__that.Unfocused = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-					__p1.Name = @"Unfocused";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Unfocused");
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter{Target=new global::Microsoft.UI.Xaml.TargetPropertyPath(drc._FocusedOverlaySubject, @"Opacity"), Value=@"0"});
 					return;
 					});

@@ -17,7 +17,7 @@ namespace FenlaNo.UI.Material.__Resources {
           __that.Pressed = __p1;
           global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
           {
-            __p1.Name = @"Pressed";
+            global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Pressed");
             global::Microsoft.UI.Xaml.VisualState visualState = __p1;
             global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
             global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection hoverChildren = storyboard.Children;
@@ -76,7 +76,7 @@ namespace FenlaNo.UI.Material.__Resources {
           __that.Disabled = __p1;
           global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
           {
-            __p1.Name = @"Disabled";
+            global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Disabled");
             (__p1.Setters).Add(new global::Microsoft.UI.Xaml.Setter()
             {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(dta._HoverOverlaySubject, "Opacity"), Value = "0"});
             (__p1.Setters).Add(new global::Microsoft.UI.Xaml.Setter()
@@ -97,7 +97,7 @@ namespace FenlaNo.UI.Material.__Resources {
           __that.Focused = __p1;
           global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
           {
-            __p1.Name = @"Focused";
+            global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Focused");
             (__p1.Setters).Add(new global::Microsoft.UI.Xaml.Setter()
             {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(dta._FocusedOverlaySubject, "Opacity"), Value = "1"});
             return;
@@ -114,7 +114,7 @@ namespace FenlaNo.UI.Material.__Resources {
           __that.Unfocused = __p1;
           global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
           {
-            __p1.Name = @"Unfocused";
+            global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Unfocused");
             (__p1.Setters).Add(new global::Microsoft.UI.Xaml.Setter()
             {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(dta._FocusedOverlaySubject, "Opacity"), Value = "0"});
             return;

@@ -12,7 +12,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__that.Disabled = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						__p1.Name = "Disabled";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(duz._HoverOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(duz._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(duz._GridRootSubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0.38" });
@@ -31,7 +31,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__that.Focused = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						__p1.Name = "Focused";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Focused");
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(duz._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "1" });
 					});
 				}
@@ -48,7 +48,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__that.Unfocused = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						__p1.Name = "Unfocused";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unfocused");
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(duz._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
 					});
 				}
@@ -77,9 +77,9 @@ namespace FenlaNo.UI.Material.__Resources
 			{
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ26_StyΞ3_Set_ValΞ0_ConTem __that = this;
-				__rootInstance = mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply<global::Uno.UI.Xaml.Controls.ElevatedView>(new global::Uno.UI.Xaml.Controls.ElevatedView() { IsParsing = (true), Name = (@"ElevatedRoot") }, (global::Uno.UI.Xaml.Controls.ElevatedView ElevatedRootInstance) =>
+				__rootInstance = mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Uno.UI.Xaml.Controls.ElevatedView() { IsParsing = (true), Name = (@"ElevatedRoot") }, (global::Uno.UI.Xaml.Controls.ElevatedView ElevatedRootInstance) =>
 				{
-					ElevatedRootInstance.ElevatedContent = mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply<global::Microsoft.UI.Xaml.Controls.Grid>(new global::Microsoft.UI.Xaml.Controls.Grid() { IsParsing = (true), Name = (@"GridRoot") }, (global::Microsoft.UI.Xaml.Controls.Grid GridRootInstance) =>
+					ElevatedRootInstance.ElevatedContent = mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid() { IsParsing = (true), Name = (@"GridRoot") }, (global::Microsoft.UI.Xaml.Controls.Grid GridRootInstance) =>
 					{
 						GridRootInstance.RowDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.RowDefinition() { Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto) });
 						GridRootInstance.RowDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.RowDefinition() { Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto) });
@@ -87,36 +87,36 @@ namespace FenlaNo.UI.Material.__Resources
 						GridRootInstance.ColumnDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition() { Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto) });
 						GridRootInstance.ColumnDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition() { Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star) });
 						GridRootInstance.ColumnDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition() { Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto) });
-						GridRootInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply<global::Microsoft.UI.Xaml.Controls.Border>(new global::Microsoft.UI.Xaml.Controls.Border() { IsParsing = (true), Name = (@"HoverOverlay"), Opacity = (0) }, (global::Microsoft.UI.Xaml.Controls.Border HoverOverlayInstance) =>
+						GridRootInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border() { IsParsing = (true), Name = (@"HoverOverlay"), Opacity = (0) }, (global::Microsoft.UI.Xaml.Controls.Border HoverOverlayInstance) =>
 						{
 							HoverOverlayInstance.Background = (global::Microsoft.UI.Xaml.Media.Brush)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Media.Brush), global::Microsoft.UI.Xaml.Application.Current.Resources["m2-comp-button-container-uno-color-hover-overlay-brush"]);
 						}));
-						GridRootInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply<global::Microsoft.UI.Xaml.Controls.Border>(new global::Microsoft.UI.Xaml.Controls.Border() { IsParsing = (true), Name = (@"FocusedOverlay"), Opacity = (0) }, (global::Microsoft.UI.Xaml.Controls.Border FocusedOverlayInstance) =>
+						GridRootInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border() { IsParsing = (true), Name = (@"FocusedOverlay"), Opacity = (0) }, (global::Microsoft.UI.Xaml.Controls.Border FocusedOverlayInstance) =>
 						{
 							FocusedOverlayInstance.Background = (global::Microsoft.UI.Xaml.Media.Brush)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Media.Brush), global::Microsoft.UI.Xaml.Application.Current.Resources["m2-comp-button-container-uno-color-focus-overlay-brush"]);
 						}));
-						GridRootInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply<global::Microsoft.UI.Xaml.Controls.ContentPresenter>(new global::Microsoft.UI.Xaml.Controls.ContentPresenter() { IsParsing = (true), Name = (@"MediaContentPresenter"), IsHitTestVisible = (false) }, (global::Microsoft.UI.Xaml.Controls.ContentPresenter MediaContentPresenterInstance) =>
+						GridRootInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentPresenter() { IsParsing = (true), Name = (@"MediaContentPresenter"), IsHitTestVisible = (false) }, (global::Microsoft.UI.Xaml.Controls.ContentPresenter MediaContentPresenterInstance) =>
 						{
 						}));
-						GridRootInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply<global::Microsoft.UI.Xaml.Controls.StackPanel>(new global::Microsoft.UI.Xaml.Controls.StackPanel() { IsParsing = (true) }, (global::Microsoft.UI.Xaml.Controls.StackPanel ChildrenContainerInstance) =>
+						GridRootInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.StackPanel() { IsParsing = (true) }, (global::Microsoft.UI.Xaml.Controls.StackPanel ChildrenContainerInstance) =>
 						{
-							ChildrenContainerInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply<global::Microsoft.UI.Xaml.Controls.ContentPresenter>(new global::Microsoft.UI.Xaml.Controls.ContentPresenter() { IsParsing = (true), Name = (@"HeaderContentPresenter") }, (global::Microsoft.UI.Xaml.Controls.ContentPresenter HeaderContentPresenterInstance) =>
+							ChildrenContainerInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentPresenter() { IsParsing = (true), Name = (@"HeaderContentPresenter") }, (global::Microsoft.UI.Xaml.Controls.ContentPresenter HeaderContentPresenterInstance) =>
 							{
 							}));
-							ChildrenContainerInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply<global::Microsoft.UI.Xaml.Controls.ContentPresenter>(new global::Microsoft.UI.Xaml.Controls.ContentPresenter() { IsParsing = (true), Name = (@"SubHeaderContentPresenter") }, (global::Microsoft.UI.Xaml.Controls.ContentPresenter SubHeaderContentPresenterInstance) =>
+							ChildrenContainerInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentPresenter() { IsParsing = (true), Name = (@"SubHeaderContentPresenter") }, (global::Microsoft.UI.Xaml.Controls.ContentPresenter SubHeaderContentPresenterInstance) =>
 							{
 							}));
 							global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(ChildrenContainerInstance, 1);
 							global::Uno.UI.FrameworkElementHelper.SetBaseUri(ChildrenContainerInstance, $@"{__baseUri_prefix_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa}Generated/mergedpages.UWP.v2.xaml");
 							ChildrenContainerInstance.CreationComplete();
 						}));
-						GridRootInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply<global::Uno.Material.Ripple>(new global::Uno.Material.Ripple() { IsParsing = (true) }, (global::Uno.Material.Ripple PressOverlayInstance) =>
+						GridRootInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Uno.Material.Ripple() { IsParsing = (true) }, (global::Uno.Material.Ripple PressOverlayInstance) =>
 						{
 						}));
-						GridRootInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply<global::Microsoft.UI.Xaml.Controls.ContentPresenter>(new global::Microsoft.UI.Xaml.Controls.ContentPresenter() { IsParsing = (true), Name = (@"SupportingContentPresenter") }, (global::Microsoft.UI.Xaml.Controls.ContentPresenter SupportingContentPresenterInstance) =>
+						GridRootInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentPresenter() { IsParsing = (true), Name = (@"SupportingContentPresenter") }, (global::Microsoft.UI.Xaml.Controls.ContentPresenter SupportingContentPresenterInstance) =>
 						{
 						}));
-						GridRootInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply<global::Microsoft.UI.Xaml.Controls.ContentPresenter>(new global::Microsoft.UI.Xaml.Controls.ContentPresenter() { IsParsing = (true), Name = (@"IconsContentPresenter") }, (global::Microsoft.UI.Xaml.Controls.ContentPresenter IconsContentPresenterInstance) =>
+						GridRootInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentPresenter() { IsParsing = (true), Name = (@"IconsContentPresenter") }, (global::Microsoft.UI.Xaml.Controls.ContentPresenter IconsContentPresenterInstance) =>
 						{
 						}));
 					});

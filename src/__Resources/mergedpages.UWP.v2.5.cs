@@ -317,7 +317,7 @@ namespace FenlaNo.UI.Material.__Resources
 					exm.__nameScope.RegisterName("BackgroundBorder", (object)__rsp);
 					__that.BackgroundBorder = __rsp;
 					__rsp.SetBinding(
-						global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, 
+						global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, 
 						new global::Microsoft.UI.Xaml.Data.Binding  { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = "Background", } 
 					);
 					__rsp.SetBinding(

@@ -14,13 +14,11 @@ namespace FenlaNo.UI.Material.__Resources
 					global::Microsoft.UI.Xaml.VisualStateGroup[] groups = new global::Microsoft.UI.Xaml.VisualStateGroup[2];
 					global::Microsoft.UI.Xaml.VisualStateGroup[] orientationTarget = groups;
 					int orientationIndex = 0;
-					global::Microsoft.UI.Xaml.VisualStateGroup orientationGroup = new global::Microsoft.UI.Xaml.VisualStateGroup
-					{
-						Name = "OrientationStates"
-					};
+					global::Microsoft.UI.Xaml.VisualStateGroup orientationGroup = new global::Microsoft.UI.Xaml.VisualStateGroup();
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(orientationGroup, "OrientationStates");
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> horizontalStates = orientationGroup.States;
 					global::Microsoft.UI.Xaml.VisualState horizontalState = new global::Microsoft.UI.Xaml.VisualState();
-					horizontalState.Name = "Horizontal";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(horizontalState, "Horizontal");
 					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 horizontalHandler = exn;
 					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 stateHandler;
 					if (horizontalHandler == null)
@@ -32,7 +30,7 @@ namespace FenlaNo.UI.Material.__Resources
 					horizontalStates.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(horizontalState, horizontalHandler! ));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> verticalStates = orientationGroup.States;
 					global::Microsoft.UI.Xaml.VisualState verticalState = new global::Microsoft.UI.Xaml.VisualState();
-					verticalState.Name = "Vertical";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(verticalState, "Vertical");
 					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 verticalHandler = exo;
 					if (verticalHandler == null)
 					{
@@ -52,13 +50,11 @@ namespace FenlaNo.UI.Material.__Resources
 					orientationTarget[orientationIndex] = global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(orientationGroup, orientationHandler! );
 					global::Microsoft.UI.Xaml.VisualStateGroup[] placementTarget = groups;
 					int placementIndex = 1;
-					global::Microsoft.UI.Xaml.VisualStateGroup placementGroup = new global::Microsoft.UI.Xaml.VisualStateGroup
-					{
-						Name = "IndicatorPlacementStates"
-					};
+					global::Microsoft.UI.Xaml.VisualStateGroup placementGroup = new global::Microsoft.UI.Xaml.VisualStateGroup();
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(placementGroup, "IndicatorPlacementStates");
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> aboveStates = placementGroup.States;
 					global::Microsoft.UI.Xaml.VisualState aboveState = new global::Microsoft.UI.Xaml.VisualState();
-					aboveState.Name = "Above";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(aboveState, "Above");
 					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 aboveHandler = exq;
 					if (aboveHandler == null)
 					{
@@ -69,7 +65,7 @@ namespace FenlaNo.UI.Material.__Resources
 					aboveStates.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(aboveState, aboveHandler! ));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> belowStates = placementGroup.States;
 					global::Microsoft.UI.Xaml.VisualState belowState = new global::Microsoft.UI.Xaml.VisualState();
-					belowState.Name = "Below";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(belowState, "Below");
 					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 belowHandler = exr;
 					if (belowHandler == null)
 					{
@@ -100,7 +96,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__that.Horizontal = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					 {
-						 __p1.Name = "Horizontal";
+						 global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Horizontal");
 						 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						 {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
 							 exm._BelowSelectionIndicatorPresenterSubject
@@ -151,7 +147,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__that.Vertical = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					 {
-						 __p1.Name = "Vertical";
+						 global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Vertical");
 						 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						 {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
 							 exm._BelowSelectionIndicatorPresenterSubject
@@ -214,7 +210,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__that.Below = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					 {
-						 __p1.Name = "Below";
+						 global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Below");
 						 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						 {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
 							 exm._BelowSelectionIndicatorPresenterSubject

@@ -46,12 +46,10 @@ __owner_0,
 					new global::Microsoft.UI.Xaml.VisualStateGroup[] {
 						global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup() 
 			{
-				Name = "IndicatorTransitionStates",
 				States =
 						{
 							global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.VisualState() 
 			{
-				Name = "Horizontal",
 				Storyboard = global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.Storyboard() 
 			{
 				Children =
@@ -63,20 +61,20 @@ __owner_0,
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(horizontalAnimation, "IndicatorTransform");
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(horizontalAnimation, _IndicatorTransformSubject);
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(horizontalAnimation, "TranslateX");
-horizontalAnimation.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.FromProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, Path = "TemplateSettings.IndicatorTransitionFrom.X" });
-horizontalAnimation.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, Path = "TemplateSettings.IndicatorTransitionTo.X" });
+global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(horizontalAnimation, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.FromProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, Path = "TemplateSettings.IndicatorTransitionFrom.X" });
+global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(horizontalAnimation, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, Path = "TemplateSettings.IndicatorTransitionTo.X" });
 })}}, horizontalStoryboard => 
 			{
 				__nameScope.RegisterName("IndicatorTransitionHorizontalStoryboard", horizontalStoryboard);
 			__that.IndicatorTransitionHorizontalStoryboard = horizontalStoryboard;
 			})}, horizontalState => 
 			{
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(horizontalState, "Horizontal");
 				__nameScope.RegisterName("Horizontal", horizontalState);
 			__that.Horizontal = horizontalState;
 			}),
 							global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.VisualState() 
 			{
-				Name = "Vertical",
 				Storyboard = global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.Storyboard() 
 			{
 				Children =
@@ -88,20 +86,22 @@ horizontalAnimation.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleA
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(verticalAnimation, "IndicatorTransform");
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(verticalAnimation, _IndicatorTransformSubject);
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(verticalAnimation, "TranslateY");
-verticalAnimation.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.FromProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, Path = "TemplateSettings.IndicatorTransitionFrom.Y" });
-verticalAnimation.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, Path = "TemplateSettings.IndicatorTransitionTo.Y" });
+global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(verticalAnimation, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.FromProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, Path = "TemplateSettings.IndicatorTransitionFrom.Y" });
+global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(verticalAnimation, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, Path = "TemplateSettings.IndicatorTransitionTo.Y" });
 })}}, verticalStoryboard => 
 			{
 				__nameScope.RegisterName("IndicatorTransitionVerticalStoryboard", verticalStoryboard);
 			__that.IndicatorTransitionVerticalStoryboard = verticalStoryboard;
 			})}, verticalState => 
 			{
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(verticalState, "Vertical");
 				__nameScope.RegisterName("Vertical", verticalState);
 			__that.Vertical = verticalState;
 			}),
 						}
 			}, stateGroup => 
 			{
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(stateGroup, "IndicatorTransitionStates");
 				__nameScope.RegisterName("IndicatorTransitionStates", stateGroup);
 			__that.IndicatorTransitionStates = stateGroup;
 			}),

@@ -16,7 +16,7 @@ namespace FenlaNo.UI.Material.__Resources
 
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						__p1.Name = "Disabled";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 						__p1.Setters.Add(new Setter()
 						{
 							Target = new TargetPropertyPath(dnk._HoverOverlaySubject, "Opacity"),
@@ -46,7 +46,7 @@ namespace FenlaNo.UI.Material.__Resources
 
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						__p1.Name = "Focused";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Focused");
 						__p1.Setters.Add(new Setter()
 						{
 							Target = new TargetPropertyPath(dnk._FocusedOverlaySubject, "Opacity"),
@@ -66,7 +66,7 @@ namespace FenlaNo.UI.Material.__Resources
 
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						__p1.Name = "Unfocused";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unfocused");
 						__p1.Setters.Add(new Setter()
 						{
 							Target = new TargetPropertyPath(dnk._FocusedOverlaySubject, "Opacity"),
