@@ -32,7 +32,7 @@ namespace FenlaNo.UI.Material.__Resources
 						new global::Microsoft.UI.Xaml.Data.Binding  { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = "Content", } 
 					);
 					__that.SetBinding(
-						global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, 
+						global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, 
 						new global::Microsoft.UI.Xaml.Data.Binding  { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = "Background", } 
 					);
 					__that.SetBinding(
