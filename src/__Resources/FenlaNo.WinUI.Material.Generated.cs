@@ -27,8 +27,6 @@ using static FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815
 
 namespace FenlaNo.UI.Material.__Resources
 {
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 	partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa
 	{
 		public __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa()

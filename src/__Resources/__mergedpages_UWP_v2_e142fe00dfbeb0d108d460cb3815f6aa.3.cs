@@ -14,7 +14,6 @@ namespace FenlaNo.UI.Material.__Resources
 		[System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 		public partial class __ResDicΞ63_StyΞ10_Set_ValΞ0_ConTem
 		{
-			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder;
 			private Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame _component_0 
 			{
 				get
@@ -27,7 +26,6 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 			}
 
-			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder;
 			private Microsoft.UI.Xaml.Controls.Grid _component_1 
 			{
 				get
@@ -40,7 +38,6 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 			}
 
-			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder;
 			private Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame _component_2 
 			{
 				get
@@ -53,7 +50,6 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 			}
 
-			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder;
 			private Microsoft.UI.Xaml.Style _component_3 
 			{
 				get
@@ -66,7 +62,6 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 			}
 
-			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder;
 			private Microsoft.UI.Xaml.Style _component_4 
 			{
 				get
@@ -79,7 +74,6 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 			}
 
-			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder;
 			private Microsoft.UI.Xaml.Style _component_5 
 			{
 				get
@@ -92,7 +86,6 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 			}
 
-			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder;
 			private Microsoft.UI.Xaml.Controls.ContentControl _component_6 
 			{
 				get
@@ -105,7 +98,6 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 			}
 
-			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder;
 			private Microsoft.UI.Xaml.Controls.ItemsControl _component_7 
 			{
 				get
@@ -118,7 +110,6 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 			}
 
-			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_8_Holder;
 			private Microsoft.UI.Xaml.Controls.FontIcon _component_8 
 			{
 				get
@@ -131,7 +122,6 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 			}
 
-			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_9_Holder;
 			private Microsoft.UI.Xaml.Controls.Button _component_9 
 			{
 				get
@@ -144,7 +134,6 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 			}
 
-			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_10_Holder;
 			private Microsoft.UI.Xaml.Controls.Grid _component_10 
 			{
 				get
@@ -157,7 +146,6 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 			}
 
-			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_11_Holder;
 			private Microsoft.UI.Xaml.Controls.Grid _component_11 
 			{
 				get
@@ -170,7 +158,6 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 			}
 
-			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_12_Holder;
 			private Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame _component_12 
 			{
 				get
@@ -183,7 +170,6 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 			}
 
-			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_13_Holder;
 			private Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame _component_13 
 			{
 				get
@@ -196,7 +182,6 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 			}
 
-			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_14_Holder;
 			private Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame _component_14 
 			{
 				get
@@ -209,7 +194,6 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 			}
 
-			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_15_Holder;
 			private Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame _component_15 
 			{
 				get
@@ -222,7 +206,6 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 			}
 
-			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_16_Holder;
 			private Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame _component_16 
 			{
 				get
@@ -235,7 +218,6 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 			}
 
-			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_17_Holder;
 			private Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame _component_17 
 			{
 				get
@@ -248,7 +230,6 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 			}
 
-			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_18_Holder;
 			private Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame _component_18 
 			{
 				get
@@ -261,7 +242,6 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 			}
 
-			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_19_Holder;
 			private Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame _component_19 
 			{
 				get
@@ -274,7 +254,6 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 			}
 
-			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_20_Holder;
 			private Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame _component_20 
 			{
 				get
@@ -287,7 +266,6 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 			}
 
-			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_21_Holder;
 			private Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame _component_21 
 			{
 				get

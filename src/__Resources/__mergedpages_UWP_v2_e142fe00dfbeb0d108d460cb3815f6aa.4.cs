@@ -16,14 +16,10 @@ using Windows.UI;
 
 namespace FenlaNo.UI.Material.__Resources
 {
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	[CreateNewOnMetadataUpdate]
 	internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa
 	{
 		[UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 		[UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		[CreateNewOnMetadataUpdate]
 		public partial class __ResDicΞ63_StyΞ10_Set_ValΞ0_ConTem
 		{
 			private NameScope __nameScope = new NameScope();
@@ -50,42 +46,6 @@ namespace FenlaNo.UI.Material.__Resources
 			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_8_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_9_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
-			private readonly ElementNameSubject _AvailableCommandsStatesSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _BothCommandsSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _CommonStatesSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _CompactClosedSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _CompactOpenDownSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _CompactOpenUpSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _ContentControlSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _ContentControlColumnDefinitionSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _ContentRootSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _ContentTransformSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _DisabledSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _DisplayModeStatesSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _DynamicOverflowDisabledSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _DynamicOverflowEnabledSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _DynamicOverflowStatesSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _EllipsisIconSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _HighContrastBorderSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _LayoutRootSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _MainCommandColumnDefinitionSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _MainCommandPresenterSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _MoreButtonSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _NormalSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _OpenBorderSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _OverflowContentRootSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _OverflowContentRootClipTransformSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _OverflowContentRootMarginOffsetTransformSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _OverflowContentRootTransformSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _OverflowContentTransformSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _OverflowPopupSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _PrimaryCommandsOnlySubject = new ElementNameSubject();
-			private readonly ElementNameSubject _PrimaryItemsControlSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _PrimaryItemsControlColumnDefinitionSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _SecondaryCommandsOnlySubject = new ElementNameSubject();
-			private readonly ElementNameSubject _SecondaryItemsControlSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _SecondaryItemsControlShadowWrapperSubject = new ElementNameSubject();
-			private readonly ElementNameSubject _WindowedPopupPaddingSubject = new ElementNameSubject();
 
 			internal object BuildFadeInStoryboard(object resourceOwner)
 			{

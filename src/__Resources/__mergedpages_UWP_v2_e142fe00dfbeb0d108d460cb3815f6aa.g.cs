@@ -1,7 +1,5 @@
 namespace FenlaNo.UI.Material.__Resources
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
     internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa
     {
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]

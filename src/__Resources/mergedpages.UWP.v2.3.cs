@@ -1,12 +1,8 @@
 namespace FenlaNo.UI.Material.__Resources {
-  [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-  [System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
   internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa
   {
     [System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
     [System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    [System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
     public partial class __ResDicΞ23_StyΞ3_Set_ValΞ0_ConTem
     {
       internal sealed partial class id
