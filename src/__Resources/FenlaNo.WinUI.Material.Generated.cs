@@ -93,7 +93,7 @@ namespace FenlaNo.UI.Material.__Resources
 			{
 				get
 				{
-					return _component_0_Holder.Instance;
+					return (global::Microsoft.UI.Xaml.Controls.TextBlock)_component_0_Holder.Instance;
 				}
 				set
 				{
@@ -174,7 +174,7 @@ namespace FenlaNo.UI.Material.__Resources
 			{
 				get
 				{
-					return _component_0_Holder.Instance;
+					return (global::Microsoft.UI.Xaml.Controls.TextBlock)_component_0_Holder.Instance;
 				}
 				set
 				{
@@ -253,7 +253,7 @@ namespace FenlaNo.UI.Material.__Resources
 			{
 				get
 				{
-					return _component_0_Holder.Instance;
+					return (global::Microsoft.UI.Xaml.Controls.TextBlock)_component_0_Holder.Instance;
 				}
 				set
 				{
@@ -332,7 +332,7 @@ namespace FenlaNo.UI.Material.__Resources
 			{
 				get
 				{
-					return _component_0_Holder.Instance;
+					return (global::Microsoft.UI.Xaml.Controls.TextBlock)_component_0_Holder.Instance;
 				}
 				set
 				{
@@ -422,7 +422,7 @@ namespace FenlaNo.UI.Material.__Resources
 			{
 				get
 				{
-					return _component_0_Holder.Instance;
+					return (global::Microsoft.UI.Xaml.Controls.TextBlock)_component_0_Holder.Instance;
 				}
 				set
 				{
@@ -433,7 +433,7 @@ namespace FenlaNo.UI.Material.__Resources
 			{
 				get
 				{
-					return _component_1_Holder.Instance;
+					return (global::Microsoft.UI.Xaml.Controls.Border)_component_1_Holder.Instance;
 				}
 				set
 				{
