@@ -44,7 +44,7 @@ namespace FenlaNo.UI.Material
 				// Every call creates a fresh Style. Nothing here reuses an earlier instance, so
 				// any reuse has to happen in whatever calls this method.
 				var __rootInstance = new global::Microsoft.UI.Xaml.Style();
-				__rootInstance.TargetType = typeof(global::FenlaNo.UI.Material.Card);
+				__rootInstance.TargetType = typeof(global::FenlaNo.UI.Card);
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)__rootInstance.Setters).Add(
 					(global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
 						new global::Microsoft.UI.Xaml.Setter
@@ -101,7 +101,7 @@ namespace FenlaNo.UI.Material
 							// Elevation has no ApplyThemeResourceUpdateValues call, unlike the
 							// brushes above it. CardElevation is therefore read once through the
 							// static lookup and is not recorded as a theme resource on the setter.
-							Property = global::FenlaNo.UI.Material.Card.ElevationProperty,
+							Property = global::FenlaNo.UI.Card.ElevationProperty,
 						}, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(
 						__p1 =>
 						{
@@ -144,7 +144,7 @@ namespace FenlaNo.UI.Material
 			private object Get_22(object __ResourceOwner_1)
 			{
 				var __rootInstance = new global::Microsoft.UI.Xaml.Style();
-				__rootInstance.TargetType = typeof(global::FenlaNo.UI.Material.Card);
+				__rootInstance.TargetType = typeof(global::FenlaNo.UI.Card);
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)__rootInstance.Setters).Add(
 					(global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
 						new global::Microsoft.UI.Xaml.Setter
@@ -203,7 +203,7 @@ namespace FenlaNo.UI.Material
 			private object Get_23(object __ResourceOwner_1)
 			{
 				var __rootInstance = new global::Microsoft.UI.Xaml.Style();
-				__rootInstance.TargetType = typeof(global::FenlaNo.UI.Material.Card);
+				__rootInstance.TargetType = typeof(global::FenlaNo.UI.Card);
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)__rootInstance.Setters).Add(
 					(global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
 						new global::Microsoft.UI.Xaml.Setter
@@ -268,7 +268,7 @@ namespace FenlaNo.UI.Material
 			private object Get_24(object __ResourceOwner_1)
 			{
 				var __rootInstance = new global::Microsoft.UI.Xaml.Style();
-				__rootInstance.TargetType = typeof(global::FenlaNo.UI.Material.Card);
+				__rootInstance.TargetType = typeof(global::FenlaNo.UI.Card);
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)__rootInstance.Setters).Add(
 					(global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
 						new global::Microsoft.UI.Xaml.Setter
@@ -302,7 +302,7 @@ namespace FenlaNo.UI.Material
 						{
 							// This reuses the CardElevation key from the plain elevated style, so
 							// both elevated looks share a single elevation value.
-							Property = global::FenlaNo.UI.Material.Card.ElevationProperty,
+							Property = global::FenlaNo.UI.Card.ElevationProperty,
 						}, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(
 						__p1 =>
 						{
@@ -340,7 +340,7 @@ namespace FenlaNo.UI.Material
 			private object Get_25(object __ResourceOwner_1)
 			{
 				var __rootInstance = new global::Microsoft.UI.Xaml.Style();
-				__rootInstance.TargetType = typeof(global::FenlaNo.UI.Material.Card);
+				__rootInstance.TargetType = typeof(global::FenlaNo.UI.Card);
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)__rootInstance.Setters).Add(
 					(global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
 						new global::Microsoft.UI.Xaml.Setter
@@ -397,7 +397,7 @@ namespace FenlaNo.UI.Material
 			private object Get_26(object __ResourceOwner_1)
 			{
 				var __rootInstance = new global::Microsoft.UI.Xaml.Style();
-				__rootInstance.TargetType = typeof(global::FenlaNo.UI.Material.Card);
+				__rootInstance.TargetType = typeof(global::FenlaNo.UI.Card);
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)__rootInstance.Setters).Add(
 					new global::Microsoft.UI.Xaml.Setter
 					{

@@ -59,7 +59,7 @@ namespace FenlaNo.UI.Material
 				global::Microsoft.UI.Xaml.Style d = new global::Microsoft.UI.Xaml.Style();
 				// TargetType limits the style to Card and types derived from it, and it is what
 				// the Card.ElevationProperty setter below is checked against.
-				d.TargetType = typeof(global::FenlaNo.UI.Material.Card);
+				d.TargetType = typeof(global::FenlaNo.UI.Card);
 				( (global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters ).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }, "SmallMediaElevatedCardBackground", __ParseContext_, true, false), (global::Microsoft.UI.Xaml.Setter __p1) =>
 								{
 									// The setter is first handed with its key and the flags true
@@ -76,7 +76,7 @@ namespace FenlaNo.UI.Material
 									// from that key.
 									__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SmallMediaElevatedCardBorderBrush", typeof(object), __ParseContext_);
 								}));
-				( (global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters ).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Setter { Property = global::FenlaNo.UI.Material.Card.ElevationProperty }, (global::Microsoft.UI.Xaml.Setter __p1) =>
+				( (global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters ).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Setter { Property = global::FenlaNo.UI.Card.ElevationProperty }, (global::Microsoft.UI.Xaml.Setter __p1) =>
 								{
 									// Elevation skips ApplyThemeResourceUpdateValues, so it keeps
 									// the CardElevation value resolved at this point and is not
@@ -114,7 +114,7 @@ namespace FenlaNo.UI.Material
 			private object Get_28(object __ResourceOwner_1)
 			{
 				global::Microsoft.UI.Xaml.Style d = new global::Microsoft.UI.Xaml.Style();
-				d.TargetType = typeof(global::FenlaNo.UI.Material.CardContentControl);
+				d.TargetType = typeof(global::FenlaNo.UI.CardContentControl);
 				( (global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters ).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.CornerRadiusProperty }, (global::Microsoft.UI.Xaml.Setter __p1) =>
 								{
 									// CornerRadius is resolved once from CardCornerRadius and is
@@ -142,7 +142,7 @@ namespace FenlaNo.UI.Material
 			private object Get_29(object __ResourceOwner_1)
 			{
 				global::Microsoft.UI.Xaml.Style d = new global::Microsoft.UI.Xaml.Style();
-				d.TargetType = typeof(global::FenlaNo.UI.Material.CardContentControl);
+				d.TargetType = typeof(global::FenlaNo.UI.CardContentControl);
 				( (global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters ).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }, "FilledCardContentBackground", __ParseContext_, true, false), (global::Microsoft.UI.Xaml.Setter __p1) =>
 								{
 									// As with the other colour setters, the key registered with
@@ -185,7 +185,7 @@ namespace FenlaNo.UI.Material
 			private object Get_30(object __ResourceOwner_1)
 			{
 				global::Microsoft.UI.Xaml.Style d = new global::Microsoft.UI.Xaml.Style();
-				d.TargetType = typeof(global::FenlaNo.UI.Material.CardContentControl);
+				d.TargetType = typeof(global::FenlaNo.UI.CardContentControl);
 				( (global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters ).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }, "OutlinedCardContentBackground", __ParseContext_, true, false), (global::Microsoft.UI.Xaml.Setter __p1) =>
 								{
 									__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("OutlinedCardContentBackground", typeof(object), __ParseContext_);
@@ -221,12 +221,12 @@ namespace FenlaNo.UI.Material
 			private object Get_31(object __ResourceOwner_1)
 			{
 				global::Microsoft.UI.Xaml.Style d = new global::Microsoft.UI.Xaml.Style();
-				d.TargetType = typeof(global::FenlaNo.UI.Material.CardContentControl);
+				d.TargetType = typeof(global::FenlaNo.UI.CardContentControl);
 				( (global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters ).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }, "ElevatedCardContentBackground", __ParseContext_, true, false), (global::Microsoft.UI.Xaml.Setter __p1) =>
 								{
 									__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ElevatedCardContentBackground", typeof(object), __ParseContext_);
 								}));
-				( (global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters ).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Setter { Property = global::FenlaNo.UI.Material.CardContentControl.ElevationProperty }, (global::Microsoft.UI.Xaml.Setter __p1) =>
+				( (global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters ).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Setter { Property = global::FenlaNo.UI.CardContentControl.ElevationProperty }, (global::Microsoft.UI.Xaml.Setter __p1) =>
 								{
 									// Uses the same CardElevation key as the elevated small media
 									// card style, so both read one shared elevation value.
