@@ -66,7 +66,7 @@ namespace FenlaNo.UI.Material
                 {
                     // The setter is created with only its property. Its Value is filled in by the
                     // lambda that XamlApply runs immediately, before the setter is added.
-                    Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+                    Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
                 }, (R____28_1) =>
                 {
                     // Looks up MaterialSurfaceBrush by key with this.__ParseContext_ while the
@@ -161,7 +161,7 @@ namespace FenlaNo.UI.Material
                     // Build_ResDicΞ45_StyΞ13_Set_ValΞ0_ConTem as a delegate. That method is not
                     // called here, so building the style creates no visual elements.
                     Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-                    Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, this.Build_ResDicΞ45_StyΞ13_Set_ValΞ0_ConTem)
+                    Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ45_StyΞ13_Set_ValΞ0_ConTem)
                 });
                 // BasedOn is set last through the Style overload of XamlApply, which runs the
                 // lambda on R____28_0 and returns that same instance. Setters in this style win
@@ -217,7 +217,7 @@ namespace FenlaNo.UI.Material
                 }));
                 ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)R____29_0.Setters).Add((global::Microsoft.UI.Xaml.SetterBase)_XamlApply.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new global::Microsoft.UI.Xaml.Setter()
                 {
-                    Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+                    Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
                 }, (R____29_1_15_971) =>
                 {
                     // Uses the same surface brush key as the other two card styles, so their
@@ -287,7 +287,7 @@ namespace FenlaNo.UI.Material
                     // Uses its own builder, Build_ResDicΞ46_StyΞ11_Set_ValΞ0_ConTem, passed as a
                     // delegate together with __ResourceOwner_1, and it is not invoked here.
                     Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-                    Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, this.Build_ResDicΞ46_StyΞ11_Set_ValΞ0_ConTem)
+                    Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ46_StyΞ11_Set_ValΞ0_ConTem)
                 });
                 // Returned as built, with no BasedOn link, unlike the Card style.
                 return R____29_0;
@@ -320,7 +320,7 @@ namespace FenlaNo.UI.Material
                 });
                 ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)R____30_0.Setters).Add((global::Microsoft.UI.Xaml.SetterBase)_XamlApply.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new global::Microsoft.UI.Xaml.Setter()
                 {
-                    Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+                    Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
                 }, (R____30_1) =>
                 {
                     // The background is resolved once from MaterialSurfaceBrush when the style is
@@ -383,7 +383,7 @@ namespace FenlaNo.UI.Material
                     // distinct from Get_47's, so the two CardContentControl styles render through
                     // different templates.
                     Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-                    Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, this.Build_ResDicΞ47_StyΞ10_Set_ValΞ0_ConTem)
+                    Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ47_StyΞ10_Set_ValΞ0_ConTem)
                 });
                 return R____30_0;
             }
@@ -406,7 +406,7 @@ namespace FenlaNo.UI.Material
                     // As in the other styles, the builder is passed as a delegate with
                     // __ResourceOwner_1 and is not run while the style is built.
                     Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
-                    Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, this.Build_ResDicΞ56_StyΞ0_Set_ValΞ0_ConTem)
+                    Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ56_StyΞ0_Set_ValΞ0_ConTem)
                 });
                 return R____31_0;
             }
@@ -422,7 +422,7 @@ namespace FenlaNo.UI.Material
     /// instance. The caller can then add the result to Setters or return it without a temporary
     /// variable.
     /// </summary>
-    file static class mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions
+    internal static class mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions
     {
         /// <summary>
         /// The Setter overload is used for every setter whose value comes from a resource lookup.
@@ -463,5 +463,204 @@ namespace FenlaNo.UI.Material
         /// The Style counterpart of XamlApplyHandler1, needed because a Style is not a Setter.
         /// </summary>
         internal delegate void XamlApplyHandler2(global::Microsoft.UI.Xaml.Style instance);
+
+        public delegate void XamlApplyHandler5(global::Microsoft.UI.Xaml.Controls.Border instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Controls.Border mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.Border instance, XamlApplyHandler5 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler7(global::Microsoft.UI.Xaml.Controls.Grid instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Controls.Grid mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.Grid instance, XamlApplyHandler7 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler8(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Controls.ContentPresenter mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.ContentPresenter instance, XamlApplyHandler8 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler9(global::Microsoft.UI.Xaml.Controls.Viewbox instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Controls.Viewbox mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.Viewbox instance, XamlApplyHandler9 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler10(global::Microsoft.UI.Xaml.Controls.StackPanel instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Controls.StackPanel mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.StackPanel instance, XamlApplyHandler10 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler11(global::Uno.Material.Ripple instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Uno.Material.Ripple mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Uno.Material.Ripple instance, XamlApplyHandler11 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler12(global::Uno.UI.Xaml.Controls.ElevatedView instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Uno.UI.Xaml.Controls.ElevatedView mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Uno.UI.Xaml.Controls.ElevatedView instance, XamlApplyHandler12 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler13(global::Microsoft.UI.Xaml.Shapes.Rectangle instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Shapes.Rectangle mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Shapes.Rectangle instance, XamlApplyHandler13 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler16(global::Microsoft.UI.Xaml.Controls.TextBlock instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Controls.TextBlock mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.TextBlock instance, XamlApplyHandler16 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler17(global::Microsoft.UI.Xaml.Controls.Image instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Controls.Image mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.Image instance, XamlApplyHandler17 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler26(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame instance, XamlApplyHandler26 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler27(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames instance, XamlApplyHandler27 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+        public delegate void XamlApplyHandler14(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame instance);
+
+        public delegate void XamlApplyHandler25(global::Microsoft.UI.Xaml.VisualState instance);
+
+        public delegate void XamlApplyHandler34(global::Microsoft.UI.Xaml.Controls.ColumnDefinition instance);
+
+        public delegate void XamlApplyHandler37(global::Microsoft.UI.Xaml.VisualTransition instance);
+
+        public delegate void XamlApplyHandler38(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
+
+        public delegate void XamlApplyHandler39(global::Microsoft.UI.Xaml.Media.Animation.Storyboard instance);
+        public delegate void XamlApplyHandler3(global::Microsoft.UI.Xaml.Media.SolidColorBrush instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Media.SolidColorBrush mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Media.SolidColorBrush instance, XamlApplyHandler3 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler4(global::Microsoft.UI.Xaml.Controls.ItemsPresenter instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Controls.ItemsPresenter mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.ItemsPresenter instance, XamlApplyHandler4 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler6(global::FenlaNo.UI.TabBarListPanel instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::FenlaNo.UI.TabBarListPanel mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::FenlaNo.UI.TabBarListPanel instance, XamlApplyHandler6 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler18(global::Microsoft.UI.Xaml.Controls.RowDefinition instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Controls.RowDefinition mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.RowDefinition instance, XamlApplyHandler18 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+        public delegate void XamlApplyHandler15(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation instance, XamlApplyHandler15 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler19(global::FenlaNo.UI.NavigationBarPresenter instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::FenlaNo.UI.NavigationBarPresenter mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::FenlaNo.UI.NavigationBarPresenter instance, XamlApplyHandler19 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+
+        public delegate void XamlApplyHandler20(global::Microsoft.UI.Xaml.Controls.CommandBar instance);
+
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
+        [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
+        public static global::Microsoft.UI.Xaml.Controls.CommandBar mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.CommandBar instance, XamlApplyHandler20 handler)
+        {
+            handler(instance);
+            return instance;
+        }
     }
 }

@@ -2,8 +2,6 @@
 #pragma warning disable 114 // new keyword hiding
 namespace FenlaNo.UI.Material.__Resources
 {
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    [System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
     partial class __mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64
     {
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification="Generated code")]
@@ -43,7 +41,7 @@ namespace FenlaNo.UI.Material.__Resources
                             __nameScope.RegisterName("HoverOverlay", ____that);
                             HoverOverlay = ____that;
                             global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(____that, 4);
-                            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(____that, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "MaterialOnSurfaceHoverBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
+                            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(____that, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "MaterialOnSurfaceHoverBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
                             global::Uno.UI.FrameworkElementHelper.SetBaseUri(____that, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
                             ((global::Microsoft.UI.Xaml.FrameworkElement)____that).CreationComplete();
                         }),
@@ -57,7 +55,7 @@ namespace FenlaNo.UI.Material.__Resources
                             __nameScope.RegisterName("FocusedOverlay", ____that);
                             FocusedOverlay = ____that;
                             global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(____that, 4);
-                            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(____that, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "MaterialOnSurfaceFocusedBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
+                            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(____that, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "MaterialOnSurfaceFocusedBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
                             global::Uno.UI.FrameworkElementHelper.SetBaseUri(____that, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
                             ((global::Microsoft.UI.Xaml.FrameworkElement)____that).CreationComplete();
                         }),
