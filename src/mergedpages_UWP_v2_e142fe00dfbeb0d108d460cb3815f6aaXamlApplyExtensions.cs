@@ -23,15 +23,20 @@ namespace FenlaNo.UI.Material
 		public delegate void XamlApplyHandler24(global::Microsoft.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame instance);
 		public delegate void XamlApplyHandler25(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame instance);
 		public delegate void XamlApplyHandler26(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames instance);
-		public delegate void XamlApplyHandler32(global::Microsoft.UI.Xaml.Media.TranslateTransform instance);
+		public delegate void XamlApplyHandler32(global::Microsoft.UI.Xaml.Media.RectangleGeometry instance);
 		public delegate void XamlApplyHandler35(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
 		public delegate void XamlApplyHandler36(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame instance);
-		public delegate void XamlApplyHandler37(global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame instance);
+		public delegate void XamlApplyHandler37(global::Microsoft.UI.Xaml.Media.TranslateTransform instance);
 		public delegate void XamlApplyHandler39(global::FenlaNo.UI.TabBarSelectionIndicatorPresenter instance);
 		public delegate void XamlApplyHandler40(global::Microsoft.UI.Xaml.Controls.ItemsPresenter instance);
 		public delegate void XamlApplyHandler43(global::Microsoft.UI.Xaml.Media.CompositeTransform instance);
 		public delegate void XamlApplyHandler44(global::Microsoft.UI.Xaml.Media.Animation.Storyboard instance);
 		public delegate void XamlApplyHandler45(global::Microsoft.UI.Xaml.Media.SolidColorBrush instance);
+		public delegate void XamlApplyHandler12(global::FenlaNo.UI.NavigationBarPresenter instance);
+		public delegate void XamlApplyHandler16(global::Microsoft.UI.Xaml.Controls.RowDefinition instance);
+		public delegate void XamlApplyHandler18(global::Microsoft.UI.Xaml.Controls.ColumnDefinition instance);
+		public delegate void XamlApplyHandler19(global::Microsoft.UI.Xaml.Controls.Viewbox instance);
+		public delegate void XamlApplyHandler21(global::Microsoft.UI.Xaml.Shapes.Ellipse instance);
 
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::Microsoft.UI.Xaml.Setter mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Setter instance, XamlApplyHandler0 handler)
@@ -142,7 +147,7 @@ namespace FenlaNo.UI.Material
 			return instance;
 		}
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static global::Microsoft.UI.Xaml.Media.TranslateTransform mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Media.TranslateTransform instance, XamlApplyHandler32 handler)
+		public static global::Microsoft.UI.Xaml.Media.RectangleGeometry mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Media.RectangleGeometry instance, XamlApplyHandler32 handler)
 		{
 			handler(instance);
 			return instance;
@@ -160,7 +165,7 @@ namespace FenlaNo.UI.Material
 			return instance;
 		}
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public static global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame instance, XamlApplyHandler37 handler)
+		public static global::Microsoft.UI.Xaml.Media.TranslateTransform mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Media.TranslateTransform instance, XamlApplyHandler37 handler)
 		{
 			handler(instance);
 			return instance;
@@ -191,6 +196,36 @@ namespace FenlaNo.UI.Material
 		}
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::Microsoft.UI.Xaml.Media.SolidColorBrush mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Media.SolidColorBrush instance, XamlApplyHandler45 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::FenlaNo.UI.NavigationBarPresenter mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::FenlaNo.UI.NavigationBarPresenter instance, XamlApplyHandler12 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Controls.RowDefinition mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.RowDefinition instance, XamlApplyHandler16 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Controls.ColumnDefinition mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.ColumnDefinition instance, XamlApplyHandler18 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Controls.Viewbox mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.Viewbox instance, XamlApplyHandler19 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Shapes.Ellipse mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Shapes.Ellipse instance, XamlApplyHandler21 handler)
 		{
 			handler(instance);
 			return instance;
