@@ -37,6 +37,12 @@ namespace FenlaNo.UI.Material
 		public delegate void XamlApplyHandler18(global::Microsoft.UI.Xaml.Controls.ColumnDefinition instance);
 		public delegate void XamlApplyHandler19(global::Microsoft.UI.Xaml.Controls.Viewbox instance);
 		public delegate void XamlApplyHandler21(global::Microsoft.UI.Xaml.Shapes.Ellipse instance);
+		public delegate void XamlApplyHandler22(global::Microsoft.UI.Xaml.Controls.ContentControl instance);
+		public delegate void XamlApplyHandler27(global::Microsoft.UI.Xaml.Controls.ItemsControl instance);
+		public delegate void XamlApplyHandler28(global::Microsoft.UI.Xaml.Controls.FontIcon instance);
+		public delegate void XamlApplyHandler29(global::Microsoft.UI.Xaml.Controls.Button instance);
+		public delegate void XamlApplyHandler30(global::Microsoft.UI.Xaml.Controls.CommandBarOverflowPresenter instance);
+		public delegate void XamlApplyHandler31(global::Microsoft.UI.Xaml.Controls.Primitives.Popup instance);
 
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::Microsoft.UI.Xaml.Setter mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Setter instance, XamlApplyHandler0 handler)
@@ -226,6 +232,42 @@ namespace FenlaNo.UI.Material
 		}
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::Microsoft.UI.Xaml.Shapes.Ellipse mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Shapes.Ellipse instance, XamlApplyHandler21 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Controls.ContentControl mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.ContentControl instance, XamlApplyHandler22 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Controls.ItemsControl mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.ItemsControl instance, XamlApplyHandler27 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Controls.FontIcon mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.FontIcon instance, XamlApplyHandler28 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Controls.Button mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.Button instance, XamlApplyHandler29 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Controls.CommandBarOverflowPresenter mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.CommandBarOverflowPresenter instance, XamlApplyHandler30 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public static global::Microsoft.UI.Xaml.Controls.Primitives.Popup mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.Primitives.Popup instance, XamlApplyHandler31 handler)
 		{
 			handler(instance);
 			return instance;
