@@ -44,7 +44,7 @@ namespace FenlaNo.UI.Material
 				// Every call creates a fresh Style. Nothing here reuses an earlier instance, so
 				// any reuse has to happen in whatever calls this method.
 				var __rootInstance = new global::Microsoft.UI.Xaml.Style();
-				__rootInstance.TargetType = typeof(global::FenlaNo.UI.Material.Card);
+				__rootInstance.TargetType = typeof(global::FenlaNo.UI.Card);
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)__rootInstance.Setters).Add(
 					(global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
 						new global::Microsoft.UI.Xaml.Setter
@@ -54,7 +54,7 @@ namespace FenlaNo.UI.Material
 							// lambda assigns Value from a static lookup of the same key. The
 							// resolved brush therefore fills the setter now, while the key stays
 							// recorded against it as a theme resource.
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 						}.ApplyThemeResourceUpdateValues("ElevatedCardBackground", __ParseContext_, true, false), new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(
 						__p1 =>
 						{
@@ -101,7 +101,7 @@ namespace FenlaNo.UI.Material
 							// Elevation has no ApplyThemeResourceUpdateValues call, unlike the
 							// brushes above it. CardElevation is therefore read once through the
 							// static lookup and is not recorded as a theme resource on the setter.
-							Property = global::FenlaNo.UI.Material.Card.ElevationProperty,
+							Property = global::FenlaNo.UI.Card.ElevationProperty,
 						}, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(
 						__p1 =>
 						{
@@ -144,7 +144,7 @@ namespace FenlaNo.UI.Material
 			private object Get_22(object __ResourceOwner_1)
 			{
 				var __rootInstance = new global::Microsoft.UI.Xaml.Style();
-				__rootInstance.TargetType = typeof(global::FenlaNo.UI.Material.Card);
+				__rootInstance.TargetType = typeof(global::FenlaNo.UI.Card);
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)__rootInstance.Setters).Add(
 					(global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
 						new global::Microsoft.UI.Xaml.Setter
@@ -153,7 +153,7 @@ namespace FenlaNo.UI.Material
 							// theme-resource registration plus an immediate static lookup of the
 							// same key. Changing a key therefore means editing both strings in the
 							// same setter.
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 						}.ApplyThemeResourceUpdateValues("AvatarFilledCardBackground", __ParseContext_, true, false), new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(
 						__p1 =>
 						{
@@ -203,7 +203,7 @@ namespace FenlaNo.UI.Material
 			private object Get_23(object __ResourceOwner_1)
 			{
 				var __rootInstance = new global::Microsoft.UI.Xaml.Style();
-				__rootInstance.TargetType = typeof(global::FenlaNo.UI.Material.Card);
+				__rootInstance.TargetType = typeof(global::FenlaNo.UI.Card);
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)__rootInstance.Setters).Add(
 					(global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
 						new global::Microsoft.UI.Xaml.Setter
@@ -212,7 +212,7 @@ namespace FenlaNo.UI.Material
 							// through BasedOn. For example, a Card using this style takes its
 							// Background from AvatarOutlinedCardBackground, never from
 							// AvatarFilledCardBackground.
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 						}.ApplyThemeResourceUpdateValues("AvatarOutlinedCardBackground", __ParseContext_, true, false), new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(
 						__p1 =>
 						{
@@ -268,7 +268,7 @@ namespace FenlaNo.UI.Material
 			private object Get_24(object __ResourceOwner_1)
 			{
 				var __rootInstance = new global::Microsoft.UI.Xaml.Style();
-				__rootInstance.TargetType = typeof(global::FenlaNo.UI.Material.Card);
+				__rootInstance.TargetType = typeof(global::FenlaNo.UI.Card);
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)__rootInstance.Setters).Add(
 					(global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
 						new global::Microsoft.UI.Xaml.Setter
@@ -276,7 +276,7 @@ namespace FenlaNo.UI.Material
 							// These brush keys are separate from both the filled and the outlined
 							// avatar keys, so each avatar style can be recolored independently
 							// through its resources.
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 						}.ApplyThemeResourceUpdateValues("AvatarElevatedCardBackground", __ParseContext_, true, false), new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(
 						__p1 =>
 						{
@@ -302,7 +302,7 @@ namespace FenlaNo.UI.Material
 						{
 							// This reuses the CardElevation key from the plain elevated style, so
 							// both elevated looks share a single elevation value.
-							Property = global::FenlaNo.UI.Material.Card.ElevationProperty,
+							Property = global::FenlaNo.UI.Card.ElevationProperty,
 						}, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(
 						__p1 =>
 						{
@@ -340,7 +340,7 @@ namespace FenlaNo.UI.Material
 			private object Get_25(object __ResourceOwner_1)
 			{
 				var __rootInstance = new global::Microsoft.UI.Xaml.Style();
-				__rootInstance.TargetType = typeof(global::FenlaNo.UI.Material.Card);
+				__rootInstance.TargetType = typeof(global::FenlaNo.UI.Card);
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)__rootInstance.Setters).Add(
 					(global::Microsoft.UI.Xaml.SetterBase)mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
 						new global::Microsoft.UI.Xaml.Setter
@@ -348,7 +348,7 @@ namespace FenlaNo.UI.Material
 							// Background and border brush follow the same two-step pattern used by
 							// the other styles: the setter is registered with the theme key, and
 							// its value is resolved at once from the same key.
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 						}.ApplyThemeResourceUpdateValues("SmallMediaFilledCardBackground", __ParseContext_, true, false), new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(
 						__p1 =>
 						{
@@ -397,7 +397,7 @@ namespace FenlaNo.UI.Material
 			private object Get_26(object __ResourceOwner_1)
 			{
 				var __rootInstance = new global::Microsoft.UI.Xaml.Style();
-				__rootInstance.TargetType = typeof(global::FenlaNo.UI.Material.Card);
+				__rootInstance.TargetType = typeof(global::FenlaNo.UI.Card);
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)__rootInstance.Setters).Add(
 					new global::Microsoft.UI.Xaml.Setter
 					{
@@ -414,7 +414,7 @@ namespace FenlaNo.UI.Material
 						{
 							// These outlined keys take precedence over the SmallMediaFilledCard
 							// brush keys that the parent style sets for the same properties.
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 						}.ApplyThemeResourceUpdateValues("SmallMediaOutlinedCardBackground", __ParseContext_, true, false), new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(
 						__p1 =>
 						{

@@ -23,12 +23,10 @@ using Microsoft.UI.Xaml.Documents;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Markup;
 using Microsoft.UI.Xaml.Media.Animation;
-using static mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions;
+using static FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions;
 
 namespace FenlaNo.UI.Material.__Resources
 {
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 	partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa
 	{
 		public __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa()
@@ -95,7 +93,7 @@ namespace FenlaNo.UI.Material.__Resources
 			{
 				get
 				{
-					return _component_0_Holder.Instance;
+					return (global::Microsoft.UI.Xaml.Controls.TextBlock)_component_0_Holder.Instance;
 				}
 				set
 				{
@@ -176,7 +174,7 @@ namespace FenlaNo.UI.Material.__Resources
 			{
 				get
 				{
-					return _component_0_Holder.Instance;
+					return (global::Microsoft.UI.Xaml.Controls.TextBlock)_component_0_Holder.Instance;
 				}
 				set
 				{
@@ -255,7 +253,7 @@ namespace FenlaNo.UI.Material.__Resources
 			{
 				get
 				{
-					return _component_0_Holder.Instance;
+					return (global::Microsoft.UI.Xaml.Controls.TextBlock)_component_0_Holder.Instance;
 				}
 				set
 				{
@@ -334,7 +332,7 @@ namespace FenlaNo.UI.Material.__Resources
 			{
 				get
 				{
-					return _component_0_Holder.Instance;
+					return (global::Microsoft.UI.Xaml.Controls.TextBlock)_component_0_Holder.Instance;
 				}
 				set
 				{
@@ -424,7 +422,7 @@ namespace FenlaNo.UI.Material.__Resources
 			{
 				get
 				{
-					return _component_0_Holder.Instance;
+					return (global::Microsoft.UI.Xaml.Controls.TextBlock)_component_0_Holder.Instance;
 				}
 				set
 				{
@@ -435,7 +433,7 @@ namespace FenlaNo.UI.Material.__Resources
 			{
 				get
 				{
-					return _component_1_Holder.Instance;
+					return (global::Microsoft.UI.Xaml.Controls.Border)_component_1_Holder.Instance;
 				}
 				set
 				{

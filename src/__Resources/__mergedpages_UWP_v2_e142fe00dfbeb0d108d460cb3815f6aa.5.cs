@@ -20,7 +20,7 @@ using Microsoft.UI.Xaml.Media.Media3D;
 using System;
 using System.Runtime.CompilerServices;
 using System.Diagnostics.CodeAnalysis;
-using ToolkitUnoAppS = FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions;
+using ToolkitUnoAppS = FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions;
 
 
 namespace FenlaNo.UI.Material.__Resources
@@ -168,7 +168,7 @@ namespace FenlaNo.UI.Material.__Resources
 
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance24, global::Microsoft.UI.Xaml.Controls.Border.PaddingProperty, "NavigationTabBarItemLargeBadgePadding", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
 
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance24, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "NavigationTabBarItemErrorBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance24, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "NavigationTabBarItemErrorBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
 
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance24, global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty, "NavigationTabBarItemLargeBadgeCornerRadius", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());global::Microsoft.UI.Xaml.Controls.Border __rootInstance24BindingRoot = __rootInstance24;
 					__rootInstance24BindingRoot.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "BadgeValue", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EmptyOrNullToCollapsedConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext()) }); ;
@@ -185,7 +185,7 @@ namespace FenlaNo.UI.Material.__Resources
 
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance25, global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, "NavigationTabBarItemActiveIndicatorHeight", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
 
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance25, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "NavigationTabBarItemActiveIndicatorBackground", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance25, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, "NavigationTabBarItemActiveIndicatorBackground", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
 
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance25, global::Microsoft.UI.Xaml.Controls.Grid.CornerRadiusProperty, "NavigationTabBarItemActiveIndicatorCornerRadius", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__rootInstance25, __baseUri_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa);

@@ -1,7 +1,5 @@
 namespace FenlaNo.UI.Material.__Resources
 {
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 	internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa
 	{
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -27,7 +25,7 @@ namespace FenlaNo.UI.Material.__Resources
 				global::Microsoft.UI.Xaml.Controls.StackPanel @as = new global::Microsoft.UI.Xaml.Controls.StackPanel();
 				@as.IsParsing = true;
 				@as.Orientation = global::Microsoft.UI.Xaml.Controls.Orientation.Horizontal;
-				__rootInstance = global::mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(@as , (global::mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler17) (p1 =>
+				__rootInstance = global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(@as , (global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler17) (p1 =>
 				{
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(p1, __baseUri_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa);
 					p1.CreationComplete();
@@ -73,7 +71,7 @@ namespace FenlaNo.UI.Material.__Resources
 				global::Microsoft.UI.Xaml.Controls.CommandBar @if = new global::Microsoft.UI.Xaml.Controls.CommandBar();
 				@if.IsParsing = true;
 				@if.Name = "XamlNavigationBarCommandBar";
-				@do.Add((global::Microsoft.UI.Xaml.UIElement) global::mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(@if , (global::mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler23) (p1 =>
+				@do.Add((global::Microsoft.UI.Xaml.UIElement) global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(@if , (global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler23) (p1 =>
 				{
 					_component_0 = p1;
 					__nameScope.RegisterName("XamlNavigationBarCommandBar", p1);
@@ -94,9 +92,9 @@ namespace FenlaNo.UI.Material.__Resources
 					p1.CreationComplete();
 				}
 				)));
-				__rootInstance = global::mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(by , (global::mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler10) (p1 =>
+				__rootInstance = global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(by , (global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler10) (p1 =>
 				{
-					p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding ()
+					p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding ()
 					{Path = (global::Microsoft.UI.Xaml.PropertyPath)("Background"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)}
 
 					);
@@ -129,8 +127,6 @@ private global::Microsoft.UI.Xaml.Controls.CommandBar _component_0{get { return 
 			 private void __StopTracking(object sender,global::Microsoft.UI.Xaml.RoutedEventArgs e)
 			{}
 		}
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification="Generated code")]
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification="Generated code")]
 		public partial class __ResDicΞ63_StyΞ10_Set_ValΞ0_ConTem 

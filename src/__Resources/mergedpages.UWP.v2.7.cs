@@ -8,14 +8,14 @@ namespace FenlaNo.UI.Material.__Resources
 			{
 				var __that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
-			__rootInstance = global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid() 
+			__rootInstance = global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid() 
 			{
 				IsParsing = true,Name = "Root",
 				Children =
 				{
-global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentPresenter() 
+global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentPresenter() 
 			{
-				IsParsing = true,Name = "IndicatorPresenter",RenderTransformOrigin = new global::Windows.Foundation.Point(0.5, 0.5),RenderTransform = global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Media.CompositeTransform(), __owner_1 => 
+				IsParsing = true,Name = "IndicatorPresenter",RenderTransformOrigin = new global::Windows.Foundation.Point(0.5, 0.5),RenderTransform = global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Media.CompositeTransform(), __owner_1 => 
 			{
 				__nameScope.RegisterName("IndicatorTransform", __owner_1);
 			__that.IndicatorTransform = __owner_1;
@@ -38,70 +38,70 @@ global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d46
 			{
 				__nameScope.RegisterName("Root", __owner_0);
 			__that.Root = __owner_0;
-__owner_0.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } });
+__owner_0.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } });
 __owner_0.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "BorderBrush", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } });
 __owner_0.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "BorderThickness", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } });
 global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(
 __owner_0,
 					new global::Microsoft.UI.Xaml.VisualStateGroup[] {
-						global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup() 
+						global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup() 
 			{
-				Name = "IndicatorTransitionStates",
 				States =
 						{
-							global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.VisualState() 
+							global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.VisualState() 
 			{
-				Name = "Horizontal",
-				Storyboard = global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.Storyboard() 
+				Storyboard = global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.Storyboard() 
 			{
 				Children =
 								{
-									global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation() 
+									global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation() 
 			{
 				Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(2000000))}, horizontalAnimation =>
 					{
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(horizontalAnimation, "IndicatorTransform");
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(horizontalAnimation, _IndicatorTransformSubject);
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(horizontalAnimation, "TranslateX");
-horizontalAnimation.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.FromProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, Path = "TemplateSettings.IndicatorTransitionFrom.X" });
-horizontalAnimation.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, Path = "TemplateSettings.IndicatorTransitionTo.X" });
+global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(horizontalAnimation, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.FromProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, Path = "TemplateSettings.IndicatorTransitionFrom.X" });
+global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(horizontalAnimation, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, Path = "TemplateSettings.IndicatorTransitionTo.X" });
 })}}, horizontalStoryboard => 
 			{
 				__nameScope.RegisterName("IndicatorTransitionHorizontalStoryboard", horizontalStoryboard);
 			__that.IndicatorTransitionHorizontalStoryboard = horizontalStoryboard;
 			})}, horizontalState => 
 			{
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(horizontalState, "Horizontal");
 				__nameScope.RegisterName("Horizontal", horizontalState);
 			__that.Horizontal = horizontalState;
 			}),
-							global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.VisualState() 
+							global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.VisualState() 
 			{
-				Name = "Vertical",
-				Storyboard = global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.Storyboard() 
+				Storyboard = global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.Storyboard() 
 			{
 				Children =
 								{
-									global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation() 
+									global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation() 
 			{
 				Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(2000000))}, verticalAnimation =>
 					{
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(verticalAnimation, "IndicatorTransform");
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(verticalAnimation, _IndicatorTransformSubject);
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(verticalAnimation, "TranslateY");
-verticalAnimation.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.FromProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, Path = "TemplateSettings.IndicatorTransitionFrom.Y" });
-verticalAnimation.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, Path = "TemplateSettings.IndicatorTransitionTo.Y" });
+global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(verticalAnimation, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.FromProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, Path = "TemplateSettings.IndicatorTransitionFrom.Y" });
+global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(verticalAnimation, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, new global::Microsoft.UI.Xaml.Data.Binding() { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, Path = "TemplateSettings.IndicatorTransitionTo.Y" });
 })}}, verticalStoryboard => 
 			{
 				__nameScope.RegisterName("IndicatorTransitionVerticalStoryboard", verticalStoryboard);
 			__that.IndicatorTransitionVerticalStoryboard = verticalStoryboard;
 			})}, verticalState => 
 			{
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(verticalState, "Vertical");
 				__nameScope.RegisterName("Vertical", verticalState);
 			__that.Vertical = verticalState;
 			}),
 						}
 			}, stateGroup => 
 			{
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(stateGroup, "IndicatorTransitionStates");
 				__nameScope.RegisterName("IndicatorTransitionStates", stateGroup);
 			__that.IndicatorTransitionStates = stateGroup;
 			}),
@@ -234,7 +234,7 @@ __owner_0.CreationComplete();
 			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				this.__ResourceOwner_1 = __ResourceOwner_1;
-			__rootInstance = global::FenlaNo.UI.Material.__Resources.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.StackPanel() 
+			__rootInstance = global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.StackPanel() 
 			{
 				IsParsing = true,Orientation = global::Microsoft.UI.Xaml.Controls.Orientation.Horizontal,Spacing = 8d
 			}, __owner_18 => 
