@@ -76,7 +76,6 @@ namespace FenlaNo.UI.Material.__Resources
 				__commonStates.States.Add(__pointerOver);
 				__commonStates.States.Add(__pressed);
 				__commonStates.States.Add(__disabled);
-				global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__gridRoot).Add(__commonStates);
 				var __focused = new global::Microsoft.UI.Xaml.VisualState();
 				global::Uno.UI.Helpers.MarkupHelper.SetXName(__focused, "Focused");
 				__focused.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__focusedOverlay, "Opacity"), Value = 1d });
@@ -90,7 +89,7 @@ namespace FenlaNo.UI.Material.__Resources
 				__focusStates.States.Add(__focused);
 				__focusStates.States.Add(__pointerFocused);
 				__focusStates.States.Add(__unfocused);
-				global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__gridRoot).Add(__focusStates);
+				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__gridRoot, new global::Microsoft.UI.Xaml.VisualStateGroup[] { __commonStates, __focusStates });
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__gridRoot, __baseUri_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa);
 				__gridRoot.CreationComplete();
 				this.__rootInstance = __gridRoot;
@@ -181,7 +180,6 @@ namespace FenlaNo.UI.Material.__Resources
 				__commonStates.States.Add(__pointerOver);
 				__commonStates.States.Add(__pressed);
 				__commonStates.States.Add(__disabled);
-				global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__gridRoot).Add(__commonStates);
 				var __focused = new global::Microsoft.UI.Xaml.VisualState();
 				global::Uno.UI.Helpers.MarkupHelper.SetXName(__focused, "Focused");
 				__focused.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__focusedOverlay, "Opacity"), Value = 1d });
@@ -195,7 +193,7 @@ namespace FenlaNo.UI.Material.__Resources
 				__focusStates.States.Add(__focused);
 				__focusStates.States.Add(__pointerFocused);
 				__focusStates.States.Add(__unfocused);
-				global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__gridRoot).Add(__focusStates);
+				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__gridRoot, new global::Microsoft.UI.Xaml.VisualStateGroup[] { __commonStates, __focusStates });
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__gridRoot, __baseUri_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa);
 				__gridRoot.CreationComplete();
 				__elevatedRoot.ElevatedContent = __gridRoot;
@@ -262,7 +260,7 @@ namespace FenlaNo.UI.Material.__Resources
 				__commonStates.States.Add(__pointerOver);
 				__commonStates.States.Add(__pressed);
 				__commonStates.States.Add(__disabled);
-				global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__root).Add(__commonStates);
+				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__root, new global::Microsoft.UI.Xaml.VisualStateGroup[] { __commonStates });
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__root, __baseUri_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa);
 				__root.CreationComplete();
 				this.__rootInstance = __root;
@@ -409,7 +407,6 @@ namespace FenlaNo.UI.Material.__Resources
 				__commonStates.States.Add(__checkedPointerOver);
 				__commonStates.States.Add(__checkedPressed);
 				__commonStates.States.Add(__checkedDisabled);
-				global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__root).Add(__commonStates);
 				var __focused = new global::Microsoft.UI.Xaml.VisualState();
 				global::Uno.UI.Helpers.MarkupHelper.SetXName(__focused, "Focused");
 				__focused.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__root, "Background"), Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ChipBackgroundFocused", typeof(object), global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext()) });
@@ -426,7 +423,7 @@ namespace FenlaNo.UI.Material.__Resources
 				__focusStates.States.Add(__focused);
 				__focusStates.States.Add(__pointerFocused);
 				__focusStates.States.Add(__unfocused);
-				global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__root).Add(__focusStates);
+				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__root, new global::Microsoft.UI.Xaml.VisualStateGroup[] { __commonStates, __focusStates });
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__root, __baseUri_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa);
 				__root.CreationComplete();
 				this.__rootInstance = __root;
