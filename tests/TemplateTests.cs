@@ -5,7 +5,6 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;
 using Xunit;
-using Xunit.Abstractions;
 
 namespace FenlaNo.WinUI.Material.Tests;
 

@@ -7,8 +7,6 @@ using Microsoft.UI.Xaml.Controls;
 using Uno.UI.Hosting;
 using Xunit;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace FenlaNo.WinUI.Material.Tests;
 
 // Starts Uno's X11 host once (on DISPLAY) with an app that loads the library as the example does,
@@ -91,6 +89,3 @@ public sealed class UiHost
 		merged.Add(new ResourceDictionary { Source = new Uri(source) });
 	}
 }
-
-[CollectionDefinition("ui", DisableParallelization = true)]
-public sealed class UiCollection { }
