@@ -57,14 +57,14 @@ namespace FenlaNo.UI.Material
             /// `Get_8` below, so these methods can serve as template builder delegates.
             /// </summary>
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ24_StyΞ3_Set_ValΞ0_ItePanTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ24_StyΞ3_Set_ValΞ0_ItePanTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ24_StyΞ3_Set_ValΞ0_ItePanTem().Build(__owner, __settings));
             
             /// <summary>
             /// Same pattern. The owner argument is forwarded untouched, so whatever the caller
             /// supplies, including null, reaches `Build` as is.
             /// </summary>
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ24_StyΞ6_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ24_StyΞ6_Set_ValΞ0_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ24_StyΞ6_Set_ValΞ0_ConTem().Build(__owner, __settings));
             
             /// <summary>
             /// The numeric part after `ResDicΞ` and `StyΞ` is the only thing that tells these
@@ -72,10 +72,10 @@ namespace FenlaNo.UI.Material
             /// `ResDicΞ25`/`StyΞ13`.
             /// </summary>
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ25_StyΞ13_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ25_StyΞ13_Set_ValΞ0_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ25_StyΞ13_Set_ValΞ0_ConTem().Build(__owner, __settings));
             
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ26_StyΞ10_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ26_StyΞ10_Set_ValΞ0_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ26_StyΞ10_Set_ValΞ0_ConTem().Build(__owner, __settings));
             
             /// <summary>
             /// First of eight consecutive builders, `ResDicΞ31` through `ResDicΞ38`, whose names
@@ -83,32 +83,32 @@ namespace FenlaNo.UI.Material
             /// editing one type affects only the builder named after it.
             /// </summary>
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ31_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ31_DatTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ31_DatTem().Build(__owner, __settings));
             
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ32_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ32_DatTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ32_DatTem().Build(__owner, __settings));
             
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ33_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ33_DatTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ33_DatTem().Build(__owner, __settings));
             
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ34_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ34_DatTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ34_DatTem().Build(__owner, __settings));
             
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ35_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ35_DatTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ35_DatTem().Build(__owner, __settings));
             
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ36_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ36_DatTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ36_DatTem().Build(__owner, __settings));
             
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ37_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ37_DatTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ37_DatTem().Build(__owner, __settings));
             
             /// <summary>
             /// Last of the `ResDicΞ31` to `ResDicΞ38` run. Like the others, it returns whatever
             /// `Build` returns and adds no checks of its own.
             /// </summary>
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ38_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ38_DatTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ38_DatTem().Build(__owner, __settings));
             
             /// <summary>
             /// Start of the `ResDicΞ40` to `ResDicΞ47` run, where the `StyΞ` numbers vary per entry
@@ -117,130 +117,130 @@ namespace FenlaNo.UI.Material
             /// rather than picking another type.
             /// </summary>
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ40_StyΞ12_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ40_StyΞ12_Set_ValΞ0_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ40_StyΞ12_Set_ValΞ0_ConTem().Build(__owner, __settings));
             
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ41_StyΞ11_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ41_StyΞ11_Set_ValΞ0_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ41_StyΞ11_Set_ValΞ0_ConTem().Build(__owner, __settings));
             
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ42_StyΞ12_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ42_StyΞ12_Set_ValΞ0_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ42_StyΞ12_Set_ValΞ0_ConTem().Build(__owner, __settings));
             
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ43_StyΞ11_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ43_StyΞ11_Set_ValΞ0_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ43_StyΞ11_Set_ValΞ0_ConTem().Build(__owner, __settings));
             
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ44_StyΞ14_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ44_StyΞ14_Set_ValΞ0_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ44_StyΞ14_Set_ValΞ0_ConTem().Build(__owner, __settings));
             
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ45_StyΞ13_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ45_StyΞ13_Set_ValΞ0_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ45_StyΞ13_Set_ValΞ0_ConTem().Build(__owner, __settings));
             
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ46_StyΞ11_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ46_StyΞ11_Set_ValΞ0_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ46_StyΞ11_Set_ValΞ0_ConTem().Build(__owner, __settings));
             
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ47_StyΞ10_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ47_StyΞ10_Set_ValΞ0_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ47_StyΞ10_Set_ValΞ0_ConTem().Build(__owner, __settings));
             
             /// <summary>
             /// `ResDicΞ56` through `ResDicΞ66` continue the same pattern. Several of them use
             /// `StyΞ0` or `StyΞ1`, so the `ResDicΞ` number is what distinguishes them.
             /// </summary>
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ56_StyΞ0_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ56_StyΞ0_Set_ValΞ0_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ56_StyΞ0_Set_ValΞ0_ConTem().Build(__owner, __settings));
             
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ57_StyΞ8_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ57_StyΞ8_Set_ValΞ0_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ57_StyΞ8_Set_ValΞ0_ConTem().Build(__owner, __settings));
             
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ58_StyΞ10_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ58_StyΞ10_Set_ValΞ0_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ58_StyΞ10_Set_ValΞ0_ConTem().Build(__owner, __settings));
             
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ61_StyΞ3_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ61_StyΞ3_Set_ValΞ0_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ61_StyΞ3_Set_ValΞ0_ConTem().Build(__owner, __settings));
             
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ62_StyΞ5_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ62_StyΞ5_Set_ValΞ0_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ62_StyΞ5_Set_ValΞ0_ConTem().Build(__owner, __settings));
             
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ63_StyΞ1_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ63_StyΞ1_Set_ValΞ0_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ63_StyΞ1_Set_ValΞ0_ConTem().Build(__owner, __settings));
             
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ64_StyΞ1_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ64_StyΞ1_Set_ValΞ0_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ64_StyΞ1_Set_ValΞ0_ConTem().Build(__owner, __settings));
             
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ65_StyΞ0_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ65_StyΞ0_Set_ValΞ0_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ65_StyΞ0_Set_ValΞ0_ConTem().Build(__owner, __settings));
             
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ66_StyΞ0_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ66_StyΞ0_Set_ValΞ0_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ66_StyΞ0_Set_ValΞ0_ConTem().Build(__owner, __settings));
             
             /// <summary>
             /// Builds from the `ResDicΞ78`/`StyΞ2` type. Settings are passed through as received,
             /// so any materialization options the caller chose apply inside `Build`.
             /// </summary>
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ78_StyΞ2_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ78_StyΞ2_Set_ValΞ0_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ78_StyΞ2_Set_ValΞ0_ConTem().Build(__owner, __settings));
             
             /// <summary>
             /// Unlike its neighbours, this name has no `StyΞ` or `Set_ValΞ` segment, but it is
             /// built the same way: a new object, then `Build` with the owner and settings.
             /// </summary>
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ85_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ85_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ85_ConTem().Build(__owner, __settings));
             
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ86_StyΞ0_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ86_StyΞ0_Set_ValΞ0_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ86_StyΞ0_Set_ValΞ0_ConTem().Build(__owner, __settings));
             
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ87_StyΞ12_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ87_StyΞ12_Set_ValΞ0_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ87_StyΞ12_Set_ValΞ0_ConTem().Build(__owner, __settings));
             
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ88_StyΞ15_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ88_StyΞ15_Set_ValΞ0_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ88_StyΞ15_Set_ValΞ0_ConTem().Build(__owner, __settings));
             
             /// <summary>
             /// The only builder in this class whose name combines a `StyΞ` segment with a `DatTem`
             /// ending. It still returns a `UIElement` through the same `Build` call.
             /// </summary>
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ89_StyΞ1_Set_ValΞ0_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ89_StyΞ1_Set_ValΞ0_DatTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ89_StyΞ1_Set_ValΞ0_DatTem().Build(__owner, __settings));
             
             /// <summary>
             /// `ResDicΞ120` has two builders, `StyΞ5` and `StyΞ6`, that create two different types.
             /// They share no object or state, so each call produces an independent element tree.
             /// </summary>
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ120_StyΞ5_Set_ValΞ0_ItePanTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ120_StyΞ5_Set_ValΞ0_ItePanTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ120_StyΞ5_Set_ValΞ0_ItePanTem().Build(__owner, __settings));
             
             /// <summary>
             /// Second `ResDicΞ120` builder. Its result is unrelated to the `StyΞ5` one above, even
             /// when both are called with the same owner.
             /// </summary>
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ120_StyΞ6_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ120_StyΞ6_Set_ValΞ0_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ120_StyΞ6_Set_ValΞ0_ConTem().Build(__owner, __settings));
             
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ121_StyΞ8_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ121_StyΞ8_Set_ValΞ0_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ121_StyΞ8_Set_ValΞ0_ConTem().Build(__owner, __settings));
             
             /// <summary>
             /// `ResDicΞ149` repeats the two-builder arrangement of `ResDicΞ120`, with `StyΞ5` and
             /// `StyΞ6` creating separate types.
             /// </summary>
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ149_StyΞ5_Set_ValΞ0_ItePanTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ149_StyΞ5_Set_ValΞ0_ItePanTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ149_StyΞ5_Set_ValΞ0_ItePanTem().Build(__owner, __settings));
             
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ149_StyΞ6_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ149_StyΞ6_Set_ValΞ0_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ149_StyΞ6_Set_ValΞ0_ConTem().Build(__owner, __settings));
             
             /// <summary>
             /// `ResDicΞ150`/`StyΞ8` mirrors `ResDicΞ121`/`StyΞ8` in structure, but it names its own
             /// type, so the two produce separate element trees.
             /// </summary>
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ150_StyΞ8_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ150_StyΞ8_Set_ValΞ0_ConTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ150_StyΞ8_Set_ValΞ0_ConTem().Build(__owner, __settings));
             
             /// <summary>
             /// Declared after the higher-numbered builders. Declaration order has no effect,
             /// because each static method is referred to by name.
             /// </summary>
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ67_ItePanTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-               => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ67_ItePanTem().Build(__owner, __settings);
+               => global::FenlaNo.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ67_ItePanTem().Build(__owner, __settings));
             /// <summary>
             /// A single static `NameScope`, created once when the class is first used. The same
             /// object is shared by every instance of this class.

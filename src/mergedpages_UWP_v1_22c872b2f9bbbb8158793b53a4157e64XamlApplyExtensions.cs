@@ -4,6 +4,35 @@ namespace FenlaNo.UI.Material
 {
 	internal static class mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions
 	{
+		// Uno 7 sets a template member's templated parent (which its TemplateBindings read) through
+		// MarkupHelper.OnTemplateMemberCreated, before the member's bindings are set. The template
+		// builders of this dictionary run under __BuildTemplate, which makes their settings current,
+		// so that each element handed to a handler here is registered first.
+		[global::System.ThreadStatic]
+		private static global::Uno.UI.TemplateMaterializationSettings __templateSettings;
+
+		internal static global::Microsoft.UI.Xaml.UIElement __BuildTemplate(global::Uno.UI.TemplateMaterializationSettings settings, global::System.Func<global::Microsoft.UI.Xaml.UIElement> build)
+		{
+			var previous = __templateSettings;
+			__templateSettings = settings;
+			try
+			{
+				return build();
+			}
+			finally
+			{
+				__templateSettings = previous;
+			}
+		}
+
+		private static void OnTemplateMemberCreated(global::Microsoft.UI.Xaml.DependencyObject instance)
+		{
+			if (__templateSettings != null)
+			{
+				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, __templateSettings);
+			}
+		}
+
 		public delegate void XamlApplyHandler1(global::Microsoft.UI.Xaml.Setter instance);
 		public delegate void XamlApplyHandler2(global::Microsoft.UI.Xaml.Style instance);
 		public delegate void XamlApplyHandler3(global::Microsoft.UI.Xaml.Media.SolidColorBrush instance);
@@ -52,6 +81,7 @@ namespace FenlaNo.UI.Material
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
 		public static global::Microsoft.UI.Xaml.Controls.TextBlock mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(this global::Microsoft.UI.Xaml.Controls.TextBlock instance, XamlApplyHandler4 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
@@ -59,6 +89,7 @@ namespace FenlaNo.UI.Material
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
 		public static global::Microsoft.UI.Xaml.Controls.Border mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(this global::Microsoft.UI.Xaml.Controls.Border instance, XamlApplyHandler5 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
@@ -66,6 +97,7 @@ namespace FenlaNo.UI.Material
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
 		public static global::Microsoft.UI.Xaml.Controls.Image mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(this global::Microsoft.UI.Xaml.Controls.Image instance, XamlApplyHandler6 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
@@ -73,6 +105,7 @@ namespace FenlaNo.UI.Material
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
 		public static global::Microsoft.UI.Xaml.Controls.Grid mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(this global::Microsoft.UI.Xaml.Controls.Grid instance, XamlApplyHandler7 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
@@ -80,6 +113,7 @@ namespace FenlaNo.UI.Material
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
 		public static global::Microsoft.UI.Xaml.Controls.ContentPresenter mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(this global::Microsoft.UI.Xaml.Controls.ContentPresenter instance, XamlApplyHandler8 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
@@ -87,6 +121,7 @@ namespace FenlaNo.UI.Material
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
 		public static global::Microsoft.UI.Xaml.Controls.Viewbox mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(this global::Microsoft.UI.Xaml.Controls.Viewbox instance, XamlApplyHandler9 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
@@ -94,6 +129,7 @@ namespace FenlaNo.UI.Material
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
 		public static global::Microsoft.UI.Xaml.Controls.StackPanel mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(this global::Microsoft.UI.Xaml.Controls.StackPanel instance, XamlApplyHandler10 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
@@ -101,6 +137,7 @@ namespace FenlaNo.UI.Material
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
 		public static global::Uno.Material.Ripple mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(this global::Uno.Material.Ripple instance, XamlApplyHandler11 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
@@ -108,6 +145,7 @@ namespace FenlaNo.UI.Material
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
 		public static global::Uno.UI.Xaml.Controls.ElevatedView mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(this global::Uno.UI.Xaml.Controls.ElevatedView instance, XamlApplyHandler12 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
@@ -115,6 +153,7 @@ namespace FenlaNo.UI.Material
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
 		public static global::Microsoft.UI.Xaml.Shapes.Rectangle mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(this global::Microsoft.UI.Xaml.Shapes.Rectangle instance, XamlApplyHandler13 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
@@ -157,6 +196,7 @@ namespace FenlaNo.UI.Material
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
 		public static global::Microsoft.UI.Xaml.Controls.ItemsPresenter mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(this global::Microsoft.UI.Xaml.Controls.ItemsPresenter instance, XamlApplyHandler20 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
@@ -164,6 +204,7 @@ namespace FenlaNo.UI.Material
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
 		public static global::FenlaNo.UI.TabBarListPanel mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(this global::FenlaNo.UI.TabBarListPanel instance, XamlApplyHandler21 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
@@ -178,6 +219,7 @@ namespace FenlaNo.UI.Material
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
 		public static global::FenlaNo.UI.NavigationBarPresenter mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(this global::FenlaNo.UI.NavigationBarPresenter instance, XamlApplyHandler23 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
@@ -185,6 +227,7 @@ namespace FenlaNo.UI.Material
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
 		public static global::Microsoft.UI.Xaml.Controls.CommandBar mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(this global::Microsoft.UI.Xaml.Controls.CommandBar instance, XamlApplyHandler24 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}

@@ -424,6 +424,35 @@ namespace FenlaNo.UI.Material
     /// </summary>
     internal static class mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions
     {
+        // Uno 7 sets a template member's templated parent (which its TemplateBindings read) through
+        // MarkupHelper.OnTemplateMemberCreated, before the member's bindings are set. The template
+        // builders of this dictionary run under __BuildTemplate, which makes their settings current,
+        // so that each element handed to a handler here is registered first.
+        [global::System.ThreadStatic]
+        private static global::Uno.UI.TemplateMaterializationSettings __templateSettings;
+
+        internal static global::Microsoft.UI.Xaml.UIElement __BuildTemplate(global::Uno.UI.TemplateMaterializationSettings settings, global::System.Func<global::Microsoft.UI.Xaml.UIElement> build)
+        {
+            var previous = __templateSettings;
+            __templateSettings = settings;
+            try
+            {
+                return build();
+            }
+            finally
+            {
+                __templateSettings = previous;
+            }
+        }
+
+        private static void OnTemplateMemberCreated(global::Microsoft.UI.Xaml.DependencyObject instance)
+        {
+            if (__templateSettings != null)
+            {
+                global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, __templateSettings);
+            }
+        }
+
         /// <summary>
         /// The Setter overload is used for every setter whose value comes from a resource lookup.
         /// </summary>
@@ -470,6 +499,7 @@ namespace FenlaNo.UI.Material
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
         public static global::Microsoft.UI.Xaml.Controls.Border mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.Border instance, XamlApplyHandler5 handler)
         {
+            OnTemplateMemberCreated(instance);
             handler(instance);
             return instance;
         }
@@ -480,6 +510,7 @@ namespace FenlaNo.UI.Material
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
         public static global::Microsoft.UI.Xaml.Controls.Grid mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.Grid instance, XamlApplyHandler7 handler)
         {
+            OnTemplateMemberCreated(instance);
             handler(instance);
             return instance;
         }
@@ -490,6 +521,7 @@ namespace FenlaNo.UI.Material
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
         public static global::Microsoft.UI.Xaml.Controls.ContentPresenter mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.ContentPresenter instance, XamlApplyHandler8 handler)
         {
+            OnTemplateMemberCreated(instance);
             handler(instance);
             return instance;
         }
@@ -500,6 +532,7 @@ namespace FenlaNo.UI.Material
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
         public static global::Microsoft.UI.Xaml.Controls.Viewbox mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.Viewbox instance, XamlApplyHandler9 handler)
         {
+            OnTemplateMemberCreated(instance);
             handler(instance);
             return instance;
         }
@@ -510,6 +543,7 @@ namespace FenlaNo.UI.Material
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
         public static global::Microsoft.UI.Xaml.Controls.StackPanel mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.StackPanel instance, XamlApplyHandler10 handler)
         {
+            OnTemplateMemberCreated(instance);
             handler(instance);
             return instance;
         }
@@ -520,6 +554,7 @@ namespace FenlaNo.UI.Material
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
         public static global::Uno.Material.Ripple mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Uno.Material.Ripple instance, XamlApplyHandler11 handler)
         {
+            OnTemplateMemberCreated(instance);
             handler(instance);
             return instance;
         }
@@ -530,6 +565,7 @@ namespace FenlaNo.UI.Material
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
         public static global::Uno.UI.Xaml.Controls.ElevatedView mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Uno.UI.Xaml.Controls.ElevatedView instance, XamlApplyHandler12 handler)
         {
+            OnTemplateMemberCreated(instance);
             handler(instance);
             return instance;
         }
@@ -540,6 +576,7 @@ namespace FenlaNo.UI.Material
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
         public static global::Microsoft.UI.Xaml.Shapes.Rectangle mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Shapes.Rectangle instance, XamlApplyHandler13 handler)
         {
+            OnTemplateMemberCreated(instance);
             handler(instance);
             return instance;
         }
@@ -550,6 +587,7 @@ namespace FenlaNo.UI.Material
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
         public static global::Microsoft.UI.Xaml.Controls.TextBlock mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.TextBlock instance, XamlApplyHandler16 handler)
         {
+            OnTemplateMemberCreated(instance);
             handler(instance);
             return instance;
         }
@@ -560,6 +598,7 @@ namespace FenlaNo.UI.Material
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
         public static global::Microsoft.UI.Xaml.Controls.Image mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.Image instance, XamlApplyHandler17 handler)
         {
+            OnTemplateMemberCreated(instance);
             handler(instance);
             return instance;
         }
@@ -610,6 +649,7 @@ namespace FenlaNo.UI.Material
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
         public static global::Microsoft.UI.Xaml.Controls.ItemsPresenter mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.ItemsPresenter instance, XamlApplyHandler4 handler)
         {
+            OnTemplateMemberCreated(instance);
             handler(instance);
             return instance;
         }
@@ -620,6 +660,7 @@ namespace FenlaNo.UI.Material
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
         public static global::FenlaNo.UI.TabBarListPanel mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::FenlaNo.UI.TabBarListPanel instance, XamlApplyHandler6 handler)
         {
+            OnTemplateMemberCreated(instance);
             handler(instance);
             return instance;
         }
@@ -649,6 +690,7 @@ namespace FenlaNo.UI.Material
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
         public static global::FenlaNo.UI.NavigationBarPresenter mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::FenlaNo.UI.NavigationBarPresenter instance, XamlApplyHandler19 handler)
         {
+            OnTemplateMemberCreated(instance);
             handler(instance);
             return instance;
         }
@@ -659,6 +701,7 @@ namespace FenlaNo.UI.Material
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
         public static global::Microsoft.UI.Xaml.Controls.CommandBar mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(this global::Microsoft.UI.Xaml.Controls.CommandBar instance, XamlApplyHandler20 handler)
         {
+            OnTemplateMemberCreated(instance);
             handler(instance);
             return instance;
         }

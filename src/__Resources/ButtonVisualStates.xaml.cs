@@ -13,9 +13,9 @@ namespace FenlaNo.UI.Material.__Resources {
 					state
 				);
 				this.Unfocused = state;
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "Unfocused");
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 				{
-					global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "Unfocused");
 					state.Setters.Add(
 						new global::Microsoft.UI.Xaml.Setter
 						{

@@ -19,8 +19,8 @@ namespace FenlaNo.UI.Material.__Resources
                 {
                     fzv.__nameScope.RegisterName("Disabled", __p1 /* (Microsoft.UI.Xaml.VisualState) */ );
                     __that.Disabled = __p1;
-                    global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
                     global::Uno.UI.Helpers.MarkupHelper.SetXName(((global::Microsoft.UI.Xaml.VisualState)__p1), "Disabled");
+                    global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
                     ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)((global::Microsoft.UI.Xaml.VisualState)__p1).Setters).Add(new global::Microsoft.UI.Xaml.Setter{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fzv._HoverOverlaySubject, "Opacity"), Value = "0"});
                     ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)((global::Microsoft.UI.Xaml.VisualState)__p1).Setters).Add(new global::Microsoft.UI.Xaml.Setter{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fzv._FocusedOverlaySubject, "Opacity"), Value = "0"});
                     ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)((global::Microsoft.UI.Xaml.VisualState)__p1).Setters).Add(new global::Microsoft.UI.Xaml.Setter{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fzv._GridRootSubject, "Opacity"), Value = "0.38"}/* _rootSetter */);
@@ -38,8 +38,8 @@ namespace FenlaNo.UI.Material.__Resources
                 {
                     fzv.__nameScope.RegisterName("Focused", __p1 /* (Microsoft.UI.Xaml.VisualState) */ );
                     __that.Focused = __p1;
-                    global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
                     global::Uno.UI.Helpers.MarkupHelper.SetXName(((global::Microsoft.UI.Xaml.VisualState)__p1), "Focused");
+                    global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
                     ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)((global::Microsoft.UI.Xaml.VisualState)__p1).Setters).Add(new global::Microsoft.UI.Xaml.Setter{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fzv._FocusedOverlaySubject, "Opacity"), Value = "1"}/* _rootSetter */);
                     }
                     );
@@ -55,8 +55,8 @@ namespace FenlaNo.UI.Material.__Resources
                 {
                     fzv.__nameScope.RegisterName("Unfocused", __p1 /* (Microsoft.UI.Xaml.VisualState) */ );
                     __that.Unfocused = __p1;
-                    global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
                     global::Uno.UI.Helpers.MarkupHelper.SetXName(((global::Microsoft.UI.Xaml.VisualState)__p1), "Unfocused");
+                    global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
                     ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)((global::Microsoft.UI.Xaml.VisualState)__p1).Setters).Add(new global::Microsoft.UI.Xaml.Setter{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fzv._FocusedOverlaySubject, "Opacity"), Value = "0"}/* _rootSetter */);
                     }
                     );

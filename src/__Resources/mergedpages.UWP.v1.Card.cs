@@ -29,11 +29,11 @@ namespace FenlaNo.UI.Material.__Resources
 					Margin = new global::Microsoft.UI.Xaml.Thickness(16, 14, 16, 0),
 				}.GenericApply(__p1 =>
 				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_0 = __p1;
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding());
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "MaterialBody2", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.TextBlock.ForegroundProperty, "MaterialOnSurfaceBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
-					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					__p1.CreationComplete();
 				});
@@ -91,11 +91,11 @@ namespace FenlaNo.UI.Material.__Resources
 					Margin = new global::Microsoft.UI.Xaml.Thickness(16, 0, 16, 0),
 				}.GenericApply(__p1 =>
 				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_0 = __p1;
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding());
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "MaterialBody2", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.TextBlock.ForegroundProperty, "MaterialOnSurfaceMediumBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
-					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					__p1.CreationComplete();
 				});
@@ -160,12 +160,12 @@ namespace FenlaNo.UI.Material.__Resources
 							Opacity = 0,
 						}.GenericApply(__p1 =>
 						{
+							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 							__that._component_0 = __p1;
 							__that.__nameScope.RegisterName("HoverOverlay", __p1);
 							__that.HoverOverlay = __p1;
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "MaterialOnSurfaceHoverBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
 							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "CornerRadius", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 							global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 							__p1.CreationComplete();
 						}),
@@ -176,12 +176,12 @@ namespace FenlaNo.UI.Material.__Resources
 							Opacity = 0,
 						}.GenericApply(__p1 =>
 						{
+							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 							__that._component_1 = __p1;
 							__that.__nameScope.RegisterName("FocusedOverlay", __p1);
 							__that.FocusedOverlay = __p1;
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "MaterialOnSurfaceFocusedBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
 							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "CornerRadius", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 							global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 							__p1.CreationComplete();
 						}),
@@ -191,6 +191,7 @@ namespace FenlaNo.UI.Material.__Resources
 							Name = "ContentPresenter",
 						}.GenericApply(__p1 =>
 						{
+							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 							__that._component_2 = __p1;
 							__that.__nameScope.RegisterName("ContentPresenter", __p1);
 							__that.ContentPresenter = __p1;
@@ -200,13 +201,13 @@ namespace FenlaNo.UI.Material.__Resources
 							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "Padding", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "HorizontalContentAlignment", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "VerticalContentAlignment", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 							global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 							__p1.CreationComplete();
 						}),
 					},
 				}.GenericApply(__p1 =>
 				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_3 = __p1;
 					__that.__nameScope.RegisterName("GridRoot", __p1);
 					__that.GridRoot = __p1;
@@ -214,7 +215,7 @@ namespace FenlaNo.UI.Material.__Resources
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "BorderBrush", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "BorderThickness", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Grid.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "CornerRadius", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-					global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__p1).Add(new global::Microsoft.UI.Xaml.VisualStateGroup().GenericApply(__g =>
+					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p1, new global::Microsoft.UI.Xaml.VisualStateGroup[] { new global::Microsoft.UI.Xaml.VisualStateGroup().GenericApply(__g =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.SetXName(__g, "CommonStates");
 							__g.States.Add(new global::Microsoft.UI.Xaml.VisualState().GenericApply(__s =>
@@ -236,8 +237,8 @@ namespace FenlaNo.UI.Material.__Resources
 								global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Disabled");
 								__s.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__that._GridRootSubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = 0.38 });
 							}));
-					}));
-					global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__p1).Add(new global::Microsoft.UI.Xaml.VisualStateGroup().GenericApply(__g =>
+					}),
+					new global::Microsoft.UI.Xaml.VisualStateGroup().GenericApply(__g =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.SetXName(__g, "FocusStates");
 							__g.States.Add(new global::Microsoft.UI.Xaml.VisualState().GenericApply(__s =>
@@ -253,8 +254,7 @@ namespace FenlaNo.UI.Material.__Resources
 							{
 								global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Unfocused");
 							}));
-					}));
-					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+					}) });
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					__p1.CreationComplete();
 				});
@@ -368,12 +368,12 @@ namespace FenlaNo.UI.Material.__Resources
 								Opacity = 0,
 							}.GenericApply(__p1 =>
 							{
+								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 								__that._component_0 = __p1;
 								__that.__nameScope.RegisterName("HoverOverlay", __p1);
 								__that.HoverOverlay = __p1;
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "MaterialOnSurfaceHoverBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
 								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "CornerRadius", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 								global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 								__p1.CreationComplete();
 							}),
@@ -384,12 +384,12 @@ namespace FenlaNo.UI.Material.__Resources
 								Opacity = 0,
 							}.GenericApply(__p1 =>
 							{
+								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 								__that._component_1 = __p1;
 								__that.__nameScope.RegisterName("FocusedOverlay", __p1);
 								__that.FocusedOverlay = __p1;
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "MaterialOnSurfaceFocusedBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
 								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "CornerRadius", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 								global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 								__p1.CreationComplete();
 							}),
@@ -399,6 +399,7 @@ namespace FenlaNo.UI.Material.__Resources
 								Name = "ContentPresenter",
 							}.GenericApply(__p1 =>
 							{
+								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 								__that._component_2 = __p1;
 								__that.__nameScope.RegisterName("ContentPresenter", __p1);
 								__that.ContentPresenter = __p1;
@@ -408,30 +409,30 @@ namespace FenlaNo.UI.Material.__Resources
 								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "Padding", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "HorizontalContentAlignment", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "VerticalContentAlignment", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 								global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 								__p1.CreationComplete();
 							}),
 						},
 					}.GenericApply(__p1 =>
 					{
+						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 						__that._component_3 = __p1;
 						__that.__nameScope.RegisterName("GridRoot", __p1);
 						__that.GridRoot = __p1;
 						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Grid.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "CornerRadius", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 						__p1.CreationComplete();
 					}),
 				}.GenericApply(__p1 =>
 				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_4 = __p1;
 					__that.__nameScope.RegisterName("ElevatedRoot", __p1);
 					__that.ElevatedRoot = __p1;
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Uno.UI.Xaml.Controls.ElevatedView.ElevationProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "Elevation", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Uno.UI.Xaml.Controls.ElevatedView.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Control.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "CornerRadius", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-					global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__p1).Add(new global::Microsoft.UI.Xaml.VisualStateGroup().GenericApply(__g =>
+					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p1, new global::Microsoft.UI.Xaml.VisualStateGroup[] { new global::Microsoft.UI.Xaml.VisualStateGroup().GenericApply(__g =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.SetXName(__g, "CommonStates");
 							__g.States.Add(new global::Microsoft.UI.Xaml.VisualState().GenericApply(__s =>
@@ -453,8 +454,8 @@ namespace FenlaNo.UI.Material.__Resources
 								global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Disabled");
 								__s.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__that._GridRootSubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = 0.38 });
 							}));
-					}));
-					global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__p1).Add(new global::Microsoft.UI.Xaml.VisualStateGroup().GenericApply(__g =>
+					}),
+					new global::Microsoft.UI.Xaml.VisualStateGroup().GenericApply(__g =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.SetXName(__g, "FocusStates");
 							__g.States.Add(new global::Microsoft.UI.Xaml.VisualState().GenericApply(__s =>
@@ -470,8 +471,7 @@ namespace FenlaNo.UI.Material.__Resources
 							{
 								global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Unfocused");
 							}));
-					}));
-					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+					}) });
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					__p1.CreationComplete();
 				});

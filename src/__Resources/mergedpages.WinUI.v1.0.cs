@@ -11,9 +11,9 @@ namespace FenlaNo.UI.Material.__Resources
 				{
 					gds.__nameScope.RegisterName("Disabled", __p1);
 					__that.Disabled = __p1;
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gds._HoverOverlaySubject, "Opacity"),
@@ -45,9 +45,9 @@ namespace FenlaNo.UI.Material.__Resources
 				{
 					gds.__nameScope.RegisterName("Focused", __p1);
 					__that.Focused = __p1;
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Focused");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Focused");
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gds._FocusedOverlaySubject, "Opacity"),
@@ -69,9 +69,9 @@ namespace FenlaNo.UI.Material.__Resources
 				{
 					gds.__nameScope.RegisterName("Unfocused", __p1);
 					__that.Unfocused = __p1;
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unfocused");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unfocused");
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gds._FocusedOverlaySubject, "Opacity"),

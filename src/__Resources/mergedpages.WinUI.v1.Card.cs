@@ -29,11 +29,11 @@ namespace FenlaNo.UI.Material.__Resources
 					Margin = new global::Microsoft.UI.Xaml.Thickness(16, 14, 16, 0),
 				}.GenericApply(__p1 =>
 				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_0 = __p1;
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding());
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "MaterialBody2", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.TextBlock.ForegroundProperty, "MaterialOnSurfaceBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
-					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
 					__p1.CreationComplete();
 				});
@@ -98,12 +98,12 @@ namespace FenlaNo.UI.Material.__Resources
 							Opacity = 0,
 						}.GenericApply(__p1 =>
 						{
+							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 							__that._component_0 = __p1;
 							__that.__nameScope.RegisterName("HoverOverlay", __p1);
 							__that.HoverOverlay = __p1;
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "MaterialOnSurfaceHoverBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
 							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "CornerRadius", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 							global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
 							__p1.CreationComplete();
 						}),
@@ -114,12 +114,12 @@ namespace FenlaNo.UI.Material.__Resources
 							Opacity = 0,
 						}.GenericApply(__p1 =>
 						{
+							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 							__that._component_1 = __p1;
 							__that.__nameScope.RegisterName("FocusedOverlay", __p1);
 							__that.FocusedOverlay = __p1;
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "MaterialOnSurfaceFocusedBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
 							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "CornerRadius", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 							global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
 							__p1.CreationComplete();
 						}),
@@ -129,6 +129,7 @@ namespace FenlaNo.UI.Material.__Resources
 							Name = "ContentPresenter",
 						}.GenericApply(__p1 =>
 						{
+							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 							__that._component_2 = __p1;
 							__that.__nameScope.RegisterName("ContentPresenter", __p1);
 							__that.ContentPresenter = __p1;
@@ -138,13 +139,13 @@ namespace FenlaNo.UI.Material.__Resources
 							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "Padding", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "HorizontalContentAlignment", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "VerticalContentAlignment", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 							global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
 							__p1.CreationComplete();
 						}),
 					},
 				}.GenericApply(__p1 =>
 				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_3 = __p1;
 					__that.__nameScope.RegisterName("GridRoot", __p1);
 					__that.GridRoot = __p1;
@@ -152,7 +153,7 @@ namespace FenlaNo.UI.Material.__Resources
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "BorderBrush", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "BorderThickness", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Grid.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "CornerRadius", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-					global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__p1).Add(new global::Microsoft.UI.Xaml.VisualStateGroup().GenericApply(__g =>
+					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p1, new global::Microsoft.UI.Xaml.VisualStateGroup[] { new global::Microsoft.UI.Xaml.VisualStateGroup().GenericApply(__g =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.SetXName(__g, "CommonStates");
 							__g.States.Add(new global::Microsoft.UI.Xaml.VisualState().GenericApply(__s =>
@@ -174,8 +175,8 @@ namespace FenlaNo.UI.Material.__Resources
 								global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Disabled");
 								__s.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__that._GridRootSubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = 0.38 });
 							}));
-					}));
-					global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__p1).Add(new global::Microsoft.UI.Xaml.VisualStateGroup().GenericApply(__g =>
+					}),
+					new global::Microsoft.UI.Xaml.VisualStateGroup().GenericApply(__g =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.SetXName(__g, "FocusStates");
 							__g.States.Add(new global::Microsoft.UI.Xaml.VisualState().GenericApply(__s =>
@@ -191,8 +192,7 @@ namespace FenlaNo.UI.Material.__Resources
 							{
 								global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Unfocused");
 							}));
-					}));
-					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+					}) });
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
 					__p1.CreationComplete();
 				});
@@ -306,12 +306,12 @@ namespace FenlaNo.UI.Material.__Resources
 								Opacity = 0,
 							}.GenericApply(__p1 =>
 							{
+								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 								__that._component_0 = __p1;
 								__that.__nameScope.RegisterName("HoverOverlay", __p1);
 								__that.HoverOverlay = __p1;
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "MaterialOnSurfaceHoverBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
 								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "CornerRadius", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 								global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
 								__p1.CreationComplete();
 							}),
@@ -322,12 +322,12 @@ namespace FenlaNo.UI.Material.__Resources
 								Opacity = 0,
 							}.GenericApply(__p1 =>
 							{
+								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 								__that._component_1 = __p1;
 								__that.__nameScope.RegisterName("FocusedOverlay", __p1);
 								__that.FocusedOverlay = __p1;
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "MaterialOnSurfaceFocusedBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
 								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "CornerRadius", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 								global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
 								__p1.CreationComplete();
 							}),
@@ -337,6 +337,7 @@ namespace FenlaNo.UI.Material.__Resources
 								Name = "ContentPresenter",
 							}.GenericApply(__p1 =>
 							{
+								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 								__that._component_2 = __p1;
 								__that.__nameScope.RegisterName("ContentPresenter", __p1);
 								__that.ContentPresenter = __p1;
@@ -346,30 +347,30 @@ namespace FenlaNo.UI.Material.__Resources
 								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "Padding", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "HorizontalContentAlignment", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "VerticalContentAlignment", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 								global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
 								__p1.CreationComplete();
 							}),
 						},
 					}.GenericApply(__p1 =>
 					{
+						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 						__that._component_3 = __p1;
 						__that.__nameScope.RegisterName("GridRoot", __p1);
 						__that.GridRoot = __p1;
 						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Grid.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "CornerRadius", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
 						__p1.CreationComplete();
 					}),
 				}.GenericApply(__p1 =>
 				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_4 = __p1;
 					__that.__nameScope.RegisterName("ElevatedRoot", __p1);
 					__that.ElevatedRoot = __p1;
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Uno.UI.Xaml.Controls.ElevatedView.ElevationProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "Elevation", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Uno.UI.Xaml.Controls.ElevatedView.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Control.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "CornerRadius", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-					global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__p1).Add(new global::Microsoft.UI.Xaml.VisualStateGroup().GenericApply(__g =>
+					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p1, new global::Microsoft.UI.Xaml.VisualStateGroup[] { new global::Microsoft.UI.Xaml.VisualStateGroup().GenericApply(__g =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.SetXName(__g, "CommonStates");
 							__g.States.Add(new global::Microsoft.UI.Xaml.VisualState().GenericApply(__s =>
@@ -391,8 +392,8 @@ namespace FenlaNo.UI.Material.__Resources
 								global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Disabled");
 								__s.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__that._GridRootSubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = 0.38 });
 							}));
-					}));
-					global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__p1).Add(new global::Microsoft.UI.Xaml.VisualStateGroup().GenericApply(__g =>
+					}),
+					new global::Microsoft.UI.Xaml.VisualStateGroup().GenericApply(__g =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.SetXName(__g, "FocusStates");
 							__g.States.Add(new global::Microsoft.UI.Xaml.VisualState().GenericApply(__s =>
@@ -408,8 +409,7 @@ namespace FenlaNo.UI.Material.__Resources
 							{
 								global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Unfocused");
 							}));
-					}));
-					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+					}) });
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
 					__p1.CreationComplete();
 				});

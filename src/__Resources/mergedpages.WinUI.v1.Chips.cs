@@ -46,7 +46,7 @@ namespace FenlaNo.UI.Material.__Resources
 				__commonStates.States.Add(__pointerOver);
 				__commonStates.States.Add(__pressed);
 				__commonStates.States.Add(__disabled);
-				global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__root).Add(__commonStates);
+				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__root, new global::Microsoft.UI.Xaml.VisualStateGroup[] { __commonStates });
 				__root.CreationComplete();
 				this.__rootInstance = __root;
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)__rootInstance, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
@@ -141,7 +141,6 @@ namespace FenlaNo.UI.Material.__Resources
 				__commonStates.States.Add(__pointerOver);
 				__commonStates.States.Add(__pressed);
 				__commonStates.States.Add(__disabled);
-				global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__root).Add(__commonStates);
 				var __unchecked = new global::Microsoft.UI.Xaml.VisualState();
 				global::Uno.UI.Helpers.MarkupHelper.SetXName(__unchecked, "Unchecked");
 				var __checked = new global::Microsoft.UI.Xaml.VisualState();
@@ -156,7 +155,7 @@ namespace FenlaNo.UI.Material.__Resources
 				__checkStates.States.Add(__unchecked);
 				__checkStates.States.Add(__checked);
 				__checkStates.States.Add(__indeterminate);
-				global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__root).Add(__checkStates);
+				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__root, new global::Microsoft.UI.Xaml.VisualStateGroup[] { __commonStates, __checkStates });
 				__root.CreationComplete();
 				this.__rootInstance = __root;
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)__rootInstance, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
@@ -251,7 +250,6 @@ namespace FenlaNo.UI.Material.__Resources
 				__commonStates.States.Add(__pointerOver);
 				__commonStates.States.Add(__pressed);
 				__commonStates.States.Add(__disabled);
-				global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__root).Add(__commonStates);
 				var __unchecked = new global::Microsoft.UI.Xaml.VisualState();
 				global::Uno.UI.Helpers.MarkupHelper.SetXName(__unchecked, "Unchecked");
 				var __checked = new global::Microsoft.UI.Xaml.VisualState();
@@ -266,7 +264,7 @@ namespace FenlaNo.UI.Material.__Resources
 				__checkStates.States.Add(__unchecked);
 				__checkStates.States.Add(__checked);
 				__checkStates.States.Add(__indeterminate);
-				global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__root).Add(__checkStates);
+				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__root, new global::Microsoft.UI.Xaml.VisualStateGroup[] { __commonStates, __checkStates });
 				__root.CreationComplete();
 				this.__rootInstance = __root;
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)__rootInstance, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
@@ -361,7 +359,6 @@ namespace FenlaNo.UI.Material.__Resources
 				__commonStates.States.Add(__pointerOver);
 				__commonStates.States.Add(__pressed);
 				__commonStates.States.Add(__disabled);
-				global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__root).Add(__commonStates);
 				var __unchecked = new global::Microsoft.UI.Xaml.VisualState();
 				global::Uno.UI.Helpers.MarkupHelper.SetXName(__unchecked, "Unchecked");
 				var __checked = new global::Microsoft.UI.Xaml.VisualState();
@@ -376,7 +373,7 @@ namespace FenlaNo.UI.Material.__Resources
 				__checkStates.States.Add(__unchecked);
 				__checkStates.States.Add(__checked);
 				__checkStates.States.Add(__indeterminate);
-				global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__root).Add(__checkStates);
+				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__root, new global::Microsoft.UI.Xaml.VisualStateGroup[] { __commonStates, __checkStates });
 				__root.CreationComplete();
 				this.__rootInstance = __root;
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)__rootInstance, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
@@ -471,7 +468,6 @@ namespace FenlaNo.UI.Material.__Resources
 				__commonStates.States.Add(__pointerOver);
 				__commonStates.States.Add(__pressed);
 				__commonStates.States.Add(__disabled);
-				global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__root).Add(__commonStates);
 				var __unchecked = new global::Microsoft.UI.Xaml.VisualState();
 				global::Uno.UI.Helpers.MarkupHelper.SetXName(__unchecked, "Unchecked");
 				var __checked = new global::Microsoft.UI.Xaml.VisualState();
@@ -486,7 +482,7 @@ namespace FenlaNo.UI.Material.__Resources
 				__checkStates.States.Add(__unchecked);
 				__checkStates.States.Add(__checked);
 				__checkStates.States.Add(__indeterminate);
-				global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__root).Add(__checkStates);
+				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__root, new global::Microsoft.UI.Xaml.VisualStateGroup[] { __commonStates, __checkStates });
 				__root.CreationComplete();
 				this.__rootInstance = __root;
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)__rootInstance, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
@@ -581,7 +577,6 @@ namespace FenlaNo.UI.Material.__Resources
 				__commonStates.States.Add(__pointerOver);
 				__commonStates.States.Add(__pressed);
 				__commonStates.States.Add(__disabled);
-				global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__root).Add(__commonStates);
 				var __unchecked = new global::Microsoft.UI.Xaml.VisualState();
 				global::Uno.UI.Helpers.MarkupHelper.SetXName(__unchecked, "Unchecked");
 				var __checked = new global::Microsoft.UI.Xaml.VisualState();
@@ -596,7 +591,7 @@ namespace FenlaNo.UI.Material.__Resources
 				__checkStates.States.Add(__unchecked);
 				__checkStates.States.Add(__checked);
 				__checkStates.States.Add(__indeterminate);
-				global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__root).Add(__checkStates);
+				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__root, new global::Microsoft.UI.Xaml.VisualStateGroup[] { __commonStates, __checkStates });
 				__root.CreationComplete();
 				this.__rootInstance = __root;
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)__rootInstance, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
@@ -691,7 +686,6 @@ namespace FenlaNo.UI.Material.__Resources
 				__commonStates.States.Add(__pointerOver);
 				__commonStates.States.Add(__pressed);
 				__commonStates.States.Add(__disabled);
-				global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__root).Add(__commonStates);
 				var __unchecked = new global::Microsoft.UI.Xaml.VisualState();
 				global::Uno.UI.Helpers.MarkupHelper.SetXName(__unchecked, "Unchecked");
 				var __checked = new global::Microsoft.UI.Xaml.VisualState();
@@ -706,7 +700,7 @@ namespace FenlaNo.UI.Material.__Resources
 				__checkStates.States.Add(__unchecked);
 				__checkStates.States.Add(__checked);
 				__checkStates.States.Add(__indeterminate);
-				global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__root).Add(__checkStates);
+				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__root, new global::Microsoft.UI.Xaml.VisualStateGroup[] { __commonStates, __checkStates });
 				__root.CreationComplete();
 				this.__rootInstance = __root;
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)__rootInstance, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
@@ -801,7 +795,6 @@ namespace FenlaNo.UI.Material.__Resources
 				__commonStates.States.Add(__pointerOver);
 				__commonStates.States.Add(__pressed);
 				__commonStates.States.Add(__disabled);
-				global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__root).Add(__commonStates);
 				var __unchecked = new global::Microsoft.UI.Xaml.VisualState();
 				global::Uno.UI.Helpers.MarkupHelper.SetXName(__unchecked, "Unchecked");
 				var __checked = new global::Microsoft.UI.Xaml.VisualState();
@@ -816,7 +809,7 @@ namespace FenlaNo.UI.Material.__Resources
 				__checkStates.States.Add(__unchecked);
 				__checkStates.States.Add(__checked);
 				__checkStates.States.Add(__indeterminate);
-				global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__root).Add(__checkStates);
+				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__root, new global::Microsoft.UI.Xaml.VisualStateGroup[] { __commonStates, __checkStates });
 				__root.CreationComplete();
 				this.__rootInstance = __root;
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)__rootInstance, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
@@ -911,7 +904,6 @@ namespace FenlaNo.UI.Material.__Resources
 				__commonStates.States.Add(__pointerOver);
 				__commonStates.States.Add(__pressed);
 				__commonStates.States.Add(__disabled);
-				global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__root).Add(__commonStates);
 				var __unchecked = new global::Microsoft.UI.Xaml.VisualState();
 				global::Uno.UI.Helpers.MarkupHelper.SetXName(__unchecked, "Unchecked");
 				var __checked = new global::Microsoft.UI.Xaml.VisualState();
@@ -926,7 +918,7 @@ namespace FenlaNo.UI.Material.__Resources
 				__checkStates.States.Add(__unchecked);
 				__checkStates.States.Add(__checked);
 				__checkStates.States.Add(__indeterminate);
-				global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__root).Add(__checkStates);
+				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__root, new global::Microsoft.UI.Xaml.VisualStateGroup[] { __commonStates, __checkStates });
 				__root.CreationComplete();
 				this.__rootInstance = __root;
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)__rootInstance, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
@@ -1033,7 +1025,7 @@ namespace FenlaNo.UI.Material.__Resources
 				__commonStates.States.Add(__pointerOver);
 				__commonStates.States.Add(__pressed);
 				__commonStates.States.Add(__disabled);
-				global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__root).Add(__commonStates);
+				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__root, new global::Microsoft.UI.Xaml.VisualStateGroup[] { __commonStates });
 				__root.CreationComplete();
 				this.__rootInstance = __root;
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)__rootInstance, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);

@@ -22,9 +22,9 @@ namespace FenlaNo.UI.Material.__Resources
 				{
 					gbt.__nameScope.RegisterName("Pressed", __p1);
 					__that.Pressed = __p1;
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Pressed");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Pressed");
 						__p1.Storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard()
 						{
 							Children =
@@ -75,9 +75,9 @@ namespace FenlaNo.UI.Material.__Resources
 				{
 					gbt.__nameScope.RegisterName("Disabled", __p1);
 					__that.Disabled = __p1;
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gbt._HoverOverlaySubject, "Opacity"),
@@ -104,9 +104,9 @@ namespace FenlaNo.UI.Material.__Resources
 				{
 					gbt.__nameScope.RegisterName("Focused", __p1);
 					__that.Focused = __p1;
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Focused");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Focused");
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gbt._FocusedOverlaySubject, "Opacity"),
@@ -123,9 +123,9 @@ namespace FenlaNo.UI.Material.__Resources
 				{
 					gbt.__nameScope.RegisterName("Unfocused", __p1);
 					__that.Unfocused = __p1;
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unfocused");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unfocused");
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gbt._FocusedOverlaySubject, "Opacity"),
