@@ -66,6 +66,8 @@ namespace FenlaNo.UI.Material.__Resources
                         }), ____that =>
                         {
                             __nameScope.RegisterName("MediaContentPresenter", ____that);
+                            global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(____that, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "MediaContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+                            global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(____that, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "MediaContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
                             MediaContentPresenter = ____that;
                             global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(____that, 3);
                             global::Microsoft.UI.Xaml.Controls.Grid.SetRow(____that, 2);
@@ -77,6 +79,8 @@ namespace FenlaNo.UI.Material.__Resources
                         }), ____that =>
                         {
                             __nameScope.RegisterName("HeaderContentPresenter", ____that);
+                            global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(____that, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "Header", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+                            global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(____that, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "HeaderContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
                             HeaderContentPresenter = ____that;
                             global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(____that, 1);
                             global::Microsoft.UI.Xaml.Controls.Grid.SetRow(____that, 1);
@@ -88,6 +92,8 @@ namespace FenlaNo.UI.Material.__Resources
                         }), ____that =>
                         {
                             __nameScope.RegisterName("SubHeaderContentPresenter", ____that);
+                            global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(____that, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SubHeader", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+                            global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(____that, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SubHeaderContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
                             SubHeaderContentPresenter = ____that;
                             global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(____that, 1);
                             global::Microsoft.UI.Xaml.Controls.Grid.SetRow(____that, 2);
@@ -108,6 +114,8 @@ namespace FenlaNo.UI.Material.__Resources
                         }), ____that =>
                         {
                             __nameScope.RegisterName("SupportingContentPresenter", ____that);
+                            global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(____that, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SupportingContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+                            global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(____that, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SupportingContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
                             SupportingContentPresenter = ____that;
                             global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(____that, 1);
                             global::Microsoft.UI.Xaml.Controls.Grid.SetRow(____that, 3);
@@ -119,6 +127,8 @@ namespace FenlaNo.UI.Material.__Resources
                         }), ____that =>
                         {
                             __nameScope.RegisterName("IconsContentPresenter", ____that);
+                            global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(____that, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "IconsContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+                            global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(____that, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "IconsContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
                             IconsContentPresenter = ____that;
                             global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(____that, 2);
                             global::Microsoft.UI.Xaml.Controls.Grid.SetRow(____that, 1);

@@ -97,6 +97,8 @@ namespace FenlaNo.UI.Material.__Resources
 							}, (component_2) =>
 							{
 								__nameScope.RegisterName("MediaContentPresenter", component_2);
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(component_2, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "MediaContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(component_2, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "MediaContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 								MediaContentPresenter = component_2;
 								global::Uno.UI.FrameworkElementHelper.SetBaseUri(component_2, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
 								component_2.CreationComplete();
@@ -110,6 +112,8 @@ namespace FenlaNo.UI.Material.__Resources
 							}, (component_3) =>
 							{
 								__nameScope.RegisterName("HeaderContentPresenter", component_3);
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(component_3, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "Header", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(component_3, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "HeaderContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 								HeaderContentPresenter = component_3;
 								global::Uno.UI.FrameworkElementHelper.SetBaseUri(component_3, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
 								component_3.CreationComplete();
@@ -123,6 +127,8 @@ namespace FenlaNo.UI.Material.__Resources
 							}, (component_4) =>
 							{
 								__nameScope.RegisterName("SubHeaderContentPresenter", component_4);
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(component_4, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SubHeader", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(component_4, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SubHeaderContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 								SubHeaderContentPresenter = component_4;
 								global::Uno.UI.FrameworkElementHelper.SetBaseUri(component_4, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
 								component_4.CreationComplete();
@@ -146,6 +152,8 @@ namespace FenlaNo.UI.Material.__Resources
 							}, (component_6) =>
 							{
 								__nameScope.RegisterName("SupportingContentPresenter", component_6);
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(component_6, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SupportingContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(component_6, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SupportingContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 								SupportingContentPresenter = component_6;
 								global::Uno.UI.FrameworkElementHelper.SetBaseUri(component_6, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
 								component_6.CreationComplete();
@@ -159,6 +167,8 @@ namespace FenlaNo.UI.Material.__Resources
 							}, (component_7) =>
 							{
 								__nameScope.RegisterName("IconsContentPresenter", component_7);
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(component_7, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "IconsContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(component_7, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "IconsContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 								IconsContentPresenter = component_7;
 								global::Uno.UI.FrameworkElementHelper.SetBaseUri(component_7, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
 								component_7.CreationComplete();
