@@ -135,6 +135,8 @@ namespace FenlaNo.UI.Material.__Resources {
 						instance_7, 
 						(global::Microsoft.UI.Xaml.Controls.ContentPresenter __nsp) =>
 						{
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__nsp, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "MediaContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__nsp, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "MediaContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 							global::Microsoft.UI.Xaml.FrameworkElement instance8 = __nsp;
 							global::Uno.UI.FrameworkElementHelper.SetBaseUri(instance8, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 							((global::Microsoft.UI.Xaml.FrameworkElement)(instance8)).CreationComplete();
@@ -159,6 +161,8 @@ namespace FenlaNo.UI.Material.__Resources {
 						instance_4, 
 						(global::Microsoft.UI.Xaml.Controls.ContentPresenter __nsp) =>
 						{
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__nsp, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "Header", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__nsp, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "HeaderContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 							global::Microsoft.UI.Xaml.FrameworkElement instance12 = __nsp;
 							global::Uno.UI.FrameworkElementHelper.SetBaseUri(instance12, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 							((global::Microsoft.UI.Xaml.FrameworkElement)(instance12)).CreationComplete();
@@ -180,6 +184,8 @@ namespace FenlaNo.UI.Material.__Resources {
 						instance_5, 
 						(global::Microsoft.UI.Xaml.Controls.ContentPresenter __nsp) =>
 						{
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__nsp, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SubHeader", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__nsp, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SubHeaderContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 							global::Microsoft.UI.Xaml.FrameworkElement instance16 = __nsp;
 							global::Uno.UI.FrameworkElementHelper.SetBaseUri(instance16, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 							((global::Microsoft.UI.Xaml.FrameworkElement)(instance16)).CreationComplete();
@@ -233,6 +239,8 @@ namespace FenlaNo.UI.Material.__Resources {
 						instance_12, 
 						(global::Microsoft.UI.Xaml.Controls.ContentPresenter __nsp) =>
 						{
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__nsp, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SupportingContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__nsp, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SupportingContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 							global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(__nsp), 1);
 							global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(__nsp), 0);
 							global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan((global::Microsoft.UI.Xaml.FrameworkElement)(__nsp), 3);
@@ -257,6 +265,8 @@ namespace FenlaNo.UI.Material.__Resources {
 						instance_13, 
 						(global::Microsoft.UI.Xaml.Controls.ContentPresenter __nsp) =>
 						{
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__nsp, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "IconsContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__nsp, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "IconsContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 							global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(__nsp), 2);
 							global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan((global::Microsoft.UI.Xaml.FrameworkElement)(__nsp), 3);
 							global::Microsoft.UI.Xaml.FrameworkElement instance35 = __nsp;
