@@ -22,9 +22,9 @@ namespace FenlaNo.UI.Material.__Resources
 				{
 					gbt.__nameScope.RegisterName("Pressed", __p1);
 					__that.Pressed = __p1;
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Pressed");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Pressed");
 						__p1.Storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard()
 						{
 							Children =
@@ -75,9 +75,9 @@ namespace FenlaNo.UI.Material.__Resources
 				{
 					gbt.__nameScope.RegisterName("Disabled", __p1);
 					__that.Disabled = __p1;
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gbt._HoverOverlaySubject, "Opacity"),
@@ -104,9 +104,9 @@ namespace FenlaNo.UI.Material.__Resources
 				{
 					gbt.__nameScope.RegisterName("Focused", __p1);
 					__that.Focused = __p1;
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Focused");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Focused");
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gbt._FocusedOverlaySubject, "Opacity"),
@@ -123,9 +123,9 @@ namespace FenlaNo.UI.Material.__Resources
 				{
 					gbt.__nameScope.RegisterName("Unfocused", __p1);
 					__that.Unfocused = __p1;
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unfocused");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unfocused");
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gbt._FocusedOverlaySubject, "Opacity"),
@@ -230,6 +230,8 @@ namespace FenlaNo.UI.Material.__Resources
 							(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1) =>
 							{
 								__nameScope.RegisterName("MediaContentPresenter",__p1);
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "MediaContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "MediaContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 								__that.MediaContentPresenter = __p1 ;
 							}
 						),
@@ -248,6 +250,8 @@ namespace FenlaNo.UI.Material.__Resources
 										(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1) =>
 										{
 											__nameScope.RegisterName("HeaderContentPresenter",__p1);
+											global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "Header", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+											global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "HeaderContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 											__that.HeaderContentPresenter = __p1 ;
 										}
 									),
@@ -260,6 +264,8 @@ namespace FenlaNo.UI.Material.__Resources
 										(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1) =>
 										{
 											__nameScope.RegisterName("SubHeaderContentPresenter",__p1);
+											global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SubHeader", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+											global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SubHeaderContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 											__that.SubHeaderContentPresenter = __p1 ;
 										}
 									),
@@ -291,6 +297,8 @@ namespace FenlaNo.UI.Material.__Resources
 							(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1) =>
 							{
 								__nameScope.RegisterName("SupportingContentPresenter",__p1);
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SupportingContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SupportingContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 								__that.SupportingContentPresenter = __p1 ;
 							}
 						),
@@ -303,6 +311,8 @@ namespace FenlaNo.UI.Material.__Resources
 							(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1) =>
 							{
 								__nameScope.RegisterName("IconsContentPresenter",__p1);
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "IconsContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "IconsContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 								__that.IconsContentPresenter = __p1 ;
 							}
 						),
