@@ -14,7 +14,7 @@ public class App : Application
 	{
 		FenlaNo.UI.Material.GlobalStaticResources.Initialize();
 		Resources.MergedDictionaries.Add(new XamlControlsResources());
-		foreach (var name in new[] { "SharedColorPalette", "SharedColors", "SharedTypography" })
+		foreach (var name in new[] { "SharedColorPalette", "SharedColors", "SharedTypography", "Converters" })
 		{
 			Resources.MergedDictionaries.Add(new ResourceDictionary { Source = new Uri($"ms-appx:///Uno.Themes.WinUI/Styles/Applications/Common/{name}.xaml") });
 		}

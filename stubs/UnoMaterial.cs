@@ -148,11 +148,19 @@ namespace Uno.Material
 			// "XamlAutoFontFamily" is the platform's default text font.
 			var regular = new FontFamily("XamlAutoFontFamily");
 			this["MaterialRegularFontFamily"] = regular;
-			var body2 = new Style(typeof(TextBlock));
-			body2.Setters.Add(new Setter(TextBlock.FontFamilyProperty, regular));
-			body2.Setters.Add(new Setter(TextBlock.FontSizeProperty, 14.0));
-			body2.Setters.Add(new Setter(TextBlock.CharacterSpacingProperty, 25));
-			this["MaterialBody2"] = body2;
+			this["MaterialBody2"] = TextStyle(regular, 14.0, 25);
+			this["MaterialCaption"] = TextStyle(regular, 12.0, 40);
+			this["MaterialHeadline6"] = TextStyle(regular, 20.0, 15);
+		}
+
+		// A TextBlock style of the Material type scale: size and letter spacing (thousandths of an em).
+		private static Style TextStyle(FontFamily family, double size, int spacing)
+		{
+			var style = new Style(typeof(TextBlock));
+			style.Setters.Add(new Setter(TextBlock.FontFamilyProperty, family));
+			style.Setters.Add(new Setter(TextBlock.FontSizeProperty, size));
+			style.Setters.Add(new Setter(TextBlock.CharacterSpacingProperty, spacing));
+			return style;
 		}
 	}
 

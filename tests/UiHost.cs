@@ -23,10 +23,12 @@ public sealed class UiHost
 		{
 			FenlaNo.UI.Material.GlobalStaticResources.Initialize();
 			Resources.MergedDictionaries.Add(new XamlControlsResources());
-			foreach (var name in new[] { "SharedColorPalette", "SharedColors", "SharedTypography" })
+			foreach (var name in new[] { "SharedColorPalette", "SharedColors", "SharedTypography", "Converters" })
 			{
 				Resources.MergedDictionaries.Add(new ResourceDictionary { Source = new Uri($"ms-appx:///Uno.Themes.WinUI/Styles/Applications/Common/{name}.xaml") });
 			}
+			Resources.MergedDictionaries.Add(new Uno.Material.MaterialColors());
+			Resources.MergedDictionaries.Add(new Uno.Material.MaterialFonts());
 			_window = new Window();
 			_window.Content = new Grid();
 			_window.Activate();
