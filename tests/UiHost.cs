@@ -80,13 +80,16 @@ public sealed class UiHost
 		return element;
 	}
 
-	// Merges one of the library's dictionaries into the application's resources (once).
+	// Merges one of the library's dictionaries last into the application's resources, so that its keys win.
 	public static void Merge(string source)
 	{
 		var merged = Application.Current.Resources.MergedDictionaries;
-		foreach (var d in merged)
+		for (var i = merged.Count - 1; i >= 0; i--)
 		{
-			if (d.Source?.OriginalString == source) return;
+			if (merged[i].Source?.OriginalString == source)
+			{
+				merged.RemoveAt(i);
+			}
 		}
 		merged.Add(new ResourceDictionary { Source = new Uri(source) });
 	}

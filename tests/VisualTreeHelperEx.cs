@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Media;
 
@@ -22,5 +23,22 @@ static class VisualTreeHelperEx
 			}
 		}
 		return null;
+	}
+
+	// Every descendant of type T, depth first.
+	public static IEnumerable<T> FindAll<T>(DependencyObject root) where T : DependencyObject
+	{
+		for (var i = 0; i < VisualTreeHelper.GetChildrenCount(root); i++)
+		{
+			var child = VisualTreeHelper.GetChild(root, i);
+			if (child is T t)
+			{
+				yield return t;
+			}
+			foreach (var found in FindAll<T>(child))
+			{
+				yield return found;
+			}
+		}
 	}
 }

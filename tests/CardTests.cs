@@ -1,0 +1,55 @@
+using System.Linq;
+using System.Threading.Tasks;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using FenlaNo.UI;
+using Xunit;
+
+namespace FenlaNo.WinUI.Material.Tests;
+
+public class CardTests
+{
+	static async Task<Card> ShowCard(string style) => await UiHost.Show(new Card
+	{
+		Header = "Header",
+		SubHeader = "SubHeader",
+		SupportingContent = "Supporting",
+		Style = Ui.Style(style),
+	});
+
+	static string[] Texts(DependencyObject root) => VisualTreeHelperEx.FindAll<TextBlock>(root).Select(t => t.Text).ToArray();
+
+	[Fact]
+	public Task OutlinedCardShowsItsTextsWithTheOutlinedBorder() => UiHost.Run(async () =>
+	{
+		UiHost.Merge(Ui.V2);
+		var card = await ShowCard("MaterialOutlinedCardStyle");
+
+		Assert.Equal(new[] { "Header", "SubHeader", "Supporting" }, Texts(card));
+		Ui.AssertSameColor("OutlinedCardBorderBrush", card.BorderBrush);
+		Ui.AssertSameColor("OutlinedCardBorderBrush", VisualTreeHelperEx.Find<Grid>(card, "GridRoot").BorderBrush);
+	});
+
+	[Fact]
+	public Task ElevatedCardIsDrawnInAnElevatedView() => UiHost.Run(async () =>
+	{
+		UiHost.Merge(Ui.V2);
+		var card = await ShowCard("MaterialElevatedCardStyle");
+
+		var elevated = VisualTreeHelperEx.Find<Uno.UI.Xaml.Controls.ElevatedView>(card, null);
+		Assert.NotNull(elevated);
+		Assert.True(elevated.Elevation > 0);
+		Assert.Equal(new[] { "Header", "SubHeader", "Supporting" }, Texts(card));
+	});
+
+	[Fact]
+	public Task MaterialCardTemplateAppliesToACard() => UiHost.Run(async () =>
+	{
+		UiHost.Merge("ms-appx:///FenlaNo.WinUI.Material/UI/Card/CardTemplate.xaml");
+		var card = await UiHost.Show(new Card { Template = (ControlTemplate)Ui.Resource("MaterialCardTemplate") });
+
+		Assert.NotNull(VisualTreeHelperEx.Find<Uno.UI.Xaml.Controls.ElevatedView>(card, "ElevatedRoot"));
+		Assert.NotNull(VisualTreeHelperEx.Find<Border>(card, "HoverOverlay"));
+		Assert.NotNull(VisualTreeHelperEx.Find<ContentPresenter>(card, "SupportingContentPresenter"));
+	});
+}
