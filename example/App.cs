@@ -24,10 +24,14 @@ public class App : Application
 
 		var navigationBar = new NavigationBar { Content = "FenlaNo Material", MainCommand = new AppBarButton { Label = "Back" }, Style = StyleOf("MaterialNavigationBarStyle") };
 
-		var chips = new ChipGroup { SelectionMode = ChipSelectionMode.Single, Style = StyleOf("MaterialFilterChipGroupStyle") };
-		chips.Items.Add(new Chip { Content = "Checked", IsChecked = true, Style = StyleOf("MaterialFilterChipStyle") });
-		chips.Items.Add(new Chip { Content = "Removable", CanRemove = true, Style = StyleOf("MaterialInputChipStyle") });
-		chips.Items.Add(new Chip { Content = "Plain", Style = StyleOf("MaterialFilterChipStyle") });
+		var chips = new StackPanel { Orientation = Orientation.Horizontal, Spacing = 8 };
+		var filters = new ChipGroup { Style = StyleOf("MaterialFilterChipGroupStyle") };
+		filters.Items.Add(new Chip { Content = "Checked", IsChecked = true });
+		filters.Items.Add(new Chip { Content = "Filter" });
+		var inputs = new ChipGroup { Style = StyleOf("MaterialInputChipGroupStyle") };
+		inputs.Items.Add(new Chip { Content = "Removable" });
+		chips.Children.Add(filters);
+		chips.Children.Add(inputs);
 
 		var cards = new StackPanel { Orientation = Orientation.Horizontal, Spacing = 12 };
 		cards.Children.Add(new Card { Header = "Outlined card", SubHeader = "Sub-header", SupportingContent = "Supporting text", Width = 240, Style = StyleOf("MaterialOutlinedCardStyle") });

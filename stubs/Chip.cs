@@ -107,7 +107,7 @@ namespace FenlaNo.UI
 			nameof(CanRemove), typeof(bool), typeof(ChipGroup),
 			new PropertyMetadata(false, (s, e) => ((ChipGroup)s).ForEachChip(c => c.CanRemove = (bool)e.NewValue)));
 
-		public ChipGroup() => DefaultStyleKey = typeof(ChipGroup);
+		// No DefaultStyleKey of its own: it takes ItemsControl's default template (an ItemsPresenter); the library's styles set its panel and chip style.
 
 		public ChipSelectionMode SelectionMode { get => (ChipSelectionMode)GetValue(SelectionModeProperty); set => SetValue(SelectionModeProperty, value); }
 		public bool CanRemove { get => (bool)GetValue(CanRemoveProperty); set => SetValue(CanRemoveProperty, value); }
