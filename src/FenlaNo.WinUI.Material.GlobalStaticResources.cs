@@ -68,42 +68,42 @@ namespace FenlaNo.UI.Material
 				// __owner is the object passed as the resource owner when the template was
 				// created, and __settings comes from the framework at materialization time.
 				// Neither is inspected here.
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ7_DatTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ7_DatTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ8_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ8_DatTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ8_DatTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ9_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ9_DatTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ9_DatTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ10_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ10_DatTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ10_DatTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ11_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ11_DatTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ11_DatTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ12_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ12_DatTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ12_DatTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ13_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ13_DatTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ13_DatTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ14_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ14_DatTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ14_DatTem().Build(__owner, __settings));
 			}
 
 			/// <summary>
@@ -116,57 +116,57 @@ namespace FenlaNo.UI.Material
 				// Each call constructs a new builder before Build runs. Applying the same style to
 				// two controls therefore invokes this method twice and produces two separate
 				// trees.
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ18_StyΞ4_Set_ValΞ0_ConTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ18_StyΞ4_Set_ValΞ0_ConTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ20_StyΞ5_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ20_StyΞ5_Set_ValΞ0_ConTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ20_StyΞ5_Set_ValΞ0_ConTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ21_StyΞ2_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ21_StyΞ2_Set_ValΞ0_ConTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ21_StyΞ2_Set_ValΞ0_ConTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ23_StyΞ3_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ23_StyΞ3_Set_ValΞ0_ConTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ23_StyΞ3_Set_ValΞ0_ConTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ24_StyΞ2_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ24_StyΞ2_Set_ValΞ0_ConTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ24_StyΞ2_Set_ValΞ0_ConTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ26_StyΞ3_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ26_StyΞ3_Set_ValΞ0_ConTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ26_StyΞ3_Set_ValΞ0_ConTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ28_StyΞ2_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ28_StyΞ2_Set_ValΞ0_ConTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ28_StyΞ2_Set_ValΞ0_ConTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ30_StyΞ3_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ30_StyΞ3_Set_ValΞ0_ConTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ30_StyΞ3_Set_ValΞ0_ConTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ32_StyΞ2_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ32_StyΞ2_Set_ValΞ0_ConTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ32_StyΞ2_Set_ValΞ0_ConTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ33_StyΞ9_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ33_StyΞ9_Set_ValΞ0_ConTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ33_StyΞ9_Set_ValΞ0_ConTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ51_StyΞ2_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ51_StyΞ2_Set_ValΞ0_ConTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ51_StyΞ2_Set_ValΞ0_ConTem().Build(__owner, __settings));
 			}
 
 			/// <summary>
@@ -175,37 +175,37 @@ namespace FenlaNo.UI.Material
 			/// </summary>
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ53_StyΞ1_Set_ValΞ0_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ53_StyΞ1_Set_ValΞ0_DatTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ53_StyΞ1_Set_ValΞ0_DatTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ54_StyΞ0_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ54_StyΞ0_Set_ValΞ0_ConTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ54_StyΞ0_Set_ValΞ0_ConTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ56_StyΞ0_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ56_StyΞ0_Set_ValΞ0_ConTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ56_StyΞ0_Set_ValΞ0_ConTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ57_StyΞ10_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ57_StyΞ10_Set_ValΞ0_ConTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ57_StyΞ10_Set_ValΞ0_ConTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ62_StyΞ0_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ62_StyΞ0_Set_ValΞ0_ConTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ62_StyΞ0_Set_ValΞ0_ConTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ63_StyΞ10_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ63_StyΞ10_Set_ValΞ0_ConTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ63_StyΞ10_Set_ValΞ0_ConTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ67_StyΞ15_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ67_StyΞ15_Set_ValΞ0_ConTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ67_StyΞ15_Set_ValΞ0_ConTem().Build(__owner, __settings));
 			}
 
 			/// <summary>
@@ -215,22 +215,22 @@ namespace FenlaNo.UI.Material
 			/// </summary>
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ70_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ70_ConTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ70_ConTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ71_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ71_ConTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ71_ConTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ73_StyΞ2_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ73_StyΞ2_Set_ValΞ0_ConTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ73_StyΞ2_Set_ValΞ0_ConTem().Build(__owner, __settings));
 			}
 
 			/// <summary>
@@ -240,42 +240,42 @@ namespace FenlaNo.UI.Material
 			/// </summary>
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ74_StyΞ6_Set_ValΞ0_ItePanTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ74_StyΞ6_Set_ValΞ0_ItePanTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ74_StyΞ6_Set_ValΞ0_ItePanTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ76_StyΞ5_Set_ValΞ0_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ76_StyΞ5_Set_ValΞ0_DatTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ76_StyΞ5_Set_ValΞ0_DatTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ77_StyΞ2_Set_ValΞ0_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ77_StyΞ2_Set_ValΞ0_DatTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ77_StyΞ2_Set_ValΞ0_DatTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ78_StyΞ9_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ78_StyΞ9_Set_ValΞ0_ConTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ78_StyΞ9_Set_ValΞ0_ConTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ82_StyΞ8_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ82_StyΞ8_Set_ValΞ0_ConTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ82_StyΞ8_Set_ValΞ0_ConTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ83_StyΞ1_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ83_StyΞ1_Set_ValΞ0_ConTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ83_StyΞ1_Set_ValΞ0_ConTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ84_StyΞ11_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ84_StyΞ11_Set_ValΞ0_ConTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ84_StyΞ11_Set_ValΞ0_ConTem().Build(__owner, __settings));
 			}
 
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ88_StyΞ0_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ88_StyΞ0_Set_ValΞ0_ConTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ88_StyΞ0_Set_ValΞ0_ConTem().Build(__owner, __settings));
 			}
 
 			/// <summary>
@@ -285,7 +285,7 @@ namespace FenlaNo.UI.Material
 			/// </summary>
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ42_ItePanTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				return new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ42_ItePanTem().Build(__owner, __settings);
+				return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.__BuildTemplate(__settings, () => new global::FenlaNo.UI.Material.__Resources.@__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ42_ItePanTem().Build(__owner, __settings));
 			}
 
 			/// <summary>

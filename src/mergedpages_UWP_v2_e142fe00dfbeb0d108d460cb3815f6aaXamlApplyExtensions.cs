@@ -5,6 +5,35 @@ namespace FenlaNo.UI.Material
 	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	internal static class mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions
 	{
+		// Uno 7 sets a template member's templated parent (which its TemplateBindings read) through
+		// MarkupHelper.OnTemplateMemberCreated, before the member's bindings are set. The template
+		// builders of this dictionary run under __BuildTemplate, which makes their settings current,
+		// so that each element handed to a handler here is registered first.
+		[global::System.ThreadStatic]
+		private static global::Uno.UI.TemplateMaterializationSettings __templateSettings;
+
+		internal static global::Microsoft.UI.Xaml.UIElement __BuildTemplate(global::Uno.UI.TemplateMaterializationSettings settings, global::System.Func<global::Microsoft.UI.Xaml.UIElement> build)
+		{
+			var previous = __templateSettings;
+			__templateSettings = settings;
+			try
+			{
+				return build();
+			}
+			finally
+			{
+				__templateSettings = previous;
+			}
+		}
+
+		internal static void OnTemplateMemberCreated(global::Microsoft.UI.Xaml.DependencyObject instance)
+		{
+			if (__templateSettings != null)
+			{
+				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, __templateSettings);
+			}
+		}
+
 		public delegate void XamlApplyHandler0(global::Microsoft.UI.Xaml.Setter instance);
 		public delegate void XamlApplyHandler1(global::Microsoft.UI.Xaml.Style instance);
 		public delegate void XamlApplyHandler4(global::Microsoft.UI.Xaml.Controls.TextBlock instance);
@@ -59,36 +88,42 @@ namespace FenlaNo.UI.Material
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::Microsoft.UI.Xaml.Controls.TextBlock mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.TextBlock instance, XamlApplyHandler4 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::Microsoft.UI.Xaml.Controls.Border mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.Border instance, XamlApplyHandler5 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::Microsoft.UI.Xaml.Controls.Image mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.Image instance, XamlApplyHandler6 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::Microsoft.UI.Xaml.Controls.ContentPresenter mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.ContentPresenter instance, XamlApplyHandler8 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::Uno.Material.Ripple mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Uno.Material.Ripple instance, XamlApplyHandler9 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::Microsoft.UI.Xaml.Controls.Grid mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.Grid instance, XamlApplyHandler10 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
@@ -113,24 +148,28 @@ namespace FenlaNo.UI.Material
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::Uno.UI.Xaml.Controls.ElevatedView mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Uno.UI.Xaml.Controls.ElevatedView instance, XamlApplyHandler15 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::Microsoft.UI.Xaml.Controls.StackPanel mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.StackPanel instance, XamlApplyHandler17 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::Microsoft.UI.Xaml.Shapes.Rectangle mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Shapes.Rectangle instance, XamlApplyHandler20 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::Microsoft.UI.Xaml.Controls.CommandBar mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.CommandBar instance, XamlApplyHandler23 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
@@ -155,6 +194,7 @@ namespace FenlaNo.UI.Material
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::Microsoft.UI.Xaml.Media.RectangleGeometry mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Media.RectangleGeometry instance, XamlApplyHandler32 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
@@ -173,24 +213,28 @@ namespace FenlaNo.UI.Material
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::Microsoft.UI.Xaml.Media.TranslateTransform mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Media.TranslateTransform instance, XamlApplyHandler37 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::FenlaNo.UI.TabBarSelectionIndicatorPresenter mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::FenlaNo.UI.TabBarSelectionIndicatorPresenter instance, XamlApplyHandler39 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::Microsoft.UI.Xaml.Controls.ItemsPresenter mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.ItemsPresenter instance, XamlApplyHandler40 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::Microsoft.UI.Xaml.Media.CompositeTransform mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Media.CompositeTransform instance, XamlApplyHandler43 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
@@ -209,6 +253,7 @@ namespace FenlaNo.UI.Material
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::FenlaNo.UI.NavigationBarPresenter mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::FenlaNo.UI.NavigationBarPresenter instance, XamlApplyHandler12 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
@@ -227,48 +272,56 @@ namespace FenlaNo.UI.Material
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::Microsoft.UI.Xaml.Controls.Viewbox mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.Viewbox instance, XamlApplyHandler19 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::Microsoft.UI.Xaml.Shapes.Ellipse mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Shapes.Ellipse instance, XamlApplyHandler21 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::Microsoft.UI.Xaml.Controls.ContentControl mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.ContentControl instance, XamlApplyHandler22 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::Microsoft.UI.Xaml.Controls.ItemsControl mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.ItemsControl instance, XamlApplyHandler27 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::Microsoft.UI.Xaml.Controls.FontIcon mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.FontIcon instance, XamlApplyHandler28 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::Microsoft.UI.Xaml.Controls.Button mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.Button instance, XamlApplyHandler29 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::Microsoft.UI.Xaml.Controls.CommandBarOverflowPresenter mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.CommandBarOverflowPresenter instance, XamlApplyHandler30 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static global::Microsoft.UI.Xaml.Controls.Primitives.Popup mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(this global::Microsoft.UI.Xaml.Controls.Primitives.Popup instance, XamlApplyHandler31 handler)
 		{
+			OnTemplateMemberCreated(instance);
 			handler(instance);
 			return instance;
 		}
