@@ -297,21 +297,25 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Normal", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Normal");
 									_NormalSubject.ElementInstance = __p1;
 								})),
 								mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("PointerOver", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerOver");
 									_PointerOverSubject.ElementInstance = __p1;
 								})),
 								mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Pressed", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Pressed");
 									_PressedSubject.ElementInstance = __p1;
 								})),
 								mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Disabled", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 									_DisabledSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -323,6 +327,7 @@ namespace FenlaNo.UI.Material.__Resources
 						}, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("CommonStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CommonStates");
 							_CommonStatesSubject.ElementInstance = __p1;
 						})),
 					});
@@ -430,21 +435,25 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Normal", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Normal");
 									_NormalSubject.ElementInstance = __p1;
 								})),
 								mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("PointerOver", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerOver");
 									_PointerOverSubject.ElementInstance = __p1;
 								})),
 								mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Pressed", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Pressed");
 									_PressedSubject.ElementInstance = __p1;
 								})),
 								mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 								{
 									__nameScope.RegisterName("Disabled", __p1);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 									_DisabledSubject.ElementInstance = __p1;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 									{
@@ -456,6 +465,7 @@ namespace FenlaNo.UI.Material.__Resources
 						}, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14(__p1 =>
 						{
 							__nameScope.RegisterName("CommonStates", __p1);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CommonStates");
 							_CommonStatesSubject.ElementInstance = __p1;
 						})),
 					});
