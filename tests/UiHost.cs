@@ -7,8 +7,6 @@ using Microsoft.UI.Xaml.Controls;
 using Uno.UI.Hosting;
 using Xunit;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace FenlaNo.WinUI.Material.Tests;
 
 // Starts Uno's X11 host once (on DISPLAY) with an app that loads the library as the example does,
@@ -25,10 +23,12 @@ public sealed class UiHost
 		{
 			FenlaNo.UI.Material.GlobalStaticResources.Initialize();
 			Resources.MergedDictionaries.Add(new XamlControlsResources());
-			foreach (var name in new[] { "SharedColorPalette", "SharedColors", "SharedTypography" })
+			foreach (var name in new[] { "SharedColorPalette", "SharedColors", "SharedTypography", "Converters" })
 			{
 				Resources.MergedDictionaries.Add(new ResourceDictionary { Source = new Uri($"ms-appx:///Uno.Themes.WinUI/Styles/Applications/Common/{name}.xaml") });
 			}
+			Resources.MergedDictionaries.Add(new Uno.Material.MaterialColors());
+			Resources.MergedDictionaries.Add(new Uno.Material.MaterialFonts());
 			_window = new Window();
 			_window.Content = new Grid();
 			_window.Activate();
@@ -91,6 +91,3 @@ public sealed class UiHost
 		merged.Add(new ResourceDictionary { Source = new Uri(source) });
 	}
 }
-
-[CollectionDefinition("ui", DisableParallelization = true)]
-public sealed class UiCollection { }
