@@ -38,6 +38,7 @@ namespace FenlaNo.UI.Material.__Resources
 					eyk.__nameScope.RegisterName("TintBorder", (object)__rsp);
 					__that.TintBorder = __rsp;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rsp, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "NavigationTabBarTintBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rsp, global::Microsoft.UI.Xaml.UIElement.OpacityProperty, "NavigationTabBarTintOpacity", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
 					__rsp.SetBinding(
 						global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty, 
 						new global::Microsoft.UI.Xaml.Data.Binding { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = "CornerRadius", } 
