@@ -374,6 +374,8 @@ internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa
 							__i =>
 							{
 								__that_1.MediaContentPresenter = __i;
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__i, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "MediaContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__i, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "MediaContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 							}
 						)
 						,mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply
@@ -386,6 +388,8 @@ internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa
 							__i =>
 							{
 								__that_1.HeaderContentPresenter = __i;
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__i, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Header", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__i, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "HeaderContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 							}
 						)
 						,mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply
@@ -398,6 +402,8 @@ internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa
 							__i =>
 							{
 								__that_1.SubHeaderContentPresenter = __i;
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__i, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "SubHeader", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__i, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "SubHeaderContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 							}
 						)
 						,mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply
@@ -421,6 +427,8 @@ internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa
 							__i =>
 							{
 								__that_1.SupportingContentPresenter = __i;
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__i, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "SupportingContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__i, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "SupportingContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 							}
 						)
 						,mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply
@@ -433,6 +441,8 @@ internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa
 							__i =>
 							{
 								__that_1.IconsContentPresenter = __i;
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__i, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "IconsContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__i, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "IconsContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 							}
 						)
 					}
@@ -440,6 +450,11 @@ internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa
 				__i =>
 				{
 					__that_1._component_4 = __i;
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__i, global::Microsoft.UI.Xaml.Controls.Grid.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__i, global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "BorderBrush", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__i, global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "BorderThickness", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__i, global::Microsoft.UI.Xaml.Controls.Grid.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "CornerRadius", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__i, global::Microsoft.UI.Xaml.Controls.Grid.PaddingProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Padding", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 				}
 			);
 			__rootInstance = container_1;
