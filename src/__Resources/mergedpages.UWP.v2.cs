@@ -348,6 +348,7 @@ internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa
 							__i =>
 							{
 								__that_1._component_0 = __i;
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__i, 4);
 							}
 						)
 						,mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply
@@ -361,6 +362,7 @@ internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa
 							__i =>
 							{
 								__that_1._component_1 = __i;
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__i, 4);
 							}
 						)
 						,mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply
@@ -388,6 +390,7 @@ internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa
 							__i =>
 							{
 								__that_1.HeaderContentPresenter = __i;
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__i, 1);
 								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__i, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Header", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__i, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "HeaderContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 							}
@@ -402,6 +405,7 @@ internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa
 							__i =>
 							{
 								__that_1.SubHeaderContentPresenter = __i;
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__i, 2);
 								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__i, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "SubHeader", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__i, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "SubHeaderContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 							}
@@ -415,6 +419,7 @@ internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa
 							__i =>
 							{
 								__that_1._component_2 = __i;
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__i, 4);
 							}
 						)
 						,mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply
@@ -427,6 +432,7 @@ internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa
 							__i =>
 							{
 								__that_1.SupportingContentPresenter = __i;
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__i, 3);
 								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__i, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "SupportingContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__i, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "SupportingContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 							}
@@ -441,6 +447,7 @@ internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa
 							__i =>
 							{
 								__that_1.IconsContentPresenter = __i;
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__i, 3);
 								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__i, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "IconsContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__i, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "IconsContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 							}
