@@ -337,11 +337,12 @@ namespace FenlaNo.UI.Material.__Resources
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__contentPresenter, __baseUri_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa);
 				__contentPresenter.CreationComplete();
 				__root.Children.Add(__contentPresenter);
-				var __deleteButton = new global::Microsoft.UI.Xaml.Controls.Button { IsParsing = true, Name = "DeleteButton", VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center, };
-				__nameScope.RegisterName("DeleteButton", __deleteButton);
+				var __deleteButton = new global::Microsoft.UI.Xaml.Controls.Button { IsParsing = true, Name = "RemoveButton", VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center, };
+				__nameScope.RegisterName("RemoveButton", __deleteButton);
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__deleteButton, __settings);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__deleteButton, 2);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__deleteButton, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "MaterialChipDeleteIconButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__deleteButton, global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "RemoveCommand", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__deleteButton, global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "CanRemove", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__deleteButton, __baseUri_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa);
 				__deleteButton.CreationComplete();
