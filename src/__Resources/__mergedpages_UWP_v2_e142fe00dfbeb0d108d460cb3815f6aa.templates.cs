@@ -456,13 +456,15 @@ namespace FenlaNo.UI.Material.__Resources
 			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				this.__ResourceOwner_1 = __ResourceOwner_1;
-				var __root = new global::Microsoft.UI.Xaml.Controls.Grid { IsParsing = true, };
+				var __root = new global::Microsoft.UI.Xaml.Controls.Grid { IsParsing = true, Name = "RootGrid", };
+				__nameScope.RegisterName("RootGrid", __root);
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__root, __settings);
 				__root.ColumnDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition { Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto) });
 				__root.ColumnDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition { Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star) });
 				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__root, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__root, global::Microsoft.UI.Xaml.Controls.Grid.PaddingProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Padding", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
-				var __subHeader = new global::Microsoft.UI.Xaml.Controls.TextBlock { IsParsing = true, VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center, };
+				var __subHeader = new global::Microsoft.UI.Xaml.Controls.TextBlock { IsParsing = true, Name = "SubHeaderPresenter", VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center, };
+				__nameScope.RegisterName("SubHeaderPresenter", __subHeader);
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__subHeader, __settings);
 				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__subHeader, global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "SubHeader", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__subHeader, global::Microsoft.UI.Xaml.Controls.TextBlock.ForegroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "SubHeaderForeground", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
@@ -474,7 +476,8 @@ namespace FenlaNo.UI.Material.__Resources
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__subHeader, __baseUri_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa);
 				__subHeader.CreationComplete();
 				__root.Children.Add(__subHeader);
-				var __line = new global::Microsoft.UI.Xaml.Shapes.Rectangle { IsParsing = true, VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center, };
+				var __line = new global::Microsoft.UI.Xaml.Shapes.Rectangle { IsParsing = true, Name = "Separator", VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center, };
+				__nameScope.RegisterName("Separator", __line);
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__line, __settings);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__line, 1);
 				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__line, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Foreground", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
