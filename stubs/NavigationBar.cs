@@ -4,6 +4,8 @@
 // (x:Name "XamlNavigationBarCommandBar"); the NavigationBar hands its commands and settings to that CommandBar.
 using System.Collections.ObjectModel;
 using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Markup;
+using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Controls;
 
 namespace FenlaNo.UI
@@ -82,6 +84,11 @@ namespace FenlaNo.UI
 			if (main != null && MainCommandStyle != null && main.ReadLocalValue(StyleProperty) == DependencyProperty.UnsetValue)
 			{
 				main.Style = MainCommandStyle;
+			}
+			// A main command without an icon is the back button: it shows the dictionary's NavigationBarBackIconData.
+			if (main != null && main.Icon == null && Application.Current.Resources.TryGetValue("NavigationBarBackIconData", out var backIcon))
+			{
+				main.Icon = new PathIcon { Data = (Geometry)XamlBindingHelper.ConvertValue(typeof(Geometry), backIcon) };
 			}
 			CommandBarExtensions.SetMainCommand(bar, main!);
 			bar.IsDynamicOverflowEnabled = IsDynamicOverflowEnabled;
