@@ -13,7 +13,7 @@ public class ListItemTests
 	{
 		var item = await UiHost.Show(new ListItem { Content = "Item" });
 
-		Assert.True(item.ApplyTemplate() || VisualTreeHelperEx.Find<Grid>(item, "GridRoot") != null);
+		Assert.NotNull(VisualTreeHelperEx.Find<Grid>(item, "GridRoot"));
 		var hover = VisualTreeHelperEx.Find<Border>(item, "HoverOverlay");
 		Assert.NotNull(hover);
 		Assert.NotNull(VisualTreeHelperEx.Find<Border>(item, "FocusedOverlay"));
@@ -22,7 +22,7 @@ public class ListItemTests
 		Assert.Equal(0, hover.Opacity);
 
 		Assert.True(VisualStateManager.GoToState(item, "PointerOver", false));
-		await Task.Delay(100);
+		await UiHost.WaitFor(() => hover.Opacity > 0);
 		Assert.Equal(0.08, hover.Opacity, 3);
 	});
 }

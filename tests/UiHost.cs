@@ -80,6 +80,15 @@ public sealed class UiHost
 		return element;
 	}
 
+	// Lets the host run frames until the condition holds (animations), for up to two seconds.
+	public static async Task WaitFor(Func<bool> condition)
+	{
+		for (var i = 0; i < 40 && !condition(); i++)
+		{
+			await Task.Delay(50);
+		}
+	}
+
 	// Merges one of the library's dictionaries last into the application's resources, so that its keys win.
 	public static void Merge(string source)
 	{
