@@ -5,7 +5,7 @@ using Uno.UI.Helpers.Xaml;
  * produced by a private factory method. Values that depend on theme keys are resolved through
  * ResourceResolverSingleton with a shared XamlParseContext, which a singleton takes from
  * GlobalStaticResources when it is constructed. Templates are not built up front. Each
- * ControlTemplate or ItemsPanelTemplate holds a NewFrameworkTemplateBuilder delegate that points
+ * ControlTemplate or ItemsPanelTemplate holds a FrameworkTemplateBuilder delegate that points
  * at a static Build_ method, and that method builds the element tree each time the template is
  * materialized. A singleton's parse context and dictionary are reached through its Instance, so
  * that property is the entry point for every other member.
@@ -60,7 +60,7 @@ namespace FenlaNo.UI.Material
 			/// Every Build_ method follows one pattern. It creates a new builder object, forwards
 			/// the owner and materialization settings unchanged, and returns the root UIElement
 			/// that Build produces. No builder object is reused between calls. Each method's
-			/// signature matches the delegate expected by NewFrameworkTemplateBuilder, so it can be
+			/// signature matches the delegate expected by FrameworkTemplateBuilder, so it can be
 			/// handed to a template constructor as a method group, as Get_25 below does.
 			/// </summary>
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ7_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)

@@ -53,7 +53,7 @@ namespace FenlaNo.UI.Material
             /// `__Resources.__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64`, calls its
             /// `Build` with the same owner and settings, and returns the resulting `UIElement`.
             /// Because a fresh object is made on each call, two materializations never share that
-            /// object. The parameter shape matches the `NewFrameworkTemplateBuilder` cast used by
+            /// object. The parameter shape matches the `FrameworkTemplateBuilder` cast used by
             /// `Get_8` below, so these methods can serve as template builder delegates.
             /// </summary>
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ24_StyΞ3_Set_ValΞ0_ItePanTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
@@ -316,7 +316,7 @@ namespace FenlaNo.UI.Material
 
             /// <summary>
             /// Each `Get_N` returns a new `DataTemplate` on every call, with `__ResourceOwner_1` as
-            /// its owner and the named method group, cast to `NewFrameworkTemplateBuilder`, as its
+            /// its owner and the named method group, cast to `FrameworkTemplateBuilder`, as its
             /// builder; nothing is cached. The attributes silence trimming warnings IL2026 and
             /// IL2111 for this method only. The numbering is offset by one: `Get_8` wraps
             /// `Build_ResDicΞ7_DatTem`, so `Get_N` pairs with `ResDicΞ(N−1)`.

@@ -885,7 +885,7 @@ namespace FenlaNo.UI.Material
                         __xamlResourceDictionary[__LinkerHints.Is_FenlaNo_UI_Chip_Available ? "MaterialDefaultChipStyle" : null] = __LinkerHints.Is_FenlaNo_UI_Chip_Available ? new Uno.UI.Xaml.WeakResourceInitializer(this, Get_42) : default;
                         // The horizontal items panel is handled differently from the entries
                         // around it. It has no flag test, and its value is an ItemsPanelTemplate
-                        // built right away from this provider and a NewFrameworkTemplateBuilder
+                        // built right away from this provider and a FrameworkTemplateBuilder
                         // over Build_ResDicΞ42_ItePanTem, rather than a WeakResourceInitializer.
                         // Only the builder method is referenced here; the panel itself is produced
                         // from that builder.

@@ -148,7 +148,7 @@ global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05b
 global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
 new global::Microsoft.UI.Xaml.Setter()
 {
-// Background is set through FrameworkElement.BackgroundProperty from ElevatedChipBackground. Being
+// Background is set through Control.BackgroundProperty from ElevatedChipBackground. Being
 // a setter in the derived style, it overrides a Background from MaterialChipStyle if that style
 // sets one.
 Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
