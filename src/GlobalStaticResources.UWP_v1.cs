@@ -1,5 +1,4 @@
-// UWP_v1's Get_89–93 and Get_113, which stand in no UWP_v1 fragment: copied from the WinUI_v1 twin
-// (same numbering, GlobalStaticResources.14.cs and GlobalStaticResources.15.cs), adapted to UWP_v1's names.
+// mergedpages.UWP.v1: Get_89–93 and Get_113.
 using System;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;

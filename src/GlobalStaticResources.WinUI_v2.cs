@@ -1,7 +1,5 @@
+// mergedpages.WinUI.v2: default-style registration, the provider entry point, the name scope, the template builders and Get_75–78 (the TabBar styles).
 using Uno.UI.Helpers.Xaml;
-// mergedpages.WinUI.v2: the singleton members that stood nowhere (default-style registration, the
-// provider entry point, the name scope), its template builders and Get_75-78 (the TabBar styles of
-// 20_TabBar-*.xaml), joined from the twin dictionary mergedpages.UWP.v2.
 #pragma warning disable 108 // new keyword hiding
 #pragma warning disable 114 // new keyword hiding
 namespace FenlaNo.UI.Material

@@ -1,5 +1,4 @@
-// The XamlApply extensions of the UWP_v2 dictionary (mergedpages.UWP.v2.xaml): one delegate per
-// element type the generated code applies a handler to, and one _XamlApply overload per delegate.
+// The XamlApply extensions of mergedpages.UWP.v2: one delegate per element type the generated code applies a handler to, and one _XamlApply overload per delegate.
 namespace FenlaNo.UI.Material
 {
 	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -1,6 +1,4 @@
-// Handler pieces of the UWP_v2 card templates that their Build methods hand elements to but that stand nowhere.
-// Each registers the element in the template name scope, keeps it in its named field, takes its content from the
-// templated parent and, for GridRoot, builds the CommonStates and FocusStates groups over the state handlers that stand.
+// mergedpages.UWP.v2: the element and state handlers of the card templates.
 namespace FenlaNo.UI.Material.__Resources
 {
 	internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa

@@ -1,7 +1,4 @@
-// UWP_v2 CommandBar template pieces that their callers use but that stand nowhere: the fade-out key-frame
-// handlers of ResDic 57 (kl.elo) and ResDic 63 (ApplyFadeOutKeyFrame), written as their fade-in counterparts
-// (kl.elm, ApplyFadeInKeyFrame), and ResDic 63's items-panel template, which is ResDic 57's (the same
-// horizontal StackPanel).
+// mergedpages.UWP.v2: the fade-out key-frame handlers of ResDic57 and ResDic63, and ResDic63's items-panel template.
 namespace FenlaNo.UI.Material.__Resources
 {
 	internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa

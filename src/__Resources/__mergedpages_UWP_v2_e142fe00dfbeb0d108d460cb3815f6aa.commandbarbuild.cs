@@ -1,7 +1,4 @@
-// Build of the UWP_v2 CommandBar templates ResDic57 and ResDic63, assembled from the pieces that stand: the
-// element handlers of their scope classes (kl, kz), the ResDic's named-element subjects and component holders,
-// laid out as the WinUI_v2 helper's Build of the same templates (WinUIv2.CommandBarTemplates.cs); the visual
-// states carry their x:Name so that the CommandBar can go to them.
+// mergedpages.UWP.v2: Build of the CommandBar templates ResDic57 and ResDic63.
 namespace FenlaNo.UI.Material.__Resources
 {
 	internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa

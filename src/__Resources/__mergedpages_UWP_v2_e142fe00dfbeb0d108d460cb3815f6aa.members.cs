@@ -1,5 +1,4 @@
-// Members of UWP_v2 template classes that their fragments reference but that stand in no fragment:
-// name scopes, component holders, named-element subjects and their typed accessors, base-URI constants.
+// mergedpages.UWP.v2: name scopes, component holders, named-element subjects, typed accessors and base-URI constants of the template classes.
 namespace FenlaNo.UI.Material.__Resources
 {
 	internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa

@@ -1,6 +1,4 @@
-// The element and state handlers of the UWP_v2 TabBar template ResDic 73 (the scope class lr), which its Build
-// hands each element to. ResDic 73 is ResDic 72 with a TintBorder over the background: these are ResDic 72's
-// handlers (ln) copied for lr, plus the TintBorder one.
+// mergedpages.UWP.v2: the element and state handlers of the TabBar template ResDic73 (scope class lr).
 namespace FenlaNo.UI.Material.__Resources
 {
 	internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa

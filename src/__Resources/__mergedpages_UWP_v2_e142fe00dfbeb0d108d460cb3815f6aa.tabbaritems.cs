@@ -1,7 +1,4 @@
-// Build of the UWP_v2 TabBarItem templates: 78, 82 and 83 assemble the pieces that stand (the scope classes
-// ContentTemplateScope, TemplatePartSetters, mu), with the layout and visual states of the WinUI_v2 helper's Build of
-// the same templates (WinUIv2.TabBarItemTemplates.cs); 84 (the FAB item), which stands nowhere in either twin, is the
-// WinUI_v2 helper's. The visual states carry their x:Name from creation on, so that the item can go to them.
+// mergedpages.UWP.v2: Build of the TabBarItem templates 78, 82, 83 and 84.
 namespace FenlaNo.UI.Material.__Resources
 {
 	internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa

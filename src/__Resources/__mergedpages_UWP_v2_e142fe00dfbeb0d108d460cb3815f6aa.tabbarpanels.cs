@@ -1,9 +1,8 @@
+// mergedpages.UWP.v2: templates ResDic74 (vertical TabBar items panel), ResDic76 and ResDic77 (top TabBar selection indicators).
 #pragma warning disable 108 // new keyword hiding
 #pragma warning disable 114 // new keyword hiding
 #pragma warning disable 436
 
-// UWP_v2 templates ResDic74 (vertical TabBar items panel), ResDic76 and ResDic77 (top TabBar selection
-// indicators), copied from the WinUI_v2 twin (__Resources/mergedpages.WinUI.v2.2.g.cs).
 namespace FenlaNo.UI.Material.__Resources
 {
 	internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa

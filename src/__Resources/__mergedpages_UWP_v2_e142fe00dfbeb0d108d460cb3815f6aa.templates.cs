@@ -1,8 +1,4 @@
-// UWP_v2 templates that stand in no fragment of either v2 dictionary, in the plainest working form: the
-// templated parent's Background, BorderBrush, BorderThickness, CornerRadius and Padding on the root, content
-// presenters for the parts the control has, the named parts its code looks up, and the visual states it goes
-// into with the brushes this dictionary defines for them. Structure from the present siblings: the v2 Card
-// templates for the card content controls, the v1 chip, delete-button and divider templates for the others.
+// mergedpages.UWP.v2: the CardContentControl (28, 30), chip delete-button (32), chip (33) and divider (51) templates.
 namespace FenlaNo.UI.Material.__Resources
 {
 	internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa

@@ -1,4 +1,4 @@
-// UWP_v1 Card templates that stand in no fragment of either v1 dictionary (written for UWP_v1; WinUI_v1 copies them).
+// mergedpages.UWP.v1: the card content templates and CardContentControl templates (ResDic31, 32, 46, 47).
 using Uno.UI.Helpers.Xaml;
 
 namespace FenlaNo.UI.Material.__Resources

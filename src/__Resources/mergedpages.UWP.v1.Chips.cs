@@ -1,5 +1,4 @@
-// UWP_v1 chip, DeleteButton, chip-group panel, ellipsis-button and navigation-bar content templates (ResDic56-58, 61-67,
-// 88_Sty15, 89_Sty1): copied from the WinUI_v1 helper's mergedpages.WinUI.v1.Chips.cs, adapted to UWP_v1's names.
+// mergedpages.UWP.v1: the chip, DeleteButton, chip-group panel, ellipsis-button and navigation-bar content templates (ResDic56-58, 61-67, 88_Sty15, 89_Sty1).
 namespace FenlaNo.UI.Material.__Resources
 {
 	internal partial class __mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64

@@ -1,6 +1,4 @@
-// Build() of UWP_v1's ResDic87_Sty12 (MaterialNavigationBarCommandBar template) and the members its pieces use: the tree
-// that the fi handlers (mergedpages_UWP_v1_..._XamlApply.g.cs) and the __Resource setters/styles
-// (__mergedpages_UWP_v1_....cs) name, assembled as the WinUI_v1 twin assembles its tl handlers.
+// mergedpages.UWP.v1: Build of ResDic87_Sty12 (MaterialNavigationBarCommandBar template) and the members its pieces use.
 namespace FenlaNo.UI.Material.__Resources
 {
 	internal partial class __mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64

@@ -1,5 +1,4 @@
-// Build() of UWP_v1's ResDic78_Sty2 (MaterialDividerStyle template), whose pieces (name scope, two holders) stand in
-// mergedpages.UWP.v1.xaml.cs: the tree those pieces name, as the WinUI_v1 twin assembles its own.
+// mergedpages.UWP.v1: Build of ResDic78_Sty2 (MaterialDividerStyle template).
 namespace FenlaNo.UI.Material.__Resources
 {
 	internal partial class __mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64

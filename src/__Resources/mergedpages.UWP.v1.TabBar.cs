@@ -1,4 +1,4 @@
-// UWP_v1 TabBar templates that stand in no fragment of either v1 dictionary (written for UWP_v1; WinUI_v1 copies them).
+// mergedpages.UWP.v1: the TabBar and TabBarItem templates (ResDic26, 120, 121, 149, 150).
 using Uno.UI.Helpers.Xaml;
 
 namespace FenlaNo.UI.Material.__Resources

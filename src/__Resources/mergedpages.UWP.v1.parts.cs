@@ -1,4 +1,4 @@
-// Members of UWP_v1 template classes that stand in none of the fragments (their callers do).
+// mergedpages.UWP.v1: members of the template classes.
 namespace FenlaNo.UI.Material.__Resources
 {
 	internal partial class __mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64

@@ -1,5 +1,4 @@
-// UWP_v1 template classes that stand only in the WinUI_v1 twin (same numbering): ResDic24_Sty3/Sty6 (bottom TabBar)
-// and ResDic45_Sty13 (small-media elevated card), copied from the twin and adapted to UWP_v1's names.
+// mergedpages.UWP.v1: templates ResDic24_Sty3/Sty6 (bottom TabBar) and ResDic45_Sty13 (small-media elevated card).
 namespace FenlaNo.UI.Material.__Resources
 {
 	internal partial class __mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64

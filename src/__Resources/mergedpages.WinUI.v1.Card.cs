@@ -1,4 +1,4 @@
-// WinUI_v1 copy of the UWP_v1 Card templates that stand in no fragment of either v1 dictionary (WinUI_v1 names).
+// mergedpages.WinUI.v1: the card content templates and CardContentControl templates (ResDic26, 31, 46, 47).
 using Uno.UI.Helpers.Xaml;
 
 namespace FenlaNo.UI.Material.__Resources

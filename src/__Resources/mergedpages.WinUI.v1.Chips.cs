@@ -1,5 +1,4 @@
-// WinUI_v1 chip, chip-group panel, ellipsis-button and navigation-bar content templates that stand in no fragment of
-// either v1 dictionary: the plainest working form (templated-parent bindings, named parts, the visual states the controls use).
+// mergedpages.WinUI.v1: the chip, DeleteButton, chip-group panel, ellipsis-button and navigation-bar content templates.
 namespace FenlaNo.UI.Material.__Resources
 {
 	internal partial class __mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983

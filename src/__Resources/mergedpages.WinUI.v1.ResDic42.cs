@@ -1,4 +1,4 @@
-// WinUI_v1 MaterialAvatarOutlinedCardStyle template, joined from its UWP_v1 twin (same tree, WinUI_v1 names).
+// mergedpages.WinUI.v1: the MaterialAvatarOutlinedCardStyle template (ResDic42).
 namespace FenlaNo.UI.Material.__Resources
 {
 	internal partial class __mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983

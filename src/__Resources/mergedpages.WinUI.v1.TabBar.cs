@@ -1,4 +1,4 @@
-// WinUI_v1 copy of the UWP_v1 TabBar templates that stand in no fragment of either v1 dictionary (WinUI_v1 names).
+// mergedpages.WinUI.v1: the TabBar and TabBarItem templates (ResDic120, 121, 149, 150).
 using Uno.UI.Helpers.Xaml;
 
 namespace FenlaNo.UI.Material.__Resources

@@ -1,5 +1,4 @@
-// Members of the WinUI_v1 template classes that no fragment declares (subjects, holders, name scopes,
-// the nested helpers' owner fields and element handlers), in the shape of the complete siblings.
+// mergedpages.WinUI.v1: members of the template classes (subjects, holders, name scopes, owner fields and element handlers).
 namespace FenlaNo.UI.Material.__Resources
 {
 	internal partial class __mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983

@@ -1,5 +1,4 @@
-// Build() of the WinUI_v1 template classes whose pieces stand without one: the tree the pieces name
-// (component holders, name scope, resource updates), handed to them in the generated shape.
+// mergedpages.WinUI.v1: Build of the template classes ResDic32, 78 and 87.
 namespace FenlaNo.UI.Material.__Resources
 {
 	internal partial class __mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983
