@@ -256,7 +256,7 @@ namespace FenlaNo.UI
 	}
 
 	/// <summary>
-	/// Shows the TabBar's selection indicator over the selected item: TemplateSettings.IndicatorMaxSize is the item's size,
+	/// Shows the TabBar's selection indicator over the selected item (hidden while none is selected): TemplateSettings.IndicatorMaxSize is the item's size,
 	/// IndicatorTransitionFrom/To the indicator's previous and new offset (from the template part "IndicatorPresenter");
 	/// the storyboard of the template's "Horizontal"/"Vertical" state animates between them.
 	/// </summary>
@@ -319,6 +319,8 @@ namespace FenlaNo.UI
 		private void UpdateIndicator()
 		{
 			var container = Owner?.SelectedContainer;
+			// The template creates the presenter hidden: it shows itself while there is a selected item to point at.
+			Opacity = container == null ? 0 : 1;
 			if (container == null || container.ActualWidth <= 0 || container.ActualHeight <= 0 || XamlRoot == null || container.XamlRoot == null)
 			{
 				return;
@@ -369,9 +371,10 @@ namespace FenlaNo.UI
 		}
 	}
 
-	/// <summary>The items panel of the TabBar styles: a StackPanel.</summary>
+	/// <summary>The items panel of the TabBar styles: a StackPanel that lays its items side by side unless told otherwise.</summary>
 	public partial class TabBarListPanel : StackPanel
 	{
+		public TabBarListPanel() => Orientation = Orientation.Horizontal;
 	}
 
 	/// <summary>A panel that gives each visible child the same share of its length along <see cref="Orientation"/>.</summary>

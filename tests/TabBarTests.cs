@@ -46,12 +46,32 @@ public class TabBarTests
 	});
 
 	[Fact]
-	public Task V1BottomTabBarItemTakesTheSelectedForeground() => UiHost.Run(async () =>
+	public Task TopTabBarDrawsTheIndicatorUnderTheSelectedItemAndMovesIt() => UiHost.Run(async () =>
+	{
+		UiHost.Merge(Ui.V2);
+		var items = await ShowTabBar("MaterialTopTabBarStyle");
+		var presenter = VisualTreeHelperEx.FindAll<TabBarSelectionIndicatorPresenter>(UiHost.Root).Single(p => p.Visibility == Visibility.Visible);
+		var indicator = VisualTreeHelperEx.Find<FrameworkElement>(presenter, "IndicatorPresenter");
+		bool IsUnder(TabBarItem item) => indicator.TransformToVisual(item).TransformPoint(default).X is var x && x >= 0 && x < item.ActualWidth;
+
+		Assert.Equal(1, presenter.Opacity);
+		Assert.True(IsUnder(items[1]));
+
+		items[0].IsSelected = true;
+		await UiHost.WaitFor(() => IsUnder(items[0]));
+		Assert.True(IsUnder(items[0]));
+		Assert.Equal(1, presenter.Opacity);
+	});
+
+	[Fact]
+	public Task V1BottomTabBarLaysItsItemsInARowAndShowsTheSelectedForeground() => UiHost.Run(async () =>
 	{
 		UiHost.Merge(Ui.V1);
 		var items = await ShowTabBar("MaterialBottomTabBarStyle");
 
 		Assert.Equal(new[] { false, true, false }, items.Select(i => i.IsSelected));
 		Ui.AssertSameColor("MaterialBottomTabBarItemForegroundSelected", items[1].Foreground);
+		var first = items[0].TransformToVisual(items[1]).TransformPoint(default);
+		Assert.True(first.X < 0 && first.Y == 0);
 	});
 }
