@@ -1,9 +1,11 @@
 // Stand-in for the FenlaNo.UI toolkit's NavigationBar, NavigationBarPresenter, NavigationBarOverflowButtonVisibility
 // and CommandBarExtensions (the toolkit is not served by any registry). The library's NavigationBar template hosts a
 // NavigationBarPresenter (x:Name "NavigationBarPresenter"), whose template hosts a CommandBar
-// (x:Name "XamlNavigationBarCommandBar"); the NavigationBar hands its commands and settings to that CommandBar.
+// (x:Name "XamlNavigationBarCommandBar"); the NavigationBar hands its commands, settings, background and foreground
+// to that CommandBar.
 using System.Collections.ObjectModel;
 using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Markup;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Controls;
@@ -91,6 +93,8 @@ namespace FenlaNo.UI
 				main.Icon = new PathIcon { Data = (Geometry)XamlBindingHelper.ConvertValue(typeof(Geometry), backIcon) };
 			}
 			CommandBarExtensions.SetMainCommand(bar, main!);
+			bar.SetBinding(Control.BackgroundProperty, new Binding { Source = this, Path = new PropertyPath(nameof(Background)) });
+			bar.SetBinding(Control.ForegroundProperty, new Binding { Source = this, Path = new PropertyPath(nameof(Foreground)) });
 			bar.IsDynamicOverflowEnabled = IsDynamicOverflowEnabled;
 			bar.OverflowButtonVisibility = OverflowButtonVisibility switch
 			{

@@ -1,7 +1,10 @@
+using System;
+using System.Runtime.InteropServices.WindowsRuntime;
 using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Media.Imaging;
 using FenlaNo.UI;
 using Xunit;
 
@@ -30,13 +33,24 @@ public class NavigationBarTests
 		Ui.AssertSameColor("NavigationBarBackground", bar.Background);
 	});
 
-	[Fact]
-	public Task PrimaryNavigationBarTakesThePrimaryBackground() => UiHost.Run(async () =>
+	// The bar is drawn in the NavigationBar's background (a pixel near its bottom-left corner) and its title in its foreground.
+	[Theory]
+	[InlineData(Ui.V1, "MaterialNavigationBarStyle", "MaterialPrimaryBrush")]
+	[InlineData(Ui.V2, "MaterialPrimaryNavigationBarStyle", "PrimaryBrush")]
+	public Task PrimaryNavigationBarIsDrawnInItsBackgroundWithItsForegroundTitle(string dictionary, string style, string background) => UiHost.Run(async () =>
 	{
-		UiHost.Merge(Ui.V2);
-		var bar = await ShowBar("MaterialPrimaryNavigationBarStyle");
+		UiHost.Merge(dictionary);
+		var bar = await ShowBar(style);
 
-		Ui.AssertSameColor("PrimaryBrush", bar.Background);
-		Assert.Contains("Title", VisualTreeHelperEx.FindAll<TextBlock>(bar).Select(t => t.Text));
+		Ui.AssertSameColor(background, bar.Background);
+		var title = VisualTreeHelperEx.FindAll<TextBlock>(bar).Single(t => t.Text == "Title");
+		Assert.Equal(Ui.Color(bar.Foreground), Ui.Color(title.Foreground));
+
+		var bitmap = new RenderTargetBitmap();
+		await bitmap.RenderAsync(bar);
+		var pixels = (await bitmap.GetPixelsAsync()).ToArray();
+		var at = ((bitmap.PixelHeight - 3) * bitmap.PixelWidth + 2) * 4;
+		var color = Ui.Color(Ui.Resource(background));
+		Assert.Equal(new[] { color.B, color.G, color.R }, pixels[at..(at + 3)]);
 	});
 }
