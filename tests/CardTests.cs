@@ -42,6 +42,21 @@ public class CardTests
 		Assert.Equal(new[] { "Header", "SubHeader", "Supporting" }, Texts(card));
 	});
 
+	[Theory]
+	[InlineData(Ui.V2)]
+	[InlineData(Ui.UwpV2)]
+	public Task SmallMediaElevatedCardShowsItsTextsWithTheSupportingTextBelow(string dictionary) => UiHost.Run(async () =>
+	{
+		UiHost.Merge(dictionary);
+		var card = await ShowCard("MaterialSmallMediaElevatedCardStyle");
+
+		Assert.Equal(new[] { "Header", "SubHeader", "Supporting" }, Texts(card));
+		var header = VisualTreeHelperEx.Find<ContentPresenter>(card, "HeaderContentPresenter");
+		var supporting = VisualTreeHelperEx.Find<ContentPresenter>(card, "SupportingContentPresenter");
+		var offset = supporting.TransformToVisual(header).TransformPoint(default);
+		Assert.True(offset.X == 0 && offset.Y > header.ActualHeight);
+	});
+
 	[Fact]
 	public Task MaterialCardTemplateAppliesToACard() => UiHost.Run(async () =>
 	{

@@ -8,10 +8,12 @@ namespace FenlaNo.WinUI.Material.Tests;
 
 public class DividerTests
 {
-	[Fact]
-	public Task DividerDrawsItsLineAndSubHeaderAsTheDictionarySays() => UiHost.Run(async () =>
+	[Theory]
+	[InlineData(Ui.V2)]
+	[InlineData(Ui.UwpV2)]
+	public Task DividerDrawsItsLineAboveTheSubHeaderAsTheDictionarySays(string dictionary) => UiHost.Run(async () =>
 	{
-		UiHost.Merge(Ui.V2);
+		UiHost.Merge(dictionary);
 		var divider = await UiHost.Show(new Divider { SubHeader = "Section", Style = Ui.Style("MaterialDividerStyle") });
 
 		var line = VisualTreeHelperEx.Find<Rectangle>(divider, "Separator");
@@ -23,5 +25,7 @@ public class DividerTests
 		Ui.AssertSameColor("DividerSubHeaderForeground", subHeader.Foreground);
 		Assert.Equal(Ui.Resource("DividerSubHeaderMargin"), subHeader.Margin);
 		Assert.Equal((double)Ui.Resource("DividerSubHeaderFontSize"), subHeader.FontSize);
+		var offset = subHeader.TransformToVisual(line).TransformPoint(default);
+		Assert.True(offset.Y >= line.ActualHeight);
 	});
 }

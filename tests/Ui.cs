@@ -9,6 +9,7 @@ static class Ui
 {
 	public const string V1 = "ms-appx:///FenlaNo.WinUI.Material/Generated/mergedpages.UWP.v1.xaml";
 	public const string V2 = "ms-appx:///FenlaNo.WinUI.Material/Generated/mergedpages.WinUI.v2.xaml";
+	public const string UwpV2 = "ms-appx:///FenlaNo.WinUI.Material/Generated/mergedpages.UWP.v2.xaml";
 
 	public static object Resource(string key) => Application.Current.Resources[key];
 

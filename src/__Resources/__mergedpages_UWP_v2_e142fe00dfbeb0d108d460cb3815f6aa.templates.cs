@@ -437,7 +437,7 @@ namespace FenlaNo.UI.Material.__Resources
 			}
 		}
 
-		// MaterialDividerStyle: the sub-header and the rule, as the v1 divider template.
+		// MaterialDividerStyle: the rule above the sub-header, as the WinUI_v2 twin.
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -455,19 +455,20 @@ namespace FenlaNo.UI.Material.__Resources
 				var __root = new global::Microsoft.UI.Xaml.Controls.Grid { IsParsing = true, Name = "RootGrid", };
 				__nameScope.RegisterName("RootGrid", __root);
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__root, __settings);
-				__root.ColumnDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition { Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto) });
-				__root.ColumnDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition { Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star) });
+				__root.RowDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.RowDefinition { Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto) });
+				__root.RowDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.RowDefinition { Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto) });
 				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__root, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__root, global::Microsoft.UI.Xaml.Controls.Grid.PaddingProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Padding", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
-				var __subHeader = new global::Microsoft.UI.Xaml.Controls.TextBlock { IsParsing = true, Name = "SubHeaderPresenter", VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center, };
+				var __subHeader = new global::Microsoft.UI.Xaml.Controls.ContentPresenter { IsParsing = true, Name = "SubHeaderPresenter", };
 				__nameScope.RegisterName("SubHeaderPresenter", __subHeader);
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__subHeader, __settings);
-				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__subHeader, global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "SubHeader", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
-				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__subHeader, global::Microsoft.UI.Xaml.Controls.TextBlock.ForegroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "SubHeaderForeground", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__subHeader, global::Microsoft.UI.Xaml.Controls.TextBlock.FontFamilyProperty, "DividerSubHeaderFontFamily", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__subHeader, global::Microsoft.UI.Xaml.Controls.TextBlock.FontSizeProperty, "DividerSubHeaderFontSize", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__subHeader, global::Microsoft.UI.Xaml.Controls.TextBlock.FontWeightProperty, "DividerSubHeaderFontWeight", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__subHeader, global::Microsoft.UI.Xaml.Controls.TextBlock.CharacterSpacingProperty, "DividerSubHeaderCharacterSpacing", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__subHeader, 1);
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__subHeader, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "SubHeader", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__subHeader, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ForegroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "SubHeaderForeground", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__subHeader, global::Microsoft.UI.Xaml.Controls.ContentPresenter.FontFamilyProperty, "DividerSubHeaderFontFamily", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__subHeader, global::Microsoft.UI.Xaml.Controls.ContentPresenter.FontSizeProperty, "DividerSubHeaderFontSize", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__subHeader, global::Microsoft.UI.Xaml.Controls.ContentPresenter.FontWeightProperty, "DividerSubHeaderFontWeight", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__subHeader, global::Microsoft.UI.Xaml.Controls.ContentPresenter.CharacterSpacingProperty, "DividerSubHeaderCharacterSpacing", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__subHeader, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, "DividerSubHeaderMargin", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__subHeader, __baseUri_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa);
 				__subHeader.CreationComplete();
@@ -475,7 +476,6 @@ namespace FenlaNo.UI.Material.__Resources
 				var __line = new global::Microsoft.UI.Xaml.Shapes.Rectangle { IsParsing = true, Name = "Separator", VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center, };
 				__nameScope.RegisterName("Separator", __line);
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__line, __settings);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__line, 1);
 				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__line, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Foreground", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__line, global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, "DividerHeight", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__line, __baseUri_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa);

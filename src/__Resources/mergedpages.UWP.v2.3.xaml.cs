@@ -79,8 +79,16 @@ namespace FenlaNo.UI.Material.__Resources
 				global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ26_StyΞ3_Set_ValΞ0_ConTem __that = this;
 				__rootInstance = mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Uno.UI.Xaml.Controls.ElevatedView() { IsParsing = (true), Name = (@"ElevatedRoot") }, (global::Uno.UI.Xaml.Controls.ElevatedView ElevatedRootInstance) =>
 				{
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(ElevatedRootInstance, global::Uno.UI.Xaml.Controls.ElevatedView.ElevationProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Elevation", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(ElevatedRootInstance, global::Uno.UI.Xaml.Controls.ElevatedView.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(ElevatedRootInstance, global::Uno.UI.Xaml.Controls.ElevatedView.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "CornerRadius", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 					ElevatedRootInstance.ElevatedContent = mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid() { IsParsing = (true), Name = (@"GridRoot") }, (global::Microsoft.UI.Xaml.Controls.Grid GridRootInstance) =>
 					{
+						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(GridRootInstance, global::Microsoft.UI.Xaml.Controls.Grid.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(GridRootInstance, global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "BorderBrush", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(GridRootInstance, global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "BorderThickness", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(GridRootInstance, global::Microsoft.UI.Xaml.Controls.Grid.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "CornerRadius", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(GridRootInstance, global::Microsoft.UI.Xaml.Controls.Grid.PaddingProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Padding", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 						GridRootInstance.RowDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.RowDefinition() { Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto) });
 						GridRootInstance.RowDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.RowDefinition() { Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto) });
 						GridRootInstance.RowDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.RowDefinition() { Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto) });
@@ -89,22 +97,33 @@ namespace FenlaNo.UI.Material.__Resources
 						GridRootInstance.ColumnDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition() { Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto) });
 						GridRootInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border() { IsParsing = (true), Name = (@"HoverOverlay"), Opacity = (0) }, (global::Microsoft.UI.Xaml.Controls.Border HoverOverlayInstance) =>
 						{
+							global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(HoverOverlayInstance, 3);
+							global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(HoverOverlayInstance, 3);
 							HoverOverlayInstance.Background = (global::Microsoft.UI.Xaml.Media.Brush)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Media.Brush), global::Microsoft.UI.Xaml.Application.Current.Resources["m2-comp-button-container-uno-color-hover-overlay-brush"]);
 						}));
 						GridRootInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border() { IsParsing = (true), Name = (@"FocusedOverlay"), Opacity = (0) }, (global::Microsoft.UI.Xaml.Controls.Border FocusedOverlayInstance) =>
 						{
+							global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(FocusedOverlayInstance, 3);
+							global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(FocusedOverlayInstance, 3);
 							FocusedOverlayInstance.Background = (global::Microsoft.UI.Xaml.Media.Brush)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Media.Brush), global::Microsoft.UI.Xaml.Application.Current.Resources["m2-comp-button-container-uno-color-focus-overlay-brush"]);
 						}));
 						GridRootInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentPresenter() { IsParsing = (true), Name = (@"MediaContentPresenter"), IsHitTestVisible = (false) }, (global::Microsoft.UI.Xaml.Controls.ContentPresenter MediaContentPresenterInstance) =>
 						{
+							global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(MediaContentPresenterInstance, 3);
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(MediaContentPresenterInstance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "MediaContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(MediaContentPresenterInstance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "MediaContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 						}));
 						GridRootInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.StackPanel() { IsParsing = (true) }, (global::Microsoft.UI.Xaml.Controls.StackPanel ChildrenContainerInstance) =>
 						{
 							ChildrenContainerInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentPresenter() { IsParsing = (true), Name = (@"HeaderContentPresenter") }, (global::Microsoft.UI.Xaml.Controls.ContentPresenter HeaderContentPresenterInstance) =>
 							{
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(HeaderContentPresenterInstance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Header", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(HeaderContentPresenterInstance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "HeaderContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 							}));
 							ChildrenContainerInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentPresenter() { IsParsing = (true), Name = (@"SubHeaderContentPresenter") }, (global::Microsoft.UI.Xaml.Controls.ContentPresenter SubHeaderContentPresenterInstance) =>
 							{
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(SubHeaderContentPresenterInstance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "SubHeader", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(SubHeaderContentPresenterInstance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "SubHeaderContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 							}));
 							global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(ChildrenContainerInstance, 1);
 							global::Uno.UI.FrameworkElementHelper.SetBaseUri(ChildrenContainerInstance, $@"{__baseUri_prefix_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa}Generated/mergedpages.UWP.v2.xaml");
@@ -112,12 +131,21 @@ namespace FenlaNo.UI.Material.__Resources
 						}));
 						GridRootInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Uno.Material.Ripple() { IsParsing = (true) }, (global::Uno.Material.Ripple PressOverlayInstance) =>
 						{
+							global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(PressOverlayInstance, 3);
+							global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(PressOverlayInstance, 3);
 						}));
 						GridRootInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentPresenter() { IsParsing = (true), Name = (@"SupportingContentPresenter") }, (global::Microsoft.UI.Xaml.Controls.ContentPresenter SupportingContentPresenterInstance) =>
 						{
+							global::Microsoft.UI.Xaml.Controls.Grid.SetRow(SupportingContentPresenterInstance, 1);
+							global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(SupportingContentPresenterInstance, 1);
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(SupportingContentPresenterInstance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "SupportingContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(SupportingContentPresenterInstance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "SupportingContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 						}));
 						GridRootInstance.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentPresenter() { IsParsing = (true), Name = (@"IconsContentPresenter") }, (global::Microsoft.UI.Xaml.Controls.ContentPresenter IconsContentPresenterInstance) =>
 						{
+							global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(IconsContentPresenterInstance, 2);
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(IconsContentPresenterInstance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "IconsContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(IconsContentPresenterInstance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "IconsContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 						}));
 					});
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(ElevatedRootInstance, $@"{__baseUri_prefix_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa}Generated/mergedpages.UWP.v2.xaml");
