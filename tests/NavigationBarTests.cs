@@ -31,6 +31,9 @@ public class NavigationBarTests
 		Assert.Contains(bar.PrimaryCommands[0], buttons);
 		Assert.IsType<PathIcon>(bar.MainCommand.Icon);
 		Ui.AssertSameColor("NavigationBarBackground", bar.Background);
+		var command = (AppBarButton)bar.PrimaryCommands[0];
+		var more = VisualTreeHelperEx.Find<Button>(bar, "MoreButton");
+		Assert.True(more.TransformToVisual(command).TransformPoint(default).X >= command.ActualWidth);
 	});
 
 	// The bar is drawn in the NavigationBar's background (a pixel near its bottom-left corner) and its title in its foreground.

@@ -194,7 +194,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__that._component_9 = __p1;
 					this.eqo.__nameScope.RegisterName("MoreButton", __p1);
 					__that.MoreButton = __p1;
-					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 2);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 3);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, (object)"AppBarThemeCompactHeight", isThemeResourceExtension: true, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Button.PaddingProperty, (object)"CommandBarMoreButtonMargin", isThemeResourceExtension: true, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
 					global::Microsoft.UI.Xaml.Controls.Button.SetIsTemplateKeyTipTarget(__p1, value: true);

@@ -199,7 +199,7 @@ namespace FenlaNo.UI.Material.__Resources
 			}
 			void bld57ApplyTemplateBindings(global::Microsoft.UI.Xaml.Controls.Button __p1)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 2);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 3);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, "AppBarThemeCompactHeight", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Control.PaddingProperty, "CommandBarMoreButtonMargin", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
 				global::Microsoft.UI.Xaml.Controls.Control.SetIsTemplateKeyTipTarget(__p1, true);

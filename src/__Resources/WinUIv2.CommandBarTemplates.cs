@@ -60,7 +60,6 @@ namespace FenlaNo.UI.Material.__Resources
 				ellipsisIcon.Glyph = "\uE10C";
 				moreButton.Content = mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(ellipsisIcon, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler28(scope.SetupEllipsisIcon));
 				contentGrid.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(moreButton, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler29(scope.SetupMoreButton)));
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(moreButton, 3);
 				contentRoot.Children.Add(contentGrid);
 				layoutRoot.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(contentRoot, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler10(scope.SetupContentRoot)));
 				global::Microsoft.UI.Xaml.Controls.Primitives.Popup overflowPopup = new global::Microsoft.UI.Xaml.Controls.Primitives.Popup();
@@ -280,7 +279,6 @@ namespace FenlaNo.UI.Material.__Resources
 				ellipsisIcon.Glyph = "\uE10C";
 				moreButton.Content = mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(ellipsisIcon, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler28(bld56CreationComplete));
 				contentGrid.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(moreButton, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler29(bld58CreationComplete)));
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(moreButton, 3);
 				contentRoot.Children.Add(contentGrid);
 				layoutRoot.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(contentRoot, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler10(bld79CreationComplete)));
 				global::Microsoft.UI.Xaml.Controls.Primitives.Popup overflowPopup = new global::Microsoft.UI.Xaml.Controls.Primitives.Popup();

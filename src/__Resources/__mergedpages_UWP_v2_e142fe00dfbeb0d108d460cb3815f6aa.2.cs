@@ -271,7 +271,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__that._component_9 = __p1;
 					ejb.__nameScope.RegisterName("MoreButton", __p1);
 					__that.MoreButton = __p1;
-					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 2);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 3);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 						__p1,
 						global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty,

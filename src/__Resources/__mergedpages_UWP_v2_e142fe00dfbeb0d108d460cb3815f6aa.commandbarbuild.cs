@@ -56,7 +56,6 @@ namespace FenlaNo.UI.Material.__Resources
 				var moreButton = new global::Microsoft.UI.Xaml.Controls.Button() { IsParsing = true, Name = "MoreButton" };
 				moreButton.Content = global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.FontIcon() { IsParsing = true, Name = "EllipsisIcon", Glyph = "\uE10C" }, new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler28(scope.ApplyEllipsisIcon));
 				contentGrid.Children.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(moreButton, new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler29(scope.ApplyMoreButton)));
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(moreButton, 3);
 				contentRoot.Children.Add(contentGrid);
 				var highContrastBorder = new global::Microsoft.UI.Xaml.ElementStub(() => scope.CreateHighContrastBorder());
 				scope.ApplyHighContrastBorderStub(highContrastBorder);
@@ -254,7 +253,6 @@ namespace FenlaNo.UI.Material.__Resources
 				var moreButton = new global::Microsoft.UI.Xaml.Controls.Button() { IsParsing = true, Name = "MoreButton" };
 				moreButton.Content = global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Controls.FontIcon() { IsParsing = true, Name = "EllipsisIcon", Glyph = "\uE10C" }, new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler28(scope.etp));
 				contentGrid.Children.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(moreButton, new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler29(scope.etq)));
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(moreButton, 3);
 				contentRoot.Children.Add(contentGrid);
 				var highContrastBorder = new global::Microsoft.UI.Xaml.ElementStub(() => scope.etr());
 				scope.ett(highContrastBorder);

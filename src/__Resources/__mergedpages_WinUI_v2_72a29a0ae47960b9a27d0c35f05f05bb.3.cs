@@ -143,7 +143,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__that._component_9 = __p1;
 					iou.__nameScope.RegisterName("MoreButton", __p1);
 					__that.MoreButton = __p1;
-					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 2);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 3);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, "AppBarThemeCompactHeight", true, false, GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Control.PaddingProperty, "CommandBarMoreButtonMargin", true, false, GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
 					global::Microsoft.UI.Xaml.Controls.Control.SetIsTemplateKeyTipTarget(__p1, true);
