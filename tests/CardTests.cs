@@ -57,6 +57,21 @@ public class CardTests
 		Assert.True(offset.X == 0 && offset.Y > header.ActualHeight);
 	});
 
+	[Theory]
+	[InlineData("MaterialOutlinedCardStyle")]
+	[InlineData("MaterialElevatedCardStyle")]
+	public Task V1CardLaysItsMediaOverTheRowsOfItsTexts(string style) => UiHost.Run(async () =>
+	{
+		UiHost.Merge(Ui.V1);
+		var card = await ShowCard(style);
+
+		var header = VisualTreeHelperEx.Find<ContentPresenter>(card, "HeaderContentPresenter");
+		var supporting = VisualTreeHelperEx.Find<ContentPresenter>(card, "SupportingContentPresenter");
+		var media = VisualTreeHelperEx.Find<ContentPresenter>(card, "MediaContentPresenter");
+		Assert.Equal(0, media.TransformToVisual(header).TransformPoint(default).Y);
+		Assert.Equal(supporting.TransformToVisual(header).TransformPoint(default).Y + supporting.ActualHeight, media.ActualHeight);
+	});
+
 	[Fact]
 	public Task MaterialCardTemplateAppliesToACard() => UiHost.Run(async () =>
 	{

@@ -70,7 +70,7 @@ namespace FenlaNo.UI.Material.__Resources
                             global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(____that, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "MediaContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
                             MediaContentPresenter = ____that;
                             global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(____that, 3);
-                            global::Microsoft.UI.Xaml.Controls.Grid.SetRow(____that, 2);
+                            global::Microsoft.UI.Xaml.Controls.Grid.SetRow(____that, 1);
                             ((global::Microsoft.UI.Xaml.FrameworkElement)____that).CreationComplete();
                         }),
                         mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply((new global::Microsoft.UI.Xaml.Controls.ContentPresenter() {

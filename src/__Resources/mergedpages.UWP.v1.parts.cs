@@ -68,7 +68,7 @@ namespace FenlaNo.UI.Material.__Resources
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "MediaContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "MediaContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(instance, 3);
-					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(instance, 2);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(instance, 1);
 					owner.__nameScope.RegisterName("MediaContentPresenter", instance);
 					__that.MediaContentPresenter = instance;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(instance, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
