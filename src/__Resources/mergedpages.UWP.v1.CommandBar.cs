@@ -70,18 +70,18 @@ namespace FenlaNo.UI.Material.__Resources
 			internal global::Microsoft.UI.Xaml.Controls.ColumnDefinition PrimaryItemsControlColumnDefinition { get => (global::Microsoft.UI.Xaml.Controls.ColumnDefinition)_PrimaryItemsControlColumnDefinitionSubject.ElementInstance; set => _PrimaryItemsControlColumnDefinitionSubject.ElementInstance = value; }
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _MainCommandPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
 			internal global::Microsoft.UI.Xaml.Controls.ContentPresenter MainCommandPresenter { get => (global::Microsoft.UI.Xaml.Controls.ContentPresenter)_MainCommandPresenterSubject.ElementInstance; set => _MainCommandPresenterSubject.ElementInstance = value; }
-			internal sealed partial class fi
+			internal sealed partial class BuildScope
 			{
-				internal __ResDicΞ87_StyΞ12_Set_ValΞ0_ConTem cwp;
+				internal __ResDicΞ87_StyΞ12_Set_ValΞ0_ConTem owner;
 				internal __ResDicΞ87_StyΞ12_Set_ValΞ0_ConTem __that;
-				internal mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler13 cwv;
+				internal mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler13 highContrastBorderHandler;
 			}
 
 			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
-				var _ = new fi { cwp = this, __that = this, };
+				var _ = new BuildScope { owner = this, __that = this, };
 				var __resource = new __Resource { __that = this, __owner = this, };
 				var __contentRoot = new global::Microsoft.UI.Xaml.Controls.Grid { IsParsing = true, Name = "ContentRoot", };
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__contentRoot, __settings);
@@ -101,10 +101,10 @@ namespace FenlaNo.UI.Material.__Resources
 				__contentRoot.Resources[typeof(global::Microsoft.UI.Xaml.Controls.SplitButton)] = __resource._Style_3(__ResourceOwner_1);
 				__contentRoot.Resources[typeof(global::Microsoft.UI.Xaml.Controls.ToggleSplitButton)] = __resource._Style_4(__ResourceOwner_1);
 				__contentRoot.Resources[typeof(global::Microsoft.UI.Xaml.Controls.AppBarButton)] = __resource._Style_5(__ResourceOwner_1);
-				__contentRoot.Children.Add((global::Microsoft.UI.Xaml.UIElement)_.czm());
+				__contentRoot.Children.Add((global::Microsoft.UI.Xaml.UIElement)_.BuildHighContrastBorder());
 				var __openBorder = new global::Microsoft.UI.Xaml.Controls.Border { IsParsing = true, Name = "OpenBorder", };
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__openBorder, __settings);
-				_.czp(__openBorder);
+				_.ApplyOpenBorder(__openBorder);
 				__contentRoot.Children.Add(__openBorder);
 				var __mainCommandPresenter = new global::Microsoft.UI.Xaml.Controls.ContentPresenter { IsParsing = true, Name = "MainCommandPresenter", };
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__mainCommandPresenter, __settings);
@@ -112,7 +112,7 @@ namespace FenlaNo.UI.Material.__Resources
 				__contentRoot.Children.Add(__mainCommandPresenter);
 				var __contentControl = new global::Microsoft.UI.Xaml.Controls.ContentControl { IsParsing = true, Name = "ContentControl", IsTabStop = false, };
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__contentControl, __settings);
-				_.czi(__contentControl);
+				_.ApplyContentControl(__contentControl);
 				__contentRoot.Children.Add(__contentControl);
 				var __commands = new global::Microsoft.UI.Xaml.Controls.StackPanel { IsParsing = true, Orientation = global::Microsoft.UI.Xaml.Controls.Orientation.Horizontal, };
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__commands, __settings);
@@ -120,15 +120,15 @@ namespace FenlaNo.UI.Material.__Resources
 				var __primaryItemsControl = new global::Microsoft.UI.Xaml.Controls.ItemsControl { IsParsing = true, Name = "PrimaryItemsControl", IsTabStop = false, };
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__primaryItemsControl, __settings);
 				__primaryItemsControl.ItemsPanel = global::Uno.UI.Helpers.MarkupHelper.CreateItemsPanelTemplate(__ResourceOwner_1, (__owner, __s) => new global::Microsoft.UI.Xaml.Controls.StackPanel { Orientation = global::Microsoft.UI.Xaml.Controls.Orientation.Horizontal });
-				_.czj(__primaryItemsControl);
+				_.ApplyPrimaryItemsControl(__primaryItemsControl);
 				__commands.Children.Add(__primaryItemsControl);
 				var __ellipsisIcon = new global::Microsoft.UI.Xaml.Controls.FontIcon { IsParsing = true, Name = "EllipsisIcon", Glyph = "\uE10C", FontSize = 16, VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center, };
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__ellipsisIcon, __settings);
-				_.czk(__ellipsisIcon);
+				_.ApplyEllipsisIcon(__ellipsisIcon);
 				var __moreButton = new global::Microsoft.UI.Xaml.Controls.Button { IsParsing = true, Name = "MoreButton", VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Stretch, Content = __ellipsisIcon, };
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__moreButton, __settings);
 				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__moreButton, global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "CommandBarTemplateSettings.EffectiveOverflowButtonVisibility", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
-				_.czl(__moreButton);
+				_.ApplyMoreButton(__moreButton);
 				__commands.Children.Add(__moreButton);
 				__contentRoot.Children.Add(__commands);
 				var __overflowContentRoot = new global::Microsoft.UI.Xaml.Controls.Grid { IsParsing = true, Name = "OverflowContentRoot", };
@@ -137,37 +137,37 @@ namespace FenlaNo.UI.Material.__Resources
 				__overflowContentRoot.RowDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.RowDefinition { Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto) });
 				var __marginOffsetTransform = new global::Microsoft.UI.Xaml.Media.TranslateTransform();
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__marginOffsetTransform, __settings);
-				_.czr(__marginOffsetTransform);
+				_.ApplyOverflowContentRootMarginOffsetTransform(__marginOffsetTransform);
 				var __overflowContentRootTransform = new global::Microsoft.UI.Xaml.Media.TranslateTransform();
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__overflowContentRootTransform, __settings);
-				_.czs(__overflowContentRootTransform);
+				_.ApplyOverflowContentRootTransform(__overflowContentRootTransform);
 				__overflowContentRoot.RenderTransform = new global::Microsoft.UI.Xaml.Media.TransformGroup { Children = { __marginOffsetTransform, __overflowContentRootTransform, } };
 				var __clipTransform = new global::Microsoft.UI.Xaml.Media.TranslateTransform();
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__clipTransform, __settings);
-				_.czt(__clipTransform);
+				_.ApplyOverflowContentRootClipTransform(__clipTransform);
 				__overflowContentRoot.Clip = new global::Microsoft.UI.Xaml.Media.RectangleGeometry { Transform = __clipTransform };
 				var __shadowWrapper = new global::Microsoft.UI.Xaml.Controls.Grid { IsParsing = true, Name = "SecondaryItemsControlShadowWrapper", };
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__shadowWrapper, __settings);
 				var __overflowContentTransform = new global::Microsoft.UI.Xaml.Media.TranslateTransform();
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__overflowContentTransform, __settings);
-				_.czu(__overflowContentTransform);
+				_.ApplyOverflowContentTransform(__overflowContentTransform);
 				__shadowWrapper.RenderTransform = __overflowContentTransform;
 				var __secondaryItemsControl = new global::Microsoft.UI.Xaml.Controls.CommandBarOverflowPresenter { IsParsing = true, Name = "SecondaryItemsControl", IsTabStop = false, };
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__secondaryItemsControl, __settings);
-				_.czv(__secondaryItemsControl);
+				_.ApplySecondaryItemsControl(__secondaryItemsControl);
 				__shadowWrapper.Children.Add(__secondaryItemsControl);
-				_.czw(__shadowWrapper);
+				_.ApplySecondaryItemsControlShadowWrapper(__shadowWrapper);
 				__overflowContentRoot.Children.Add(__shadowWrapper);
 				var __windowedPopupPadding = new global::Microsoft.UI.Xaml.Shapes.Rectangle { IsParsing = true, Name = "WindowedPopupPadding", };
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__windowedPopupPadding, __settings);
-				_.czx(__windowedPopupPadding);
+				_.ApplyWindowedPopupPadding(__windowedPopupPadding);
 				__overflowContentRoot.Children.Add(__windowedPopupPadding);
-				_.czy(__overflowContentRoot);
+				_.ApplyOverflowContentRoot(__overflowContentRoot);
 				var __overflowPopup = new global::Microsoft.UI.Xaml.Controls.Primitives.Popup { IsParsing = true, Name = "OverflowPopup", Child = __overflowContentRoot, };
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__overflowPopup, __settings);
-				_.czz(__overflowPopup);
+				_.ApplyOverflowPopup(__overflowPopup);
 				__contentRoot.Children.Add(__overflowPopup);
-				_.czq(__contentRoot);
+				_.ApplyContentRoot(__contentRoot);
 				this.__rootInstance = __contentRoot;
 				if (__rootInstance is global::Microsoft.UI.Xaml.DependencyObject __dependencyObject)
 				{

@@ -13,12 +13,12 @@ namespace FenlaNo.UI.Material.__Resources
 	{
 		public partial class __ResDicΞ87_StyΞ12_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class fi
+			internal sealed partial class BuildScope
 			{
-				internal void czi(global::Microsoft.UI.Xaml.Controls.ContentControl __p1)
+				internal void ApplyContentControl(global::Microsoft.UI.Xaml.Controls.ContentControl __p1)
 				{
 					__that._component_6 = __p1;
-					cwp.__nameScope.RegisterName("ContentControl", __p1);
+					owner.__nameScope.RegisterName("ContentControl", __p1);
 					__that.ContentControl = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, "MaterialNavigationBarContentMargin", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
@@ -35,10 +35,10 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void czj(global::Microsoft.UI.Xaml.Controls.ItemsControl __p1)
+				internal void ApplyPrimaryItemsControl(global::Microsoft.UI.Xaml.Controls.ItemsControl __p1)
 				{
 					__that._component_7 = __p1;
-					cwp.__nameScope.RegisterName("PrimaryItemsControl", __p1);
+					owner.__nameScope.RegisterName("PrimaryItemsControl", __p1);
 					__that.PrimaryItemsControl = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, "AppBarThemeCompactHeight", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 2);
@@ -46,20 +46,20 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void czk(global::Microsoft.UI.Xaml.Controls.FontIcon __p1)
+				internal void ApplyEllipsisIcon(global::Microsoft.UI.Xaml.Controls.FontIcon __p1)
 				{
 					__that._component_8 = __p1;
-					cwp.__nameScope.RegisterName("EllipsisIcon", __p1);
+					owner.__nameScope.RegisterName("EllipsisIcon", __p1);
 					__that.EllipsisIcon = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.FontIcon.FontFamilyProperty, "SymbolThemeFontFamily", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					__p1.CreationComplete();
 				}
 
-				internal void czl(global::Microsoft.UI.Xaml.Controls.Button __p1)
+				internal void ApplyMoreButton(global::Microsoft.UI.Xaml.Controls.Button __p1)
 				{
 					__that._component_9 = __p1;
-					cwp.__nameScope.RegisterName("MoreButton", __p1);
+					owner.__nameScope.RegisterName("MoreButton", __p1);
 					__that.MoreButton = __p1;
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "Foreground", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "MaterialEllipsisButton", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
@@ -71,7 +71,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal object czm()
+				internal object BuildHighContrastBorder()
 				{
 					global::Microsoft.UI.Xaml.Shapes.Rectangle element70 = new global::Microsoft.UI.Xaml.Shapes.Rectangle();
 					element70.IsParsing = true;
@@ -80,28 +80,28 @@ namespace FenlaNo.UI.Material.__Resources
 					element70.IsHitTestVisible = false;
 					element70.VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Stretch;
 					element70.StrokeThickness = 1.0;
-					var returnValue = mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(element70, cwv ??= new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler13(czn));
+					var returnValue = mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(element70, highContrastBorderHandler ??= new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler13(ApplyHighContrastBorder));
 					return returnValue;
 				}
 
-				internal void czn(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
+				internal void ApplyHighContrastBorder(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
 				{
-					cwp.__nameScope.RegisterName("HighContrastBorder", __p1);
+					owner.__nameScope.RegisterName("HighContrastBorder", __p1);
 					__that.HighContrastBorder = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 3);
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					__p1.CreationComplete();
 				}
 
-				internal void czo(global::Microsoft.UI.Xaml.ElementStub __p1)
+				internal void ApplyHighContrastBorderStub(global::Microsoft.UI.Xaml.ElementStub __p1)
 				{
 					__p1.Name = "HighContrastBorder";
-					cwp._HighContrastBorderSubject.ElementInstance = __p1;
+					owner._HighContrastBorderSubject.ElementInstance = __p1;
 				}
 
-				internal void czp(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void ApplyOpenBorder(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
-					cwp.__nameScope.RegisterName("OpenBorder", __p1);
+					owner.__nameScope.RegisterName("OpenBorder", __p1);
 					__that.OpenBorder = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 3);
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "CornerRadius", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
@@ -109,10 +109,10 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void czq(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void ApplyContentRoot(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					__that._component_10 = __p1;
-					cwp.__nameScope.RegisterName("ContentRoot", __p1);
+					owner.__nameScope.RegisterName("ContentRoot", __p1);
 					__that.ContentRoot = __p1;
 					__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "Height", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, "AppBarThemeCompactHeight", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
@@ -121,53 +121,53 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void czr(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
+				internal void ApplyOverflowContentRootMarginOffsetTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
 				{
-					cwp.__nameScope.RegisterName("OverflowContentRootMarginOffsetTransform", __p1);
+					owner.__nameScope.RegisterName("OverflowContentRootMarginOffsetTransform", __p1);
 					__that.OverflowContentRootMarginOffsetTransform = __p1;
 				}
 
-				internal void czs(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
+				internal void ApplyOverflowContentRootTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
 				{
-					cwp.__nameScope.RegisterName("OverflowContentRootTransform", __p1);
+					owner.__nameScope.RegisterName("OverflowContentRootTransform", __p1);
 					__that.OverflowContentRootTransform = __p1;
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Media.TranslateTransform.XProperty, new global::Microsoft.UI.Xaml.Data.Binding(){RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, Path = "CommandBarTemplateSettings.OverflowContentHorizontalOffset"});
 				}
 
-				internal void czt(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
+				internal void ApplyOverflowContentRootClipTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
 				{
-					cwp.__nameScope.RegisterName("OverflowContentRootClipTransform", __p1);
+					owner.__nameScope.RegisterName("OverflowContentRootClipTransform", __p1);
 					__that.OverflowContentRootClipTransform = __p1;
 				}
 
-				internal void czu(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
+				internal void ApplyOverflowContentTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
 				{
-					cwp.__nameScope.RegisterName("OverflowContentTransform", __p1);
+					owner.__nameScope.RegisterName("OverflowContentTransform", __p1);
 					__that.OverflowContentTransform = __p1;
 				}
 
-				internal void czv(global::Microsoft.UI.Xaml.Controls.CommandBarOverflowPresenter __p1)
+				internal void ApplySecondaryItemsControl(global::Microsoft.UI.Xaml.Controls.CommandBarOverflowPresenter __p1)
 				{
-					cwp.__nameScope.RegisterName("SecondaryItemsControl", __p1);
+					owner.__nameScope.RegisterName("SecondaryItemsControl", __p1);
 					__that.SecondaryItemsControl = __p1;
 					__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "CommandBarOverflowPresenterStyle", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					__p1.CreationComplete();
 				}
 
-				internal void czw(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void ApplySecondaryItemsControlShadowWrapper(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					__that._component_11 = __p1;
-					cwp.__nameScope.RegisterName("SecondaryItemsControlShadowWrapper", __p1);
+					owner.__nameScope.RegisterName("SecondaryItemsControlShadowWrapper", __p1);
 					__that.SecondaryItemsControlShadowWrapper = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Grid.CornerRadiusProperty, "OverlayCornerRadius", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					__p1.CreationComplete();
 				}
 
-				internal void czx(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
+				internal void ApplyWindowedPopupPadding(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
 				{
-					cwp.__nameScope.RegisterName("WindowedPopupPadding", __p1);
+					owner.__nameScope.RegisterName("WindowedPopupPadding", __p1);
 					__that.WindowedPopupPadding = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
 					__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, new global::Microsoft.UI.Xaml.Data.Binding(){RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, Path = "CommandBarTemplateSettings.ContentHeight"});
@@ -175,9 +175,9 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void czy(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void ApplyOverflowContentRoot(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					cwp.__nameScope.RegisterName("OverflowContentRoot", __p1);
+					owner.__nameScope.RegisterName("OverflowContentRoot", __p1);
 					__that.OverflowContentRoot = __p1;
 					__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.MinWidthProperty, new global::Microsoft.UI.Xaml.Data.Binding(){RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, Path = "CommandBarTemplateSettings.OverflowContentMinWidth"});
 					__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.MaxWidthProperty, new global::Microsoft.UI.Xaml.Data.Binding(){RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() {Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, Path = "CommandBarTemplateSettings.OverflowContentMaxWidth"});
@@ -186,9 +186,9 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void czz(global::Microsoft.UI.Xaml.Controls.Primitives.Popup __p1)
+				internal void ApplyOverflowPopup(global::Microsoft.UI.Xaml.Controls.Primitives.Popup __p1)
 				{
-					cwp.__nameScope.RegisterName("OverflowPopup", __p1);
+					owner.__nameScope.RegisterName("OverflowPopup", __p1);
 					__that.OverflowPopup = __p1;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					__p1.CreationComplete();
