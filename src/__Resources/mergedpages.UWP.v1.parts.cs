@@ -160,59 +160,59 @@ namespace FenlaNo.UI.Material.__Resources
 			private const string __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64 = "ms-appx:///FenlaNo.WinUI.Material/Generated/mergedpages.UWP.v1.xaml";
 			private object __ResourceOwner_1;
 			private global::Microsoft.UI.Xaml.UIElement __rootInstance = default(global::Microsoft.UI.Xaml.UIElement);
-			internal sealed partial class bc
+			internal sealed partial class BuildScope
 			{
-				internal void bwp(global::Microsoft.UI.Xaml.Controls.Border instance)
+				internal void ApplyHoverOverlay(global::Microsoft.UI.Xaml.Controls.Border instance)
 				{
 					__that._component_0 = instance;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(instance, 3);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(instance, 3);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "MaterialOnSurfaceHoverBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
-					bwc.__nameScope.RegisterName("HoverOverlay", instance);
+					owner.__nameScope.RegisterName("HoverOverlay", instance);
 					__that.HoverOverlay = instance;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(instance, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					instance.CreationComplete();
 				}
-				internal void bwq(global::Microsoft.UI.Xaml.Controls.Border instance)
+				internal void ApplyFocusedOverlay(global::Microsoft.UI.Xaml.Controls.Border instance)
 				{
 					__that._component_1 = instance;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(instance, 3);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(instance, 3);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "MaterialOnSurfaceFocusedBrush", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
-					bwc.__nameScope.RegisterName("FocusedOverlay", instance);
+					owner.__nameScope.RegisterName("FocusedOverlay", instance);
 					__that.FocusedOverlay = instance;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(instance, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					instance.CreationComplete();
 				}
-				internal void bwr(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance)
+				internal void ApplyAvatarContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance)
 				{
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "AvatarContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "AvatarContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(instance, 3);
-					bwc.__nameScope.RegisterName("AvatarContentPresenter", instance);
+					owner.__nameScope.RegisterName("AvatarContentPresenter", instance);
 					__that.AvatarContentPresenter = instance;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(instance, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					instance.CreationComplete();
 				}
-				internal void bws(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance)
+				internal void ApplyHeaderContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance)
 				{
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "Header", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "HeaderContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-					bwc.__nameScope.RegisterName("HeaderContentPresenter", instance);
+					owner.__nameScope.RegisterName("HeaderContentPresenter", instance);
 					__that.HeaderContentPresenter = instance;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(instance, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					instance.CreationComplete();
 				}
-				internal void bwt(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance)
+				internal void ApplySubHeaderContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance)
 				{
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SubHeader", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SubHeaderContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-					bwc.__nameScope.RegisterName("SubHeaderContentPresenter", instance);
+					owner.__nameScope.RegisterName("SubHeaderContentPresenter", instance);
 					__that.SubHeaderContentPresenter = instance;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(instance, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					instance.CreationComplete();
 				}
-				internal void bwu(global::Uno.Material.Ripple instance)
+				internal void ApplyRipple(global::Uno.Material.Ripple instance)
 				{
 					__that._component_2 = instance;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(instance, 3);
@@ -221,58 +221,58 @@ namespace FenlaNo.UI.Material.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(instance, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					instance.CreationComplete();
 				}
-				internal void bwv(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance)
+				internal void ApplyIconsContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance)
 				{
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "IconsContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "IconsContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(instance, 2);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(instance, 3);
-					bwc.__nameScope.RegisterName("IconsContentPresenter", instance);
+					owner.__nameScope.RegisterName("IconsContentPresenter", instance);
 					__that.IconsContentPresenter = instance;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(instance, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					instance.CreationComplete();
 				}
-				internal void bww(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance)
+				internal void ApplyMediaContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance)
 				{
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "MediaContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "MediaContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(instance, 1);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(instance, 3);
-					bwc.__nameScope.RegisterName("MediaContentPresenter", instance);
+					owner.__nameScope.RegisterName("MediaContentPresenter", instance);
 					__that.MediaContentPresenter = instance;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(instance, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					instance.CreationComplete();
 				}
-				internal void bwx(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance)
+				internal void ApplySupportingContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance)
 				{
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SupportingContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SupportingContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(instance, 2);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(instance, 3);
-					bwc.__nameScope.RegisterName("SupportingContentPresenter", instance);
+					owner.__nameScope.RegisterName("SupportingContentPresenter", instance);
 					__that.SupportingContentPresenter = instance;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(instance, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					instance.CreationComplete();
 				}
-				internal void bwy(global::Microsoft.UI.Xaml.Controls.Grid instance)
+				internal void ApplyGridRoot(global::Microsoft.UI.Xaml.Controls.Grid instance)
 				{
 					global::Microsoft.UI.Xaml.VisualStateManager.SetCustomVisualStateManager(instance, new global::Uno.Material.MaterialVisualStateManager());
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.Grid.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "CornerRadius", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.Grid.PaddingProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "Padding", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-					bwc.__nameScope.RegisterName("GridRoot", instance);
+					owner.__nameScope.RegisterName("GridRoot", instance);
 					__that.GridRoot = instance;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(instance, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					instance.CreationComplete();
 				}
-				internal void bwz(global::Uno.UI.Xaml.Controls.ElevatedView instance)
+				internal void ApplyElevatedRoot(global::Uno.UI.Xaml.Controls.ElevatedView instance)
 				{
 					__that._component_4 = instance;
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Uno.UI.Xaml.Controls.ElevatedView.ElevationProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "Elevation", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Uno.UI.Xaml.Controls.ElevatedView.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.Controls.Control.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "CornerRadius", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(instance, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "Margin", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-					bwc.__nameScope.RegisterName("ElevatedRoot", instance);
+					owner.__nameScope.RegisterName("ElevatedRoot", instance);
 					__that.ElevatedRoot = instance;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(instance, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					instance.CreationComplete();

@@ -7,8 +7,8 @@ namespace FenlaNo.UI.Material.__Resources
 			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __that = this;
-				var __closure = new bc();
-				__closure.bwc = __that;
+				var __closure = new BuildScope();
+				__closure.owner = __that;
 				__closure.__that = __that;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				global::Uno.UI.Xaml.Controls.ElevatedView ____Generated = new global::Uno.UI.Xaml.Controls.ElevatedView()
@@ -85,7 +85,7 @@ namespace FenlaNo.UI.Material.__Resources
 					Opacity = 0d
 				}
 				;
-				__ownerChildren.Add(mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__ownerChildren__obj1, new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler5(__closure.bwp)));
+				__ownerChildren.Add(mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__ownerChildren__obj1, new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler5(__closure.ApplyHoverOverlay)));
                 global::Microsoft.UI.Xaml.Controls.UIElementCollection __ownerChildren_1 = ____Generated_child.Children;
                 global::Microsoft.UI.Xaml.Controls.Border __ownerChildren__obj3 = new global::Microsoft.UI.Xaml.Controls.Border()
                 {
@@ -94,7 +94,7 @@ namespace FenlaNo.UI.Material.__Resources
 					Opacity = 0d
 				}
 				;
-				__ownerChildren_1.Add(mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__ownerChildren__obj3, new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler5(__closure.bwq)));
+				__ownerChildren_1.Add(mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__ownerChildren__obj3, new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler5(__closure.ApplyFocusedOverlay)));
                 global::Microsoft.UI.Xaml.Controls.UIElementCollection __ownerChildren_2 = ____Generated_child.Children;
                 global::Microsoft.UI.Xaml.Controls.ContentPresenter __ownerChildren__obj5 = new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
                 {
@@ -110,7 +110,7 @@ namespace FenlaNo.UI.Material.__Resources
 					)
 				}
 				;
-				__ownerChildren_2.Add(mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__ownerChildren__obj5, new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler8(__closure.bwr)));
+				__ownerChildren_2.Add(mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__ownerChildren__obj5, new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler8(__closure.ApplyAvatarContentPresenter)));
                 global::Microsoft.UI.Xaml.Controls.UIElementCollection __ownerChildren_3 = ____Generated_child.Children;
                 global::Microsoft.UI.Xaml.Controls.StackPanel __ownerChildren__obj7 = new global::Microsoft.UI.Xaml.Controls.StackPanel()
                 {
@@ -125,7 +125,7 @@ namespace FenlaNo.UI.Material.__Resources
 					Name = "HeaderContentPresenter"
 				}
 				;
-				__ownerChildren_4.Add(mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__ownerChildren_4__Item1, new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler8(__closure.bws)));
+				__ownerChildren_4.Add(mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__ownerChildren_4__Item1, new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler8(__closure.ApplyHeaderContentPresenter)));
                 global::Microsoft.UI.Xaml.Controls.UIElementCollection __ownerChildren_5 = __ownerChildren__obj7.Children;
                 global::Microsoft.UI.Xaml.Controls.ContentPresenter __ownerChildren_5__Item2 = new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
                 {
@@ -133,7 +133,7 @@ namespace FenlaNo.UI.Material.__Resources
 					Name = "SubHeaderContentPresenter"
 				}
 				;
-				__ownerChildren_5.Add(mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__ownerChildren_5__Item2, new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler8(__closure.bwt)));
+				__ownerChildren_5.Add(mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__ownerChildren_5__Item2, new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler8(__closure.ApplySubHeaderContentPresenter)));
 				__ownerChildren_3.Add(mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__ownerChildren__obj7, new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler10((global::Microsoft.UI.Xaml.Controls.StackPanel __p1) =>
 						{
 							global::Microsoft.UI.Xaml.Controls.Grid.SetColumn
@@ -158,7 +158,7 @@ namespace FenlaNo.UI.Material.__Resources
 					IsParsing = true
 				}
 				;
-				__ownerChildren_6.Add(mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__ownerChildren__obj12, new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler11(__closure.bwu)));
+				__ownerChildren_6.Add(mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__ownerChildren__obj12, new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler11(__closure.ApplyRipple)));
                 global::Microsoft.UI.Xaml.Controls.UIElementCollection __ownerChildren_7 = ____Generated_child.Children;
                 global::Microsoft.UI.Xaml.Controls.ContentPresenter __ownerChildren__obj16 = new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
                 {
@@ -166,7 +166,7 @@ namespace FenlaNo.UI.Material.__Resources
 					Name = "IconsContentPresenter"
 				}
 				;
-				__ownerChildren_7.Add(mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__ownerChildren__obj16, new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler8(__closure.bwv)));
+				__ownerChildren_7.Add(mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__ownerChildren__obj16, new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler8(__closure.ApplyIconsContentPresenter)));
                 global::Microsoft.UI.Xaml.Controls.UIElementCollection __ownerChildren_8 = ____Generated_child.Children;
                 global::Microsoft.UI.Xaml.Controls.ContentPresenter __ownerChildren__obj17 = new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
                 {
@@ -175,7 +175,7 @@ namespace FenlaNo.UI.Material.__Resources
 					IsHitTestVisible = false
 				}
 				;
-				__ownerChildren_8.Add(mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__ownerChildren__obj17, new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler8(__closure.bww)));
+				__ownerChildren_8.Add(mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__ownerChildren__obj17, new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler8(__closure.ApplyMediaContentPresenter)));
                 global::Microsoft.UI.Xaml.Controls.UIElementCollection __ownerChildren_9 = ____Generated_child.Children;
                 global::Microsoft.UI.Xaml.Controls.ContentPresenter __ownerChildren__obj19 = new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
                 {
@@ -183,9 +183,9 @@ namespace FenlaNo.UI.Material.__Resources
 					Name = "SupportingContentPresenter"
 				}
 				;
-				__ownerChildren_9.Add(mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__ownerChildren__obj19, new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler8(__closure.bwx)));
-				____Generated.ElevatedContent = mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(____Generated_child, new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler7(__closure.bwy));
-				__that.__rootInstance = mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(____Generated, new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler12(__closure.bwz));
+				__ownerChildren_9.Add(mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__ownerChildren__obj19, new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler8(__closure.ApplySupportingContentPresenter)));
+				____Generated.ElevatedContent = mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(____Generated_child, new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler7(__closure.ApplyGridRoot));
+				__that.__rootInstance = mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(____Generated, new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler12(__closure.ApplyElevatedRoot));
 				global::Microsoft.UI.Xaml.FrameworkElement __element = __rootInstance as global::Microsoft.UI.Xaml.FrameworkElement;
 				if (__element != null)
 				{
@@ -529,22 +529,22 @@ namespace FenlaNo.UI.Material.__Resources
 			private void __StopTracking(object s, global::Microsoft.UI.Xaml.RoutedEventArgs e)
 			{
 			}
-			internal sealed partial class bc
+			internal sealed partial class BuildScope
 			{
 				public __mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ43_StyΞ11_Set_ValΞ0_ConTem __that;
-				public __mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ43_StyΞ11_Set_ValΞ0_ConTem bwc;
-				public mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler14 bwd;
-				public mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler19 bwe;
-				public mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler14 bwf;
-				public mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler19 bwg;
-				public mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler19 bwh;
-				public mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler14 bwi;
-				public mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler14 bwj;
-				public mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler15 bwk;
-				public mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler14 bwl;
-				public mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler14 bwm;
-				public mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler14 bwn;
-				public mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler15 bwo;
+				public __mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.__ResDicΞ43_StyΞ11_Set_ValΞ0_ConTem owner;
+				public mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler14 handler0;
+				public mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler19 handler1;
+				public mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler14 handler2;
+				public mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler19 handler3;
+				public mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler19 handler4;
+				public mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler14 handler5;
+				public mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler14 handler6;
+				public mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler15 handler7;
+				public mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler14 handler8;
+				public mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler14 handler9;
+				public mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler14 handler10;
+				public mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler15 handler11;
 			}
 		}
 	}
