@@ -309,9 +309,9 @@ namespace FenlaNo.UI.Material.__Resources
 			object __ResourceOwner_1,
 			global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				var _ = new px
+				var _ = new BuildScope
 				{
-					gfq = this,
+					owner = this,
 					__that = this,
 				};
 				this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -361,19 +361,19 @@ namespace FenlaNo.UI.Material.__Resources
 								IsParsing = true,
 								Name = "HoverOverlay",
 								Opacity = 0.0,
-							}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler5(_.ggd)),
+							}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler5(_.ApplyHoverOverlay)),
 							new global::Microsoft.UI.Xaml.Controls.Border
 							{
 								IsParsing = true,
 								Name = "FocusedOverlay",
 								Opacity = 0.0,
-							}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler5(_.gge)),
+							}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler5(_.ApplyFocusedOverlay)),
 							new global::Microsoft.UI.Xaml.Controls.ContentPresenter
 							{
 								IsParsing = true,
 								Name = "MediaContentPresenter",
 								IsHitTestVisible = false,
-							}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler8(_.ggf)),
+							}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler8(_.ApplyMediaContentPresenter)),
 							new global::Microsoft.UI.Xaml.Controls.StackPanel
 							{
 								IsParsing = true,
@@ -383,12 +383,12 @@ namespace FenlaNo.UI.Material.__Resources
 									{
 										IsParsing = true,
 										Name = "HeaderContentPresenter",
-									}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler8(_.ggg)),
+									}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler8(_.ApplyHeaderContentPresenter)),
 									new global::Microsoft.UI.Xaml.Controls.ContentPresenter
 									{
 										IsParsing = true,
 										Name = "SubHeaderContentPresenter",
-									}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler8(_.ggh)),
+									}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler8(_.ApplySubHeaderContentPresenter)),
 								},
 							}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler10(
 							__w =>
@@ -401,20 +401,20 @@ namespace FenlaNo.UI.Material.__Resources
 							new global::Uno.Material.Ripple
 							{
 								IsParsing = true,
-							}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler11(_.ggi)),
+							}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler11(_.ApplyRipple)),
 							new global::Microsoft.UI.Xaml.Controls.ContentPresenter
 							{
 								IsParsing = true,
 								Name = "SupportingContentPresenter",
-							}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler8(_.ggj)),
+							}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler8(_.ApplySupportingContentPresenter)),
 							new global::Microsoft.UI.Xaml.Controls.ContentPresenter
 							{
 								IsParsing = true,
 								Name = "IconsContentPresenter",
-							}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler8(_.ggk)),
+							}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler8(_.ApplyIconsContentPresenter)),
 						},
-					}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler7(_.ggl))),
-				}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler12(_.ggm));
+					}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler7(_.ApplyGridRoot))),
+				}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.XamlApplyHandler12(_.ApplyElevatedRoot));
 				if (__rootInstance is global::Microsoft.UI.Xaml.FrameworkElement __fe)
 				{
 					__fe.Loading += __UpdateBindingsAndResources;
@@ -800,14 +800,14 @@ namespace FenlaNo.UI.Material.__Resources
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SubHeaderContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SupportingContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _UnfocusedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
-			internal sealed partial class px
+			internal sealed partial class BuildScope
 			{
-				internal __ResDicΞ45_StyΞ13_Set_ValΞ0_ConTem gfq;
+				internal __ResDicΞ45_StyΞ13_Set_ValΞ0_ConTem owner;
 				internal __ResDicΞ45_StyΞ13_Set_ValΞ0_ConTem __that;
-				internal void ggd(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void ApplyHoverOverlay(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					__that._component_0 = __p1;
-					gfq.__nameScope.RegisterName("HoverOverlay", __p1);
+					owner.__nameScope.RegisterName("HoverOverlay", __p1);
 					__that.HoverOverlay = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1, 3);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 2);
@@ -815,10 +815,10 @@ namespace FenlaNo.UI.Material.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					__p1.CreationComplete();
 				}
-				internal void gge(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void ApplyFocusedOverlay(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					__that._component_1 = __p1;
-					gfq.__nameScope.RegisterName("FocusedOverlay", __p1);
+					owner.__nameScope.RegisterName("FocusedOverlay", __p1);
 					__that.FocusedOverlay = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1, 3);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 2);
@@ -826,34 +826,34 @@ namespace FenlaNo.UI.Material.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					__p1.CreationComplete();
 				}
-				internal void ggf(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplyMediaContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					gfq.__nameScope.RegisterName("MediaContentPresenter", __p1);
+					owner.__nameScope.RegisterName("MediaContentPresenter", __p1);
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "MediaContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "MediaContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					__that.MediaContentPresenter = __p1;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					__p1.CreationComplete();
 				}
-				internal void ggg(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplyHeaderContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					gfq.__nameScope.RegisterName("HeaderContentPresenter", __p1);
+					owner.__nameScope.RegisterName("HeaderContentPresenter", __p1);
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "Header", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "HeaderContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					__that.HeaderContentPresenter = __p1;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					__p1.CreationComplete();
 				}
-				internal void ggh(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplySubHeaderContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					gfq.__nameScope.RegisterName("SubHeaderContentPresenter", __p1);
+					owner.__nameScope.RegisterName("SubHeaderContentPresenter", __p1);
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SubHeader", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SubHeaderContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					__that.SubHeaderContentPresenter = __p1;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					__p1.CreationComplete();
 				}
-				internal void ggi(global::Uno.Material.Ripple __p1)
+				internal void ApplyRipple(global::Uno.Material.Ripple __p1)
 				{
 					__that._component_2 = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1, 3);
@@ -861,35 +861,35 @@ namespace FenlaNo.UI.Material.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					__p1.CreationComplete();
 				}
-				internal void ggj(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplySupportingContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					gfq.__nameScope.RegisterName("SupportingContentPresenter", __p1);
+					owner.__nameScope.RegisterName("SupportingContentPresenter", __p1);
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SupportingContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "SupportingContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					__that.SupportingContentPresenter = __p1;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					__p1.CreationComplete();
 				}
-				internal void ggk(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplyIconsContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					gfq.__nameScope.RegisterName("IconsContentPresenter", __p1);
+					owner.__nameScope.RegisterName("IconsContentPresenter", __p1);
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "IconsContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "IconsContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					__that.IconsContentPresenter = __p1;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					__p1.CreationComplete();
 				}
-				internal void ggl(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void ApplyGridRoot(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					gfq.__nameScope.RegisterName("GridRoot", __p1);
+					owner.__nameScope.RegisterName("GridRoot", __p1);
 					__that.GridRoot = __p1;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					__p1.CreationComplete();
 				}
-				internal void ggm(global::Uno.UI.Xaml.Controls.ElevatedView __p1)
+				internal void ApplyElevatedRoot(global::Uno.UI.Xaml.Controls.ElevatedView __p1)
 				{
 					__that._component_4 = __p1;
-					gfq.__nameScope.RegisterName("ElevatedRoot", __p1);
+					owner.__nameScope.RegisterName("ElevatedRoot", __p1);
 					__that.ElevatedRoot = __p1;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					__p1.CreationComplete();
