@@ -12,59 +12,59 @@ namespace FenlaNo.UI.Material.__Resources
         [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
         public partial class __ResDicΞ42_StyΞ12_Set_ValΞ0_ConTem
         {
-            sealed partial class oz
+            sealed partial class BuildScope
             {
                 /// <summary>States</summary>
-                internal void gay (global::Microsoft.UI.Xaml.VisualState __p1)
+                internal void BuildDisabledState (global::Microsoft.UI.Xaml.VisualState __p1)
                 {
-                    fzv.__nameScope.RegisterName("Disabled", __p1 /* (Microsoft.UI.Xaml.VisualState) */ );
+                    owner.__nameScope.RegisterName("Disabled", __p1 /* (Microsoft.UI.Xaml.VisualState) */ );
                     __that.Disabled = __p1;
                     global::Uno.UI.Helpers.MarkupHelper.SetXName(((global::Microsoft.UI.Xaml.VisualState)__p1), "Disabled");
                     global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
-                    ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)((global::Microsoft.UI.Xaml.VisualState)__p1).Setters).Add(new global::Microsoft.UI.Xaml.Setter{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fzv._HoverOverlaySubject, "Opacity"), Value = "0"});
-                    ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)((global::Microsoft.UI.Xaml.VisualState)__p1).Setters).Add(new global::Microsoft.UI.Xaml.Setter{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fzv._FocusedOverlaySubject, "Opacity"), Value = "0"});
-                    ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)((global::Microsoft.UI.Xaml.VisualState)__p1).Setters).Add(new global::Microsoft.UI.Xaml.Setter{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fzv._GridRootSubject, "Opacity"), Value = "0.38"}/* _rootSetter */);
+                    ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)((global::Microsoft.UI.Xaml.VisualState)__p1).Setters).Add(new global::Microsoft.UI.Xaml.Setter{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._HoverOverlaySubject, "Opacity"), Value = "0"});
+                    ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)((global::Microsoft.UI.Xaml.VisualState)__p1).Setters).Add(new global::Microsoft.UI.Xaml.Setter{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, "Opacity"), Value = "0"});
+                    ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)((global::Microsoft.UI.Xaml.VisualState)__p1).Setters).Add(new global::Microsoft.UI.Xaml.Setter{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._GridRootSubject, "Opacity"), Value = "0.38"}/* _rootSetter */);
                     }
                     );
                 }
                 /// <summary>CommonStates</summary>
-                internal void gaz (global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+                internal void BuildCommonStatesGroup (global::Microsoft.UI.Xaml.VisualStateGroup __p1)
                 {
-                    fzv.__nameScope.RegisterName("CommonStates", __p1 /* (Microsoft.UI.Xaml.VisualStateGroup) */ );
+                    owner.__nameScope.RegisterName("CommonStates", __p1 /* (Microsoft.UI.Xaml.VisualStateGroup) */ );
                     __that.CommonStates = __p1;
                 }
                 /// <summary>States</summary>
-                internal void gba (global::Microsoft.UI.Xaml.VisualState __p1)
+                internal void BuildFocusedState (global::Microsoft.UI.Xaml.VisualState __p1)
                 {
-                    fzv.__nameScope.RegisterName("Focused", __p1 /* (Microsoft.UI.Xaml.VisualState) */ );
+                    owner.__nameScope.RegisterName("Focused", __p1 /* (Microsoft.UI.Xaml.VisualState) */ );
                     __that.Focused = __p1;
                     global::Uno.UI.Helpers.MarkupHelper.SetXName(((global::Microsoft.UI.Xaml.VisualState)__p1), "Focused");
                     global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
-                    ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)((global::Microsoft.UI.Xaml.VisualState)__p1).Setters).Add(new global::Microsoft.UI.Xaml.Setter{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fzv._FocusedOverlaySubject, "Opacity"), Value = "1"}/* _rootSetter */);
+                    ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)((global::Microsoft.UI.Xaml.VisualState)__p1).Setters).Add(new global::Microsoft.UI.Xaml.Setter{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, "Opacity"), Value = "1"}/* _rootSetter */);
                     }
                     );
                 }
                 /// <summary>States</summary>
-                internal void gbb (global::Microsoft.UI.Xaml.VisualState __p1)
+                internal void BuildPointerFocusedState (global::Microsoft.UI.Xaml.VisualState __p1)
                 {
-                    fzv.__nameScope.RegisterName("PointerFocused", __p1 /* (Microsoft.UI.Xaml.VisualState) */ );
+                    owner.__nameScope.RegisterName("PointerFocused", __p1 /* (Microsoft.UI.Xaml.VisualState) */ );
                     __that.PointerFocused = __p1;
                 }
                 /// <summary>States</summary>
-                internal void gbc (global::Microsoft.UI.Xaml.VisualState __p1)
+                internal void BuildUnfocusedState (global::Microsoft.UI.Xaml.VisualState __p1)
                 {
-                    fzv.__nameScope.RegisterName("Unfocused", __p1 /* (Microsoft.UI.Xaml.VisualState) */ );
+                    owner.__nameScope.RegisterName("Unfocused", __p1 /* (Microsoft.UI.Xaml.VisualState) */ );
                     __that.Unfocused = __p1;
                     global::Uno.UI.Helpers.MarkupHelper.SetXName(((global::Microsoft.UI.Xaml.VisualState)__p1), "Unfocused");
                     global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
-                    ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)((global::Microsoft.UI.Xaml.VisualState)__p1).Setters).Add(new global::Microsoft.UI.Xaml.Setter{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fzv._FocusedOverlaySubject, "Opacity"), Value = "0"}/* _rootSetter */);
+                    ((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)((global::Microsoft.UI.Xaml.VisualState)__p1).Setters).Add(new global::Microsoft.UI.Xaml.Setter{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, "Opacity"), Value = "0"}/* _rootSetter */);
                     }
                     );
                 }
                 /// <summary>FocusStates</summary>
-                internal void gbd (global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+                internal void BuildFocusStatesGroup (global::Microsoft.UI.Xaml.VisualStateGroup __p1)
                 {
-                    fzv.__nameScope.RegisterName("FocusStates", __p1 /* (Microsoft.UI.Xaml.VisualStateGroup) */ );
+                    owner.__nameScope.RegisterName("FocusStates", __p1 /* (Microsoft.UI.Xaml.VisualStateGroup) */ );
                     __that.FocusStates = __p1;
                 }
             }
@@ -83,8 +83,8 @@ namespace FenlaNo.UI.Material.__Resources
             private global::Microsoft.UI.Xaml.UIElement __rootInstance;
             public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
             {
-                var d = new ph();
-                d.gbt = this;
+                var d = new BuildScope();
+                d.owner = this;
                 d.__that = this;
                 this.__ResourceOwner_1 = __ResourceOwner_1;
                 var @as = this;
@@ -107,7 +107,7 @@ namespace FenlaNo.UI.Material.__Resources
                     IsParsing = true,
                     Name = "HoverOverlay",
                     Opacity = 0F
-                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.gcg);
+                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.ApplyHoverOverlay);
                 jwn.Add(jwo);
                 var jwp = @if.Children;
                 var jwq = new global::Microsoft.UI.Xaml.Controls.Border()
@@ -115,7 +115,7 @@ namespace FenlaNo.UI.Material.__Resources
                     IsParsing = true,
                     Name = "FocusedOverlay",
                     Opacity = 0F
-                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.gch);
+                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.ApplyFocusedOverlay);
                 jwp.Add(jwq);
                 var jwr = @if.Children;
                 var jws = new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
@@ -124,7 +124,7 @@ namespace FenlaNo.UI.Material.__Resources
                     Name = "AvatarContentPresenter",
                     IsHitTestVisible = false,
                     Margin = new global::Microsoft.UI.Xaml.Thickness(16, 0, 0, 0)
-                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.gci);
+                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.ApplyAvatarContentPresenter);
                 jwr.Add(jws);
                 var jwt = @if.Children;
                 var jwu = new global::Microsoft.UI.Xaml.Controls.StackPanel()
@@ -138,14 +138,14 @@ namespace FenlaNo.UI.Material.__Resources
                     {
                         IsParsing = true,
                         Name = "HeaderContentPresenter"
-                    }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.gcj);
+                    }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.ApplyHeaderContentPresenter);
                     jwv.Add(jww);
                     var jwx = __p1.Children;
                     var jwy = new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
                     {
                         IsParsing = true,
                         Name = "SubHeaderContentPresenter"
-                    }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.gck);
+                    }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.ApplySubHeaderContentPresenter);
                     jwx.Add(jwy);
                     global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
                     global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
@@ -157,14 +157,14 @@ namespace FenlaNo.UI.Material.__Resources
                 var jxb = new global::Uno.Material.Ripple()
                 {
                     IsParsing = true
-                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.gcl);
+                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.ApplyRipple);
                 jxa.Add(jxb);
                 var jxc = @if.Children;
                 var jxd = new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
                 {
                     IsParsing = true,
                     Name = "IconsContentPresenter"
-                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.gcm);
+                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.ApplyIconsContentPresenter);
                 jxc.Add(jxd);
                 var jxe = @if.Children;
                 var jxf = new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
@@ -172,18 +172,18 @@ namespace FenlaNo.UI.Material.__Resources
                     IsParsing = true,
                     Name = "MediaContentPresenter",
                     IsHitTestVisible = false
-                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.gcn);
+                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.ApplyMediaContentPresenter);
                 jxe.Add(jxf);
                 var jxg = @if.Children;
                 var jxh = new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
                 {
                     IsParsing = true,
                     Name = "SupportingContentPresenter"
-                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.gco);
+                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.ApplySupportingContentPresenter);
                 jxg.Add(jxh);
                 /* _rootInstance.ElevatedContent */
-                ((global::Uno.UI.Xaml.Controls.ElevatedView)@do).ElevatedContent = @if.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.gcp);
-                var /* Visual Tree Root */ foo = /* _rootInstance */ @by.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.gcq);
+                ((global::Uno.UI.Xaml.Controls.ElevatedView)@do).ElevatedContent = @if.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.ApplyGridRoot);
+                var /* Visual Tree Root */ foo = /* _rootInstance */ @by.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.ApplyElevatedRoot);
                 @as.__rootInstance = foo;
                 if (foo is global::Microsoft.UI.Xaml.FrameworkElement fe)
                 {

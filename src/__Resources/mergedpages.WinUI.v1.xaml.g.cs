@@ -16,11 +16,11 @@ namespace FenlaNo.UI.Material.__Resources
 	{
 		public partial class __ResDicΞ43_StyΞ11_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class ph
+			internal sealed partial class BuildScope
 			{
 				internal void BuildPressedState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					gbt.__nameScope.RegisterName("Pressed", __p1);
+					owner.__nameScope.RegisterName("Pressed", __p1);
 					__that.Pressed = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Pressed");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
@@ -41,9 +41,9 @@ namespace FenlaNo.UI.Material.__Resources
 									(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation __p2) =>
 									{
 										__that._component_5 = __p2;
-										global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_5, gbt.__nameScope);
+										global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_5, owner.__nameScope);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p2, "HoverOverlay");
-										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, gbt._HoverOverlaySubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, owner._HoverOverlaySubject);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__p2, "Opacity");
 										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p2, global::Microsoft.UI.Xaml.Media.Animation.Timeline.DurationProperty, "MaterialAnimationDuration", false, false, GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
 									}
@@ -60,9 +60,9 @@ namespace FenlaNo.UI.Material.__Resources
 									(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation __p2) =>
 									{
 										__that._component_6 = __p2;
-										global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_6, gbt.__nameScope);
+										global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_6, owner.__nameScope);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p2, "FocusedOverlay");
-										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, gbt._FocusedOverlaySubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, owner._FocusedOverlaySubject);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__p2, "Opacity");
 										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p2, global::Microsoft.UI.Xaml.Media.Animation.Timeline.DurationProperty, "MaterialAnimationDuration", false, false, GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
 									}
@@ -73,69 +73,69 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 				internal void BuildDisabledState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					gbt.__nameScope.RegisterName("Disabled", __p1);
+					owner.__nameScope.RegisterName("Disabled", __p1);
 					__that.Disabled = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
 						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gbt._HoverOverlaySubject, "Opacity"),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._HoverOverlaySubject, "Opacity"),
 							Value = "0",
 						});
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
 						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gbt._FocusedOverlaySubject, "Opacity"),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, "Opacity"),
 							Value = "0",
 						});
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
 						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gbt._GridRootSubject, "Opacity"),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._GridRootSubject, "Opacity"),
 							Value = "0.38",
 						});
 					});
 				}
 				internal void BuildCommonStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					gbt.__nameScope.RegisterName("CommonStates", __p1);
+					owner.__nameScope.RegisterName("CommonStates", __p1);
 					__that.CommonStates = __p1;
 				}
 				internal void BuildFocusedState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					gbt.__nameScope.RegisterName("Focused", __p1);
+					owner.__nameScope.RegisterName("Focused", __p1);
 					__that.Focused = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Focused");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
 						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gbt._FocusedOverlaySubject, "Opacity"),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, "Opacity"),
 							Value = "1",
 						});
 					});
 				}
 				internal void BuildPointerFocusedState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					gbt.__nameScope.RegisterName("PointerFocused", __p1);
+					owner.__nameScope.RegisterName("PointerFocused", __p1);
 					__that.PointerFocused = __p1;
 				}
 				internal void BuildUnfocusedState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					gbt.__nameScope.RegisterName("Unfocused", __p1);
+					owner.__nameScope.RegisterName("Unfocused", __p1);
 					__that.Unfocused = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unfocused");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
 						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gbt._FocusedOverlaySubject, "Opacity"),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, "Opacity"),
 							Value = "0",
 						});
 					});
 				}
 				internal void BuildFocusStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					gbt.__nameScope.RegisterName("FocusStates", __p1);
+					owner.__nameScope.RegisterName("FocusStates", __p1);
 					__that.FocusStates = __p1;
 				}
 			}
