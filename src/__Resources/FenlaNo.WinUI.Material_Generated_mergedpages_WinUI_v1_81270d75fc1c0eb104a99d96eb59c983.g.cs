@@ -83,114 +83,114 @@ namespace FenlaNo.UI.Material.__Resources
             private global::Microsoft.UI.Xaml.UIElement __rootInstance;
             public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
             {
-                var d = new BuildScope();
-                d.owner = this;
-                d.__that = this;
+                var scope = new BuildScope();
+                scope.owner = this;
+                scope.__that = this;
                 this.__ResourceOwner_1 = __ResourceOwner_1;
-                var @as = this;
-                var @by = new global::Uno.UI.Xaml.Controls.ElevatedView()
+                var _this = this;
+                var elevatedRoot = new global::Uno.UI.Xaml.Controls.ElevatedView()
                 {
                     IsParsing = true,
                     Name = "ElevatedRoot"
                 };
-                var @do = /* _rootInstance */ @by;
-                var @if = new global::Microsoft.UI.Xaml.Controls.Grid()
+                var root = /* _rootInstance */ elevatedRoot;
+                var gridRoot = new global::Microsoft.UI.Xaml.Controls.Grid()
                 {
                     IsParsing = true,
                     Name = "GridRoot",
                     RowDefinitions = {new global::Microsoft.UI.Xaml.Controls.RowDefinition{Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}/*_rowDef*/, new global::Microsoft.UI.Xaml.Controls.RowDefinition{Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}/*_rowDef*/, new global::Microsoft.UI.Xaml.Controls.RowDefinition{Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}/*_rowDef*/},
                     ColumnDefinitions = {new global::Microsoft.UI.Xaml.Controls.ColumnDefinition{Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}/*_columnDef*/, new global::Microsoft.UI.Xaml.Controls.ColumnDefinition{Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star)}/*_columnDef*/, new global::Microsoft.UI.Xaml.Controls.ColumnDefinition{Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}/*_columnDef*/}
                 };
-                var jwn = @if.Children;
-                var jwo = new global::Microsoft.UI.Xaml.Controls.Border()
+                var gridRootChildren = gridRoot.Children;
+                var hoverOverlay = new global::Microsoft.UI.Xaml.Controls.Border()
                 {
                     IsParsing = true,
                     Name = "HoverOverlay",
                     Opacity = 0F
-                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.ApplyHoverOverlay);
-                jwn.Add(jwo);
-                var jwp = @if.Children;
-                var jwq = new global::Microsoft.UI.Xaml.Controls.Border()
+                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(scope.ApplyHoverOverlay);
+                gridRootChildren.Add(hoverOverlay);
+                var gridRootChildren_2 = gridRoot.Children;
+                var focusedOverlay = new global::Microsoft.UI.Xaml.Controls.Border()
                 {
                     IsParsing = true,
                     Name = "FocusedOverlay",
                     Opacity = 0F
-                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.ApplyFocusedOverlay);
-                jwp.Add(jwq);
-                var jwr = @if.Children;
-                var jws = new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
+                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(scope.ApplyFocusedOverlay);
+                gridRootChildren_2.Add(focusedOverlay);
+                var gridRootChildren_3 = gridRoot.Children;
+                var avatarContentPresenter = new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
                 {
                     IsParsing = true,
                     Name = "AvatarContentPresenter",
                     IsHitTestVisible = false,
                     Margin = new global::Microsoft.UI.Xaml.Thickness(16, 0, 0, 0)
-                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.ApplyAvatarContentPresenter);
-                jwr.Add(jws);
-                var jwt = @if.Children;
-                var jwu = new global::Microsoft.UI.Xaml.Controls.StackPanel()
+                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(scope.ApplyAvatarContentPresenter);
+                gridRootChildren_3.Add(avatarContentPresenter);
+                var gridRootChildren_4 = gridRoot.Children;
+                var headerPanel = new global::Microsoft.UI.Xaml.Controls.StackPanel()
                 {
                     IsParsing = true,
                     IsHitTestVisible = false
                 }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply((global::Microsoft.UI.Xaml.Controls.StackPanel __p1) =>
                 {
-                    var jwv = __p1.Children;
-                    var jww = new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
+                    var headerPanelChildren = __p1.Children;
+                    var headerContentPresenter = new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
                     {
                         IsParsing = true,
                         Name = "HeaderContentPresenter"
-                    }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.ApplyHeaderContentPresenter);
-                    jwv.Add(jww);
-                    var jwx = __p1.Children;
-                    var jwy = new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
+                    }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(scope.ApplyHeaderContentPresenter);
+                    headerPanelChildren.Add(headerContentPresenter);
+                    var headerPanelChildren_2 = __p1.Children;
+                    var subHeaderContentPresenter = new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
                     {
                         IsParsing = true,
                         Name = "SubHeaderContentPresenter"
-                    }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.ApplySubHeaderContentPresenter);
-                    jwx.Add(jwy);
+                    }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(scope.ApplySubHeaderContentPresenter);
+                    headerPanelChildren_2.Add(subHeaderContentPresenter);
                     global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
                     global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
                     __p1.CreationComplete();
                 }
                 );
-                jwt.Add(jwu);
-                var jxa = @if.Children;
-                var jxb = new global::Uno.Material.Ripple()
+                gridRootChildren_4.Add(headerPanel);
+                var gridRootChildren_5 = gridRoot.Children;
+                var ripple = new global::Uno.Material.Ripple()
                 {
                     IsParsing = true
-                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.ApplyRipple);
-                jxa.Add(jxb);
-                var jxc = @if.Children;
-                var jxd = new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
+                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(scope.ApplyRipple);
+                gridRootChildren_5.Add(ripple);
+                var gridRootChildren_6 = gridRoot.Children;
+                var iconsContentPresenter = new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
                 {
                     IsParsing = true,
                     Name = "IconsContentPresenter"
-                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.ApplyIconsContentPresenter);
-                jxc.Add(jxd);
-                var jxe = @if.Children;
-                var jxf = new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
+                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(scope.ApplyIconsContentPresenter);
+                gridRootChildren_6.Add(iconsContentPresenter);
+                var gridRootChildren_7 = gridRoot.Children;
+                var mediaContentPresenter = new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
                 {
                     IsParsing = true,
                     Name = "MediaContentPresenter",
                     IsHitTestVisible = false
-                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.ApplyMediaContentPresenter);
-                jxe.Add(jxf);
-                var jxg = @if.Children;
-                var jxh = new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
+                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(scope.ApplyMediaContentPresenter);
+                gridRootChildren_7.Add(mediaContentPresenter);
+                var gridRootChildren_8 = gridRoot.Children;
+                var supportingContentPresenter = new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
                 {
                     IsParsing = true,
                     Name = "SupportingContentPresenter"
-                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.ApplySupportingContentPresenter);
-                jxg.Add(jxh);
+                }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(scope.ApplySupportingContentPresenter);
+                gridRootChildren_8.Add(supportingContentPresenter);
                 /* _rootInstance.ElevatedContent */
-                ((global::Uno.UI.Xaml.Controls.ElevatedView)@do).ElevatedContent = @if.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.ApplyGridRoot);
-                var /* Visual Tree Root */ foo = /* _rootInstance */ @by.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(d.ApplyElevatedRoot);
-                @as.__rootInstance = foo;
-                if (foo is global::Microsoft.UI.Xaml.FrameworkElement fe)
+                ((global::Uno.UI.Xaml.Controls.ElevatedView)root).ElevatedContent = gridRoot.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(scope.ApplyGridRoot);
+                var /* Visual Tree Root */ visualTreeRoot = /* _rootInstance */ elevatedRoot.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(scope.ApplyElevatedRoot);
+                _this.__rootInstance = visualTreeRoot;
+                if (visualTreeRoot is global::Microsoft.UI.Xaml.FrameworkElement fe)
                 {
                     fe.Loading += __UpdateBindingsAndResources;
                     fe.Unloaded += __StopTracking;
                 }
-                if (foo is global::Microsoft.UI.Xaml.DependencyObject _do)
+                if (visualTreeRoot is global::Microsoft.UI.Xaml.DependencyObject _do)
                 {
                     if (global::Microsoft.UI.Xaml.NameScope.GetNameScope(_do) is null)
                     {
