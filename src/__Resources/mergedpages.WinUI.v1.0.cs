@@ -4,87 +4,87 @@ namespace FenlaNo.UI.Material.__Resources
 	{
 		public partial class __ResDicΞ44_StyΞ14_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class pp
+			internal sealed partial class BuildScope
 			{
-				internal void gev(
+				internal void BuildDisabledState(
 				global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					gds.__nameScope.RegisterName("Disabled", __p1);
+					owner.__nameScope.RegisterName("Disabled", __p1);
 					__that.Disabled = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gds._HoverOverlaySubject, "Opacity"),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._HoverOverlaySubject, "Opacity"),
 							Value = "0",
 						});
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gds._FocusedOverlaySubject, "Opacity"),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, "Opacity"),
 							Value = "0",
 						});
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gds._GridRootSubject, "Opacity"),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._GridRootSubject, "Opacity"),
 							Value = "0.38",
 						});
 					}
 					);
 				}
 
-				internal void gew(
+				internal void BuildCommonStatesGroup(
 				global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					gds.__nameScope.RegisterName("CommonStates", __p1);
+					owner.__nameScope.RegisterName("CommonStates", __p1);
 					__that.CommonStates = __p1;
 				}
 
-				internal void gex(
+				internal void BuildFocusedState(
 				global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					gds.__nameScope.RegisterName("Focused", __p1);
+					owner.__nameScope.RegisterName("Focused", __p1);
 					__that.Focused = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Focused");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gds._FocusedOverlaySubject, "Opacity"),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, "Opacity"),
 							Value = "1",
 						});
 					}
 					);
 				}
 
-				internal void gey(
+				internal void BuildPointerFocusedState(
 				global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					gds.__nameScope.RegisterName("PointerFocused", __p1);
+					owner.__nameScope.RegisterName("PointerFocused", __p1);
 					__that.PointerFocused = __p1;
 				}
 
-				internal void gez(
+				internal void BuildUnfocusedState(
 				global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					gds.__nameScope.RegisterName("Unfocused", __p1);
+					owner.__nameScope.RegisterName("Unfocused", __p1);
 					__that.Unfocused = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unfocused");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gds._FocusedOverlaySubject, "Opacity"),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, "Opacity"),
 							Value = "0",
 						});
 					}
 					);
 				}
 
-				internal void gfa(
+				internal void BuildFocusStatesGroup(
 				global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					gds.__nameScope.RegisterName("FocusStates", __p1);
+					owner.__nameScope.RegisterName("FocusStates", __p1);
 					__that.FocusStates = __p1;
 				}
 			}

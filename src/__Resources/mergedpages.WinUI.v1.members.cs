@@ -292,9 +292,9 @@ namespace FenlaNo.UI.Material.__Resources
 			private void __StopTracking(object s, global::Microsoft.UI.Xaml.RoutedEventArgs e)
 			{
 			}
-			internal sealed partial class pp
+			internal sealed partial class BuildScope
 			{
-				internal __ResDicΞ44_StyΞ14_Set_ValΞ0_ConTem gds;
+				internal __ResDicΞ44_StyΞ14_Set_ValΞ0_ConTem owner;
 				internal __ResDicΞ44_StyΞ14_Set_ValΞ0_ConTem __that;
 			}
 		}
