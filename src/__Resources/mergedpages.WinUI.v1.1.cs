@@ -20,9 +20,9 @@ namespace FenlaNo.UI.Material.__Resources
 			object __ResourceOwner_1,
 			global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				var _ = new px
+				var _ = new BuildScope
 				{
-					gfq = this,
+					owner = this,
 					__that = this,
 				};
 				this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -72,19 +72,19 @@ namespace FenlaNo.UI.Material.__Resources
 								IsParsing = true,
 								Name = "HoverOverlay",
 								Opacity = 0.0,
-							}.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.XamlApplyHandler5(_.ggd)),
+							}.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.XamlApplyHandler5(_.ApplyHoverOverlay)),
 							new global::Microsoft.UI.Xaml.Controls.Border
 							{
 								IsParsing = true,
 								Name = "FocusedOverlay",
 								Opacity = 0.0,
-							}.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.XamlApplyHandler5(_.gge)),
+							}.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.XamlApplyHandler5(_.ApplyFocusedOverlay)),
 							new global::Microsoft.UI.Xaml.Controls.ContentPresenter
 							{
 								IsParsing = true,
 								Name = "MediaContentPresenter",
 								IsHitTestVisible = false,
-							}.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.XamlApplyHandler8(_.ggf)),
+							}.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.XamlApplyHandler8(_.ApplyMediaContentPresenter)),
 							new global::Microsoft.UI.Xaml.Controls.StackPanel
 							{
 								IsParsing = true,
@@ -94,12 +94,12 @@ namespace FenlaNo.UI.Material.__Resources
 									{
 										IsParsing = true,
 										Name = "HeaderContentPresenter",
-									}.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.XamlApplyHandler8(_.ggg)),
+									}.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.XamlApplyHandler8(_.ApplyHeaderContentPresenter)),
 									new global::Microsoft.UI.Xaml.Controls.ContentPresenter
 									{
 										IsParsing = true,
 										Name = "SubHeaderContentPresenter",
-									}.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.XamlApplyHandler8(_.ggh)),
+									}.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.XamlApplyHandler8(_.ApplySubHeaderContentPresenter)),
 								},
 							}.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.XamlApplyHandler10(
 							__w =>
@@ -112,20 +112,20 @@ namespace FenlaNo.UI.Material.__Resources
 							new global::Uno.Material.Ripple
 							{
 								IsParsing = true,
-							}.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.XamlApplyHandler11(_.ggi)),
+							}.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.XamlApplyHandler11(_.ApplyRipple)),
 							new global::Microsoft.UI.Xaml.Controls.ContentPresenter
 							{
 								IsParsing = true,
 								Name = "SupportingContentPresenter",
-							}.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.XamlApplyHandler8(_.ggj)),
+							}.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.XamlApplyHandler8(_.ApplySupportingContentPresenter)),
 							new global::Microsoft.UI.Xaml.Controls.ContentPresenter
 							{
 								IsParsing = true,
 								Name = "IconsContentPresenter",
-							}.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.XamlApplyHandler8(_.ggk)),
+							}.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.XamlApplyHandler8(_.ApplyIconsContentPresenter)),
 						},
-					}.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.XamlApplyHandler7(_.ggl))),
-				}.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.XamlApplyHandler12(_.ggm));
+					}.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.XamlApplyHandler7(_.ApplyGridRoot))),
+				}.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.XamlApplyHandler12(_.ApplyElevatedRoot));
 				if (__rootInstance is global::Microsoft.UI.Xaml.FrameworkElement __fe)
 				{
 					__fe.Loading += __UpdateBindingsAndResources;
