@@ -12,12 +12,12 @@ namespace FenlaNo.UI.Material.__Resources
 	{
 		public partial class __ResDicΞ87_StyΞ12_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class tl
+			internal sealed partial class BuildScope
 			{
 				internal void ApplyContentControl(global::Microsoft.UI.Xaml.Controls.ContentControl __p1)
 				{
 					__that._component_6 = __p1;
-					hch.__nameScope.RegisterName("ContentControl", __p1);
+					owner.__nameScope.RegisterName("ContentControl", __p1);
 					__that.ContentControl = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
 					Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, "MaterialNavigationBarContentMargin", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
@@ -44,7 +44,7 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void ApplyPrimaryItemsControl(global::Microsoft.UI.Xaml.Controls.ItemsControl __p1)
 				{
 					__that._component_7 = __p1;
-					hch.__nameScope.RegisterName("PrimaryItemsControl", __p1);
+					owner.__nameScope.RegisterName("PrimaryItemsControl", __p1);
 					__that.PrimaryItemsControl = __p1;
 					Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, "AppBarThemeCompactHeight", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 2);
@@ -54,7 +54,7 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void ApplyEllipsisIcon(global::Microsoft.UI.Xaml.Controls.FontIcon __p1)
 				{
 					__that._component_8 = __p1;
-					hch.__nameScope.RegisterName("EllipsisIcon", __p1);
+					owner.__nameScope.RegisterName("EllipsisIcon", __p1);
 					__that.EllipsisIcon = __p1;
 					Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.FontIcon.FontFamilyProperty, "SymbolThemeFontFamily", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
 					Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
@@ -63,7 +63,7 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void ApplyMoreButton(global::Microsoft.UI.Xaml.Controls.Button __p1)
 				{
 					__that._component_9 = __p1;
-					hch.__nameScope.RegisterName("MoreButton", __p1);
+					owner.__nameScope.RegisterName("MoreButton", __p1);
 					__that.MoreButton = __p1;
 					(__p1 as global::Microsoft.UI.Xaml.Controls.Button)
 					.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentControl.ForegroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Foreground", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } });
@@ -84,11 +84,11 @@ namespace FenlaNo.UI.Material.__Resources
 					(element as global::Microsoft.UI.Xaml.UIElement).IsHitTestVisible = false;
 					element.VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Stretch;
 					element.StrokeThickness = 1.0;
-					return mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(element, hcn ?? (hcn = new mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.XamlApplyHandler13(ApplyHighContrastBorder)));
+					return mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(element, highContrastBorderHandler ?? (highContrastBorderHandler = new mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.XamlApplyHandler13(ApplyHighContrastBorder)));
 				}
 				internal void ApplyHighContrastBorder(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
 				{
-					hch.__nameScope.RegisterName("HighContrastBorder", __p1);
+					owner.__nameScope.RegisterName("HighContrastBorder", __p1);
 					__that.HighContrastBorder = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 3);
 					Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
@@ -97,11 +97,11 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void ApplyHighContrastBorderStub(global::Microsoft.UI.Xaml.ElementStub __p1)
 				{
 					__p1.Name = @"HighContrastBorder";
-					hch._HighContrastBorderSubject.ElementInstance = __p1;
+					owner._HighContrastBorderSubject.ElementInstance = __p1;
 				}
 				internal void ApplyOpenBorder(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
-					hch.__nameScope.RegisterName("OpenBorder", __p1);
+					owner.__nameScope.RegisterName("OpenBorder", __p1);
 					__that.OpenBorder = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 3);
 					(__p1 as global::Microsoft.UI.Xaml.Controls.Border)
@@ -112,7 +112,7 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void ApplyContentRoot(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					__that._component_10 = __p1;
-					hch.__nameScope.RegisterName("ContentRoot", __p1);
+					owner.__nameScope.RegisterName("ContentRoot", __p1);
 					__that.ContentRoot = __p1;
 					(__p1 as global::Microsoft.UI.Xaml.Controls.Grid)
 					.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.HeightProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Height", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } });
@@ -124,29 +124,29 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 				internal void ApplyOverflowContentRootMarginOffsetTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
 				{
-					hch.__nameScope.RegisterName("OverflowContentRootMarginOffsetTransform", __p1);
+					owner.__nameScope.RegisterName("OverflowContentRootMarginOffsetTransform", __p1);
 					__that.OverflowContentRootMarginOffsetTransform = __p1;
 				}
 				internal void ApplyOverflowContentRootTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
 				{
-					hch.__nameScope.RegisterName("OverflowContentRootTransform", __p1);
+					owner.__nameScope.RegisterName("OverflowContentRootTransform", __p1);
 					__that.OverflowContentRootTransform = __p1;
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1 as global::Microsoft.UI.Xaml.Media.TranslateTransform,
 					global::Microsoft.UI.Xaml.Media.TranslateTransform.XProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "CommandBarTemplateSettings.OverflowContentHorizontalOffset", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } });
 				}
 				internal void ApplyOverflowContentRootClipTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
 				{
-					hch.__nameScope.RegisterName("OverflowContentRootClipTransform", __p1);
+					owner.__nameScope.RegisterName("OverflowContentRootClipTransform", __p1);
 					__that.OverflowContentRootClipTransform = __p1;
 				}
 				internal void ApplyOverflowContentTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
 				{
-					hch.__nameScope.RegisterName("OverflowContentTransform", __p1);
+					owner.__nameScope.RegisterName("OverflowContentTransform", __p1);
 					__that.OverflowContentTransform = __p1;
 				}
 				internal void ApplySecondaryItemsControl(global::Microsoft.UI.Xaml.Controls.CommandBarOverflowPresenter __p1)
 				{
-					hch.__nameScope.RegisterName("SecondaryItemsControl", __p1);
+					owner.__nameScope.RegisterName("SecondaryItemsControl", __p1);
 					__that.SecondaryItemsControl = __p1;
 					(__p1 as global::Microsoft.UI.Xaml.Controls.CommandBarOverflowPresenter)
 					.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "CommandBarOverflowPresenterStyle", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } });
@@ -156,7 +156,7 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void ApplySecondaryItemsControlShadowWrapper(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					__that._component_11 = __p1;
-					hch.__nameScope.RegisterName("SecondaryItemsControlShadowWrapper", __p1);
+					owner.__nameScope.RegisterName("SecondaryItemsControlShadowWrapper", __p1);
 					__that.SecondaryItemsControlShadowWrapper = __p1;
 					Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Grid.CornerRadiusProperty, "OverlayCornerRadius", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
 					Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
@@ -164,7 +164,7 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 				internal void ApplyWindowedPopupPadding(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
 				{
-					hch.__nameScope.RegisterName("WindowedPopupPadding", __p1);
+					owner.__nameScope.RegisterName("WindowedPopupPadding", __p1);
 					__that.WindowedPopupPadding = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
 					(__p1 as global::Microsoft.UI.Xaml.Shapes.Rectangle)
@@ -174,7 +174,7 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 				internal void ApplyOverflowContentRoot(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					hch.__nameScope.RegisterName("OverflowContentRoot", __p1);
+					owner.__nameScope.RegisterName("OverflowContentRoot", __p1);
 					__that.OverflowContentRoot = __p1;
 					(__p1 as global::Microsoft.UI.Xaml.Controls.Grid)
 					.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.MinWidthProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "CommandBarTemplateSettings.OverflowContentMinWidth", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } });
@@ -187,7 +187,7 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 				internal void ApplyOverflowPopup(global::Microsoft.UI.Xaml.Controls.Primitives.Popup __p1)
 				{
-					hch.__nameScope.RegisterName("OverflowPopup", __p1);
+					owner.__nameScope.RegisterName("OverflowPopup", __p1);
 					__that.OverflowPopup = __p1;
 					Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
 					(__p1 as global::Microsoft.UI.Xaml.Controls.Primitives.Popup).CreationComplete();

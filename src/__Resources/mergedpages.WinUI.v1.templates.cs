@@ -187,18 +187,18 @@ namespace FenlaNo.UI.Material.__Resources
 			internal global::Microsoft.UI.Xaml.Controls.ColumnDefinition PrimaryItemsControlColumnDefinition { get => (global::Microsoft.UI.Xaml.Controls.ColumnDefinition)_PrimaryItemsControlColumnDefinitionSubject.ElementInstance; set => _PrimaryItemsControlColumnDefinitionSubject.ElementInstance = value; }
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _MainCommandPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
 			internal global::Microsoft.UI.Xaml.Controls.ContentPresenter MainCommandPresenter { get => (global::Microsoft.UI.Xaml.Controls.ContentPresenter)_MainCommandPresenterSubject.ElementInstance; set => _MainCommandPresenterSubject.ElementInstance = value; }
-			internal sealed partial class tl
+			internal sealed partial class BuildScope
 			{
-				internal __ResDicΞ87_StyΞ12_Set_ValΞ0_ConTem hch;
+				internal __ResDicΞ87_StyΞ12_Set_ValΞ0_ConTem owner;
 				internal __ResDicΞ87_StyΞ12_Set_ValΞ0_ConTem __that;
-				internal mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.XamlApplyHandler13 hcn;
+				internal mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.XamlApplyHandler13 highContrastBorderHandler;
 			}
 
 			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
-				var _ = new tl { hch = this, __that = this, };
+				var _ = new BuildScope { owner = this, __that = this, };
 				var __setters = new __ResDicΞ87_StyΞ12_Set_ValΞ0_ConTem_ReflectionOnlyLambdaClass_1 { __that = this, __nameScopeOwner = this, };
 				var __contentRoot = new global::Microsoft.UI.Xaml.Controls.Grid { IsParsing = true, Name = "ContentRoot", };
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__contentRoot, __settings);
