@@ -228,14 +228,14 @@ namespace FenlaNo.UI.Material.__Resources
 		}
 		public partial class __ResDicΞ20_StyΞ5_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class vq
+			internal sealed partial class BuildScope
 			{
 				public global::FenlaNo.UI.Material.__Resources.__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ20_StyΞ5_Set_ValΞ0_ConTem __that;
-				public global::FenlaNo.UI.Material.__Resources.__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ20_StyΞ5_Set_ValΞ0_ConTem huw;
-				internal void hvj(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				public global::FenlaNo.UI.Material.__Resources.__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ20_StyΞ5_Set_ValΞ0_ConTem owner;
+				internal void ApplyHoverOverlay(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					__that._component_0 = __p1;
-					huw.__nameScope.RegisterName("HoverOverlay", __p1);
+					owner.__nameScope.RegisterName("HoverOverlay", __p1);
 					__that.HoverOverlay = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1, 4);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "OnSurfaceHoverBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
@@ -243,10 +243,10 @@ namespace FenlaNo.UI.Material.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 				}
-				internal void hvk(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void ApplyFocusedOverlay(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					__that._component_1 = __p1;
-					huw.__nameScope.RegisterName("FocusedOverlay", __p1);
+					owner.__nameScope.RegisterName("FocusedOverlay", __p1);
 					__that.FocusedOverlay = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1, 4);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "OnSurfaceFocusedBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
@@ -254,18 +254,18 @@ namespace FenlaNo.UI.Material.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 				}
-				internal void hvl(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplyMediaContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					huw.__nameScope.RegisterName("MediaContentPresenter", __p1);
+					owner.__nameScope.RegisterName("MediaContentPresenter", __p1);
 					__that.MediaContentPresenter = __p1;
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("MediaContent"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("MediaContentTemplate"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 				}
-				internal void hvm(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplyHeaderContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					huw.__nameScope.RegisterName("HeaderContentPresenter", __p1);
+					owner.__nameScope.RegisterName("HeaderContentPresenter", __p1);
 					__that.HeaderContentPresenter = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("Header"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
@@ -273,9 +273,9 @@ namespace FenlaNo.UI.Material.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 				}
-				internal void hvn(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplySubHeaderContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					huw.__nameScope.RegisterName("SubHeaderContentPresenter", __p1);
+					owner.__nameScope.RegisterName("SubHeaderContentPresenter", __p1);
 					__that.SubHeaderContentPresenter = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 2);
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("SubHeader"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
@@ -283,7 +283,7 @@ namespace FenlaNo.UI.Material.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 				}
-				internal void hvo(global::Uno.Material.Ripple __p1)
+				internal void ApplyRipple(global::Uno.Material.Ripple __p1)
 				{
 					__that._component_2 = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1, 4);
@@ -292,9 +292,9 @@ namespace FenlaNo.UI.Material.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 				}
-				internal void hvp(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplySupportingContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					huw.__nameScope.RegisterName("SupportingContentPresenter", __p1);
+					owner.__nameScope.RegisterName("SupportingContentPresenter", __p1);
 					__that.SupportingContentPresenter = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 3);
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("SupportingContent"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
@@ -302,9 +302,9 @@ namespace FenlaNo.UI.Material.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 				}
-				internal void hvq(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplyIconsContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					huw.__nameScope.RegisterName("IconsContentPresenter", __p1);
+					owner.__nameScope.RegisterName("IconsContentPresenter", __p1);
 					__that.IconsContentPresenter = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 3);
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("IconsContent"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
@@ -312,9 +312,9 @@ namespace FenlaNo.UI.Material.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 				}
-				internal void hvr(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void ApplyGridRoot(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					huw.__nameScope.RegisterName("GridRoot", __p1);
+					owner.__nameScope.RegisterName("GridRoot", __p1);
 					__that.GridRoot = __p1;
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Grid.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("Background"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("BorderBrush"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
@@ -327,29 +327,29 @@ namespace FenlaNo.UI.Material.__Resources
 						{
 							States =
 							{
-								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Normal")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(hvu)),
-								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "PointerOver")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(hvv)),
-								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Pressed")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(hvw)),
-								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Disabled")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(hvx)),
+								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Normal")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(BuildNormalState)),
+								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "PointerOver")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(BuildPointerOverState)),
+								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Pressed")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(BuildPressedState)),
+								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Disabled")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(BuildDisabledState)),
 							},
-						}, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "CommonStates")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(hvt)),
+						}, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "CommonStates")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(BuildCommonStatesGroup)),
 						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
 						{
 							States =
 							{
-								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Focused")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(hvz)),
-								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Unfocused")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(hwa)),
-								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "PointerFocused")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(hwb)),
+								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Focused")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(BuildFocusedState)),
+								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Unfocused")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(BuildUnfocusedState)),
+								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "PointerFocused")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(BuildPointerFocusedState)),
 							},
-						}, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "FocusStates")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(hvy)),
+						}, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "FocusStates")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(BuildFocusStatesGroup)),
 					});
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 				}
-				internal void hvs(global::Uno.UI.Xaml.Controls.ElevatedView __p1)
+				internal void ApplyElevatedRoot(global::Uno.UI.Xaml.Controls.ElevatedView __p1)
 				{
 					__that._component_4 = __p1;
-					huw.__nameScope.RegisterName("ElevatedRoot", __p1);
+					owner.__nameScope.RegisterName("ElevatedRoot", __p1);
 					__that.ElevatedRoot = __p1;
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Uno.UI.Xaml.Controls.ElevatedView.ElevationProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("Elevation"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Uno.UI.Xaml.Controls.ElevatedView.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("Background"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
@@ -357,19 +357,19 @@ namespace FenlaNo.UI.Material.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 				}
-				internal void hvt(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void BuildCommonStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					huw.__nameScope.RegisterName("CommonStates", __p1);
+					owner.__nameScope.RegisterName("CommonStates", __p1);
 					__that.CommonStates = __p1;
 				}
-				internal void hvu(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildNormalState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					huw.__nameScope.RegisterName("Normal", __p1);
+					owner.__nameScope.RegisterName("Normal", __p1);
 					__that.Normal = __p1;
 				}
-				internal void hvv(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildPointerOverState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					huw.__nameScope.RegisterName("PointerOver", __p1);
+					owner.__nameScope.RegisterName("PointerOver", __p1);
 					__that.PointerOver = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
@@ -381,9 +381,9 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation() { To = 1d }, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler13((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation __p2) =>
 								{
 									__that._component_3 = __p2;
-									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__p2, huw.__nameScope);
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__p2, owner.__nameScope);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p2, "HoverOverlay");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, huw._HoverOverlaySubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, owner._HoverOverlaySubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__p2, "Opacity");
 									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p2, global::Microsoft.UI.Xaml.Media.Animation.Timeline.DurationProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
 								})),
@@ -391,9 +391,9 @@ namespace FenlaNo.UI.Material.__Resources
 						};
 					});
 				}
-				internal void hvw(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildPressedState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					huw.__nameScope.RegisterName("Pressed", __p1);
+					owner.__nameScope.RegisterName("Pressed", __p1);
 					__that.Pressed = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
@@ -405,18 +405,18 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation() { To = 0d }, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler13((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation __p2) =>
 								{
 									__that._component_5 = __p2;
-									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__p2, huw.__nameScope);
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__p2, owner.__nameScope);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p2, "HoverOverlay");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, huw._HoverOverlaySubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, owner._HoverOverlaySubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__p2, "Opacity");
 									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p2, global::Microsoft.UI.Xaml.Media.Animation.Timeline.DurationProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation() { To = 0d }, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler13((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation __p2) =>
 								{
 									__that._component_6 = __p2;
-									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__p2, huw.__nameScope);
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__p2, owner.__nameScope);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p2, "FocusedOverlay");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, huw._FocusedOverlaySubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, owner._FocusedOverlaySubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__p2, "Opacity");
 									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p2, global::Microsoft.UI.Xaml.Media.Animation.Timeline.DurationProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
 								})),
@@ -424,46 +424,46 @@ namespace FenlaNo.UI.Material.__Resources
 						};
 					});
 				}
-				internal void hvx(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildDisabledState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					huw.__nameScope.RegisterName("Disabled", __p1);
+					owner.__nameScope.RegisterName("Disabled", __p1);
 					__that.Disabled = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
-						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(huw._HoverOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
-						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(huw._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
-						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(huw._GridRootSubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0.38" });
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._HoverOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._GridRootSubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0.38" });
 					});
 				}
-				internal void hvy(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void BuildFocusStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					huw.__nameScope.RegisterName("FocusStates", __p1);
+					owner.__nameScope.RegisterName("FocusStates", __p1);
 					__that.FocusStates = __p1;
 				}
-				internal void hvz(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildFocusedState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					huw.__nameScope.RegisterName("Focused", __p1);
+					owner.__nameScope.RegisterName("Focused", __p1);
 					__that.Focused = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Focused");
-						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(huw._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "1" });
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "1" });
 					});
 				}
-				internal void hwa(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildUnfocusedState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					huw.__nameScope.RegisterName("Unfocused", __p1);
+					owner.__nameScope.RegisterName("Unfocused", __p1);
 					__that.Unfocused = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unfocused");
-						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(huw._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
 					});
 				}
-				internal void hwb(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildPointerFocusedState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					huw.__nameScope.RegisterName("PointerFocused", __p1);
+					owner.__nameScope.RegisterName("PointerFocused", __p1);
 					__that.PointerFocused = __p1;
 				}
 			}
@@ -664,14 +664,14 @@ namespace FenlaNo.UI.Material.__Resources
 		}
 		public partial class __ResDicΞ23_StyΞ3_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class wg
+			internal sealed partial class BuildScope
 			{
 				public global::FenlaNo.UI.Material.__Resources.__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ23_StyΞ3_Set_ValΞ0_ConTem __that;
-				public global::FenlaNo.UI.Material.__Resources.__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ23_StyΞ3_Set_ValΞ0_ConTem hys;
-				internal void hzf(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				public global::FenlaNo.UI.Material.__Resources.__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ23_StyΞ3_Set_ValΞ0_ConTem owner;
+				internal void ApplyHoverOverlay(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					__that._component_0 = __p1;
-					hys.__nameScope.RegisterName("HoverOverlay", __p1);
+					owner.__nameScope.RegisterName("HoverOverlay", __p1);
 					__that.HoverOverlay = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1, 3);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 3);
@@ -680,10 +680,10 @@ namespace FenlaNo.UI.Material.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 				}
-				internal void hzg(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void ApplyFocusedOverlay(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					__that._component_1 = __p1;
-					hys.__nameScope.RegisterName("FocusedOverlay", __p1);
+					owner.__nameScope.RegisterName("FocusedOverlay", __p1);
 					__that.FocusedOverlay = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1, 3);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 3);
@@ -692,34 +692,34 @@ namespace FenlaNo.UI.Material.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 				}
-				internal void hzh(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplyAvatarContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					hys.__nameScope.RegisterName("AvatarContentPresenter", __p1);
+					owner.__nameScope.RegisterName("AvatarContentPresenter", __p1);
 					__that.AvatarContentPresenter = __p1;
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("AvatarContent"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("AvatarContentTemplate"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 				}
-				internal void hzi(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplyHeaderContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					hys.__nameScope.RegisterName("HeaderContentPresenter", __p1);
+					owner.__nameScope.RegisterName("HeaderContentPresenter", __p1);
 					__that.HeaderContentPresenter = __p1;
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("Header"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("HeaderContentTemplate"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 				}
-				internal void hzj(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplySubHeaderContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					hys.__nameScope.RegisterName("SubHeaderContentPresenter", __p1);
+					owner.__nameScope.RegisterName("SubHeaderContentPresenter", __p1);
 					__that.SubHeaderContentPresenter = __p1;
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("SubHeader"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("SubHeaderContentTemplate"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 				}
-				internal void hzk(global::Uno.Material.Ripple __p1)
+				internal void ApplyRipple(global::Uno.Material.Ripple __p1)
 				{
 					__that._component_2 = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1, 3);
@@ -729,9 +729,9 @@ namespace FenlaNo.UI.Material.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 				}
-				internal void hzl(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplyIconsContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					hys.__nameScope.RegisterName("IconsContentPresenter", __p1);
+					owner.__nameScope.RegisterName("IconsContentPresenter", __p1);
 					__that.IconsContentPresenter = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 2);
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("IconsContent"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
@@ -739,9 +739,9 @@ namespace FenlaNo.UI.Material.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 				}
-				internal void hzm(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplyMediaContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					hys.__nameScope.RegisterName("MediaContentPresenter", __p1);
+					owner.__nameScope.RegisterName("MediaContentPresenter", __p1);
 					__that.MediaContentPresenter = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 3);
@@ -750,9 +750,9 @@ namespace FenlaNo.UI.Material.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 				}
-				internal void hzn(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplySupportingContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					hys.__nameScope.RegisterName("SupportingContentPresenter", __p1);
+					owner.__nameScope.RegisterName("SupportingContentPresenter", __p1);
 					__that.SupportingContentPresenter = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 2);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 3);
@@ -761,9 +761,9 @@ namespace FenlaNo.UI.Material.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 				}
-				internal void hzo(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void ApplyGridRoot(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					hys.__nameScope.RegisterName("GridRoot", __p1);
+					owner.__nameScope.RegisterName("GridRoot", __p1);
 					__that.GridRoot = __p1;
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Grid.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("Background"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("BorderBrush"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
@@ -776,29 +776,29 @@ namespace FenlaNo.UI.Material.__Resources
 						{
 							States =
 							{
-								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Normal")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(hzr)),
-								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "PointerOver")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(hzs)),
-								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Pressed")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(hzt)),
-								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Disabled")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(hzu)),
+								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Normal")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(BuildNormalState)),
+								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "PointerOver")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(BuildPointerOverState)),
+								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Pressed")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(BuildPressedState)),
+								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Disabled")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(BuildDisabledState)),
 							},
-						}, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "CommonStates")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(hzq)),
+						}, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "CommonStates")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(BuildCommonStatesGroup)),
 						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
 						{
 							States =
 							{
-								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Focused")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(hzw)),
-								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Unfocused")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(hzx)),
-								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "PointerFocused")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(hzy)),
+								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Focused")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(BuildFocusedState)),
+								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Unfocused")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(BuildUnfocusedState)),
+								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "PointerFocused")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler11(BuildPointerFocusedState)),
 							},
-						}, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "FocusStates")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(hzv)),
+						}, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "FocusStates")), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler14(BuildFocusStatesGroup)),
 					});
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 				}
-				internal void hzp(global::Uno.UI.Xaml.Controls.ElevatedView __p1)
+				internal void ApplyElevatedRoot(global::Uno.UI.Xaml.Controls.ElevatedView __p1)
 				{
 					__that._component_4 = __p1;
-					hys.__nameScope.RegisterName("ElevatedRoot", __p1);
+					owner.__nameScope.RegisterName("ElevatedRoot", __p1);
 					__that.ElevatedRoot = __p1;
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Uno.UI.Xaml.Controls.ElevatedView.ElevationProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("Elevation"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Uno.UI.Xaml.Controls.ElevatedView.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("Background"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
@@ -806,19 +806,19 @@ namespace FenlaNo.UI.Material.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 				}
-				internal void hzq(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void BuildCommonStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					hys.__nameScope.RegisterName("CommonStates", __p1);
+					owner.__nameScope.RegisterName("CommonStates", __p1);
 					__that.CommonStates = __p1;
 				}
-				internal void hzr(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildNormalState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					hys.__nameScope.RegisterName("Normal", __p1);
+					owner.__nameScope.RegisterName("Normal", __p1);
 					__that.Normal = __p1;
 				}
-				internal void hzs(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildPointerOverState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					hys.__nameScope.RegisterName("PointerOver", __p1);
+					owner.__nameScope.RegisterName("PointerOver", __p1);
 					__that.PointerOver = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
@@ -830,9 +830,9 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation() { To = 1d }, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler13((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation __p2) =>
 								{
 									__that._component_3 = __p2;
-									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__p2, hys.__nameScope);
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__p2, owner.__nameScope);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p2, "HoverOverlay");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, hys._HoverOverlaySubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, owner._HoverOverlaySubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__p2, "Opacity");
 									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p2, global::Microsoft.UI.Xaml.Media.Animation.Timeline.DurationProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
 								})),
@@ -840,9 +840,9 @@ namespace FenlaNo.UI.Material.__Resources
 						};
 					});
 				}
-				internal void hzt(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildPressedState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					hys.__nameScope.RegisterName("Pressed", __p1);
+					owner.__nameScope.RegisterName("Pressed", __p1);
 					__that.Pressed = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
@@ -854,18 +854,18 @@ namespace FenlaNo.UI.Material.__Resources
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation() { To = 0d }, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler13((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation __p2) =>
 								{
 									__that._component_5 = __p2;
-									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__p2, hys.__nameScope);
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__p2, owner.__nameScope);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p2, "HoverOverlay");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, hys._HoverOverlaySubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, owner._HoverOverlaySubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__p2, "Opacity");
 									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p2, global::Microsoft.UI.Xaml.Media.Animation.Timeline.DurationProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
 								})),
 								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation() { To = 0d }, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler13((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation __p2) =>
 								{
 									__that._component_6 = __p2;
-									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__p2, hys.__nameScope);
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__p2, owner.__nameScope);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p2, "FocusedOverlay");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, hys._FocusedOverlaySubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, owner._FocusedOverlaySubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__p2, "Opacity");
 									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p2, global::Microsoft.UI.Xaml.Media.Animation.Timeline.DurationProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
 								})),
@@ -873,46 +873,46 @@ namespace FenlaNo.UI.Material.__Resources
 						};
 					});
 				}
-				internal void hzu(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildDisabledState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					hys.__nameScope.RegisterName("Disabled", __p1);
+					owner.__nameScope.RegisterName("Disabled", __p1);
 					__that.Disabled = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
-						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(hys._HoverOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
-						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(hys._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
-						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(hys._GridRootSubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0.38" });
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._HoverOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._GridRootSubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0.38" });
 					});
 				}
-				internal void hzv(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void BuildFocusStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					hys.__nameScope.RegisterName("FocusStates", __p1);
+					owner.__nameScope.RegisterName("FocusStates", __p1);
 					__that.FocusStates = __p1;
 				}
-				internal void hzw(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildFocusedState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					hys.__nameScope.RegisterName("Focused", __p1);
+					owner.__nameScope.RegisterName("Focused", __p1);
 					__that.Focused = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Focused");
-						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(hys._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "1" });
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "1" });
 					});
 				}
-				internal void hzx(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildUnfocusedState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					hys.__nameScope.RegisterName("Unfocused", __p1);
+					owner.__nameScope.RegisterName("Unfocused", __p1);
 					__that.Unfocused = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unfocused");
-						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(hys._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
 					});
 				}
-				internal void hzy(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildPointerFocusedState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					hys.__nameScope.RegisterName("PointerFocused", __p1);
+					owner.__nameScope.RegisterName("PointerFocused", __p1);
 					__that.PointerFocused = __p1;
 				}
 			}

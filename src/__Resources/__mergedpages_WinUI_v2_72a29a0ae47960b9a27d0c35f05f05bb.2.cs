@@ -80,8 +80,8 @@ namespace FenlaNo.UI.Material.__Resources
 			private global::Microsoft.UI.Xaml.UIElement __rootInstance;
 			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				global::FenlaNo.UI.Material.__Resources.__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ20_StyΞ5_Set_ValΞ0_ConTem.vq scope = new global::FenlaNo.UI.Material.__Resources.__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ20_StyΞ5_Set_ValΞ0_ConTem.vq();
-				scope.huw = this;
+				global::FenlaNo.UI.Material.__Resources.__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ20_StyΞ5_Set_ValΞ0_ConTem.BuildScope scope = new global::FenlaNo.UI.Material.__Resources.__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ20_StyΞ5_Set_ValΞ0_ConTem.BuildScope();
+				scope.owner = this;
 				scope.__that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				global::FenlaNo.UI.Material.__Resources.__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ20_StyΞ5_Set_ValΞ0_ConTem owner = this;
@@ -101,45 +101,45 @@ namespace FenlaNo.UI.Material.__Resources
 				hoverOverlay.IsParsing = true;
 				hoverOverlay.Name = "HoverOverlay";
 				hoverOverlay.Opacity = 0.0;
-				hoverOverlayChildren.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(hoverOverlay, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler5(scope.hvj)));
+				hoverOverlayChildren.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(hoverOverlay, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler5(scope.ApplyHoverOverlay)));
 				global::Microsoft.UI.Xaml.Controls.UIElementCollection focusedOverlayChildren = gridRoot.Children;
 				global::Microsoft.UI.Xaml.Controls.Border focusedOverlay = new global::Microsoft.UI.Xaml.Controls.Border();
 				focusedOverlay.IsParsing = true;
 				focusedOverlay.Name = "FocusedOverlay";
 				focusedOverlay.Opacity = 0.0;
-				focusedOverlayChildren.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(focusedOverlay, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler5(scope.hvk)));
+				focusedOverlayChildren.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(focusedOverlay, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler5(scope.ApplyFocusedOverlay)));
 				global::Microsoft.UI.Xaml.Controls.UIElementCollection mediaChildren = gridRoot.Children;
 				global::Microsoft.UI.Xaml.Controls.ContentPresenter mediaContentPresenter = new global::Microsoft.UI.Xaml.Controls.ContentPresenter();
 				mediaContentPresenter.IsParsing = true;
 				mediaContentPresenter.Name = "MediaContentPresenter";
 				mediaContentPresenter.IsHitTestVisible = false;
-				mediaChildren.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(mediaContentPresenter, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler8(scope.hvl)));
+				mediaChildren.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(mediaContentPresenter, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler8(scope.ApplyMediaContentPresenter)));
 				global::Microsoft.UI.Xaml.Controls.UIElementCollection headerChildren = gridRoot.Children;
 				global::Microsoft.UI.Xaml.Controls.ContentPresenter headerContentPresenter = new global::Microsoft.UI.Xaml.Controls.ContentPresenter();
 				headerContentPresenter.IsParsing = true;
 				headerContentPresenter.Name = "HeaderContentPresenter";
-				headerChildren.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(headerContentPresenter, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler8(scope.hvm)));
+				headerChildren.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(headerContentPresenter, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler8(scope.ApplyHeaderContentPresenter)));
 				global::Microsoft.UI.Xaml.Controls.UIElementCollection subHeaderChildren = gridRoot.Children;
 				global::Microsoft.UI.Xaml.Controls.ContentPresenter subHeaderContentPresenter = new global::Microsoft.UI.Xaml.Controls.ContentPresenter();
 				subHeaderContentPresenter.IsParsing = true;
 				subHeaderContentPresenter.Name = "SubHeaderContentPresenter";
-				subHeaderChildren.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(subHeaderContentPresenter, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler8(scope.hvn)));
+				subHeaderChildren.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(subHeaderContentPresenter, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler8(scope.ApplySubHeaderContentPresenter)));
 				global::Microsoft.UI.Xaml.Controls.UIElementCollection rippleChildren = gridRoot.Children;
 				global::Uno.Material.Ripple ripple = new global::Uno.Material.Ripple();
 				ripple.IsParsing = true;
-				rippleChildren.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(ripple, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler9(scope.hvo)));
+				rippleChildren.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(ripple, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler9(scope.ApplyRipple)));
 				global::Microsoft.UI.Xaml.Controls.UIElementCollection supportingChildren = gridRoot.Children;
 				global::Microsoft.UI.Xaml.Controls.ContentPresenter supportingContentPresenter = new global::Microsoft.UI.Xaml.Controls.ContentPresenter();
 				supportingContentPresenter.IsParsing = true;
 				supportingContentPresenter.Name = "SupportingContentPresenter";
-				supportingChildren.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(supportingContentPresenter, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler8(scope.hvp)));
+				supportingChildren.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(supportingContentPresenter, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler8(scope.ApplySupportingContentPresenter)));
 				global::Microsoft.UI.Xaml.Controls.UIElementCollection iconsChildren = gridRoot.Children;
 				global::Microsoft.UI.Xaml.Controls.ContentPresenter iconsContentPresenter = new global::Microsoft.UI.Xaml.Controls.ContentPresenter();
 				iconsContentPresenter.IsParsing = true;
 				iconsContentPresenter.Name = "IconsContentPresenter";
-				iconsChildren.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(iconsContentPresenter, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler8(scope.hvq)));
-				elevatedView.ElevatedContent = mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(gridRoot, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler10(scope.hvr));
-				owner.__rootInstance = mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(elevatedRoot, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler15(scope.hvs));
+				iconsChildren.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(iconsContentPresenter, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler8(scope.ApplyIconsContentPresenter)));
+				elevatedView.ElevatedContent = mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(gridRoot, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler10(scope.ApplyGridRoot));
+				owner.__rootInstance = mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(elevatedRoot, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler15(scope.ApplyElevatedRoot));
 				Microsoft.UI.Xaml.FrameworkElement e = (object)__rootInstance as Microsoft.UI.Xaml.FrameworkElement;
 				if ((object)e != null)
 				{

@@ -90,8 +90,8 @@ namespace FenlaNo.UI.Material.__Resources
 				, global::Uno.UI.TemplateMaterializationSettings __settings
 				)
 			{
-				var d = new wg();
-				d.hys = this;
+				var d = new BuildScope();
+				d.owner = this;
 				d.@__that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 
@@ -119,20 +119,20 @@ namespace FenlaNo.UI.Material.__Resources
 				IsParsing=true, 
 				Name="HoverOverlay", 
 				Opacity=0d};
-				gridRoot.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(hoverOverlay, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler5(d.hzf)));
+				gridRoot.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(hoverOverlay, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler5(d.ApplyHoverOverlay)));
 
 				var focusedOverlay = new  global::Microsoft.UI.Xaml.Controls.Border(){
 				IsParsing=true, 
 				Name="FocusedOverlay", 
 				Opacity=0d};
-				gridRoot.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(focusedOverlay, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler5(d.hzg)));
+				gridRoot.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(focusedOverlay, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler5(d.ApplyFocusedOverlay)));
 
 				var avatarContentPresenter = new  global::Microsoft.UI.Xaml.Controls.ContentPresenter(){
 				IsParsing=true, 
 				Name="AvatarContentPresenter", 
 				Margin=new  global::Microsoft.UI.Xaml.Thickness(16, 0, 0, 0), 
 				IsHitTestVisible=false};
-				gridRoot.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(avatarContentPresenter, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler8(d.hzh)));
+				gridRoot.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(avatarContentPresenter, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler8(d.ApplyAvatarContentPresenter)));
 
 				var headerPanel = new  global::Microsoft.UI.Xaml.Controls.StackPanel(){
 				IsParsing=true, 
@@ -141,12 +141,12 @@ namespace FenlaNo.UI.Material.__Resources
 				var headerContentPresenter = new  global::Microsoft.UI.Xaml.Controls.ContentPresenter(){
 				IsParsing=true, 
 				Name="HeaderContentPresenter"};
-				headerPanel.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(headerContentPresenter, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler8(d.hzi)));
+				headerPanel.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(headerContentPresenter, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler8(d.ApplyHeaderContentPresenter)));
 
 				var subHeaderContentPresenter = new  global::Microsoft.UI.Xaml.Controls.ContentPresenter(){
 				IsParsing=true, 
 				Name="SubHeaderContentPresenter"};
-				headerPanel.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(subHeaderContentPresenter, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler8(d.hzj)));
+				headerPanel.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(subHeaderContentPresenter, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler8(d.ApplySubHeaderContentPresenter)));
 
 				gridRoot.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(headerPanel, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler17((global::Microsoft.UI.Xaml.Controls.StackPanel __p1) =>
 				{
@@ -157,26 +157,26 @@ namespace FenlaNo.UI.Material.__Resources
 
 				var ripple = new  global::Uno.Material.Ripple(){
 				IsParsing=true};
-				gridRoot.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(ripple, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler9(d.hzk)));
+				gridRoot.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(ripple, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler9(d.ApplyRipple)));
 
 				var iconsContentPresenter = new  global::Microsoft.UI.Xaml.Controls.ContentPresenter(){
 				IsParsing=true, 
 				Name="IconsContentPresenter"};
-				gridRoot.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(iconsContentPresenter, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler8(d.hzl)));
+				gridRoot.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(iconsContentPresenter, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler8(d.ApplyIconsContentPresenter)));
 
 				var mediaContentPresenter = new  global::Microsoft.UI.Xaml.Controls.ContentPresenter(){
 				IsParsing=true, 
 				Name="MediaContentPresenter", 
 				IsHitTestVisible=false};
-				gridRoot.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(mediaContentPresenter, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler8(d.hzm)));
+				gridRoot.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(mediaContentPresenter, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler8(d.ApplyMediaContentPresenter)));
 
 				var supportingContentPresenter = new  global::Microsoft.UI.Xaml.Controls.ContentPresenter(){
 				IsParsing=true, 
 				Name="SupportingContentPresenter"};
-				gridRoot.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(supportingContentPresenter, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler8(d.hzn)));
+				gridRoot.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(supportingContentPresenter, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler8(d.ApplySupportingContentPresenter)));
 
-				elevatedRoot.ElevatedContent = mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(gridRoot, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler10(d.hzo));
-				__rootInstance = mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(elevatedRoot, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler15(d.hzp));
+				elevatedRoot.ElevatedContent = mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(gridRoot, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler10(d.ApplyGridRoot));
+				__rootInstance = mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(elevatedRoot, new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler15(d.ApplyElevatedRoot));
 
 				if (__rootInstance is global::Microsoft.UI.Xaml.FrameworkElement rootElement)
 				{
