@@ -212,18 +212,18 @@ namespace FenlaNo.UI.Material.__Resources
 		}
 		public partial class __ResDicΞ18_StyΞ4_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class vj
+			internal sealed partial class VisualStatesScope
 			{
 				public __mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ18_StyΞ4_Set_ValΞ0_ConTem __that;
-				public __mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ18_StyΞ4_Set_ValΞ0_ConTem htc;
+				public __mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ18_StyΞ4_Set_ValΞ0_ConTem owner;
 			}
 		}
 		public partial class __ResDicΞ21_StyΞ2_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class vy
+			internal sealed partial class VisualStatesScope
 			{
 				public __mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ21_StyΞ2_Set_ValΞ0_ConTem __that;
-				public __mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ21_StyΞ2_Set_ValΞ0_ConTem hwu;
+				public __mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ21_StyΞ2_Set_ValΞ0_ConTem owner;
 			}
 		}
 		public partial class __ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem

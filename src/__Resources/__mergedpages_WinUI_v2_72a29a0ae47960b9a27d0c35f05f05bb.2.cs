@@ -6,61 +6,61 @@ namespace FenlaNo.UI.Material.__Resources
 	{
 		public partial class __ResDicΞ18_StyΞ4_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class vj
+			internal sealed partial class VisualStatesScope
 			{
-				internal void hue(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildDisabledState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					htc.__nameScope.RegisterName("Disabled", (__p1));
+					owner.__nameScope.RegisterName("Disabled", (__p1));
 					__that.Disabled = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
-						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(htc._HoverOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
-						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(htc._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
-						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(htc._GridRootSubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0.38" });
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._HoverOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._GridRootSubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0.38" });
 						return;
 					});
 				}
 
-				internal void huf(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void BuildCommonStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					htc.__nameScope.RegisterName("CommonStates", (__p1));
+					owner.__nameScope.RegisterName("CommonStates", (__p1));
 					__that.CommonStates = __p1;
 				}
 
-				internal void hug(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildFocusedState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					htc.__nameScope.RegisterName("Focused", (__p1));
+					owner.__nameScope.RegisterName("Focused", (__p1));
 					__that.Focused = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Focused");
-						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(htc._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "1" });
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "1" });
 						return;
 					});
 				}
 
-				internal void huh(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildPointerFocusedState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					htc.__nameScope.RegisterName("PointerFocused", (__p1));
+					owner.__nameScope.RegisterName("PointerFocused", (__p1));
 					__that.PointerFocused = __p1;
 				}
 
-				internal void hui(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildUnfocusedState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					htc.__nameScope.RegisterName("Unfocused", (__p1));
+					owner.__nameScope.RegisterName("Unfocused", (__p1));
 					__that.Unfocused = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unfocused");
-						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(htc._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
 						return;
 					});
 				}
 
-				internal void huj(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void BuildFocusStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					htc.__nameScope.RegisterName("FocusStates", (__p1));
+					owner.__nameScope.RegisterName("FocusStates", (__p1));
 					__that.FocusStates = __p1;
 				}
 			}
