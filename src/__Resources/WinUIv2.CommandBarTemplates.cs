@@ -12,9 +12,9 @@ namespace FenlaNo.UI.Material.__Resources
 			private global::Microsoft.UI.Xaml.UIElement __rootInstance;
 			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				global::FenlaNo.UI.Material.__Resources.__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ57_StyΞ10_Set_ValΞ0_ConTem.yl scope = new global::FenlaNo.UI.Material.__Resources.__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ57_StyΞ10_Set_ValΞ0_ConTem.yl();
+				global::FenlaNo.UI.Material.__Resources.__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ57_StyΞ10_Set_ValΞ0_ConTem.BuildScope scope = new global::FenlaNo.UI.Material.__Resources.__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ57_StyΞ10_Set_ValΞ0_ConTem.BuildScope();
 				scope.__that = this;
-				scope.iou = this;
+				scope.owner = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				global::Microsoft.UI.Xaml.Controls.Grid layoutRoot = new global::Microsoft.UI.Xaml.Controls.Grid();
 				layoutRoot.IsParsing = true;

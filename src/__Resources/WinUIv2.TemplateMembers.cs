@@ -26,18 +26,18 @@ namespace FenlaNo.UI.Material.__Resources
 		}
 		public partial class __ResDicΞ57_StyΞ10_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class yl
+			internal sealed partial class BuildScope
 			{
 				public __mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ57_StyΞ10_Set_ValΞ0_ConTem __that;
-				public __mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ57_StyΞ10_Set_ValΞ0_ConTem iou;
-				public global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler1 iox;
-				public global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler1 ioy;
-				public global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler1 ioz;
-				public global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler20 ipa;
+				public __mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ57_StyΞ10_Set_ValΞ0_ConTem owner;
+				public global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler1 splitButtonStyleHandler;
+				public global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler1 toggleSplitButtonStyleHandler;
+				public global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler1 appBarButtonStyleHandler;
+				public global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler20 highContrastBorderHandler;
 			}
 			internal sealed partial class TemplateBuilder
 			{
-				internal void irh(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame __p1)
+				internal void ApplyFadeOutKeyFrame(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame __p1)
 				{
 					__that._component_2 = __p1;
 					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_2, nameScopeOwner.__nameScope);

@@ -281,7 +281,7 @@ namespace FenlaNo.UI.Material.__Resources
 									global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame __item1;
 									__item1 = new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame();
 										__item1.Value = 0;
-									__child1.Add(global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(__item1, fadeOutKeyFrameHandler ?? (fadeOutKeyFrameHandler = new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler25(irh))));
+									__child1.Add(global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(__item1, fadeOutKeyFrameHandler ?? (fadeOutKeyFrameHandler = new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler25(ApplyFadeOutKeyFrame))));
 								__child0.Add(global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(__item0, SharedApplyHandlers.FadeOutAnimationHandler ?? (SharedApplyHandlers.FadeOutAnimationHandler = new global::FenlaNo.UI.Material.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler26(SharedApplyHandlers.Instance.ApplyFadeOutAnimation))));
 						return __result_2;
                 }
