@@ -13,12 +13,12 @@ namespace FenlaNo.UI.Material.__Resources
 		public partial class __ResDicΞ63_StyΞ10_Set_ValΞ0_ConTem
 		{
 			private __ResDicΞ63_StyΞ10_Set_ValΞ0_ConTem __that => this;
-			internal sealed partial class yz
+			internal sealed partial class BuildScope
 			{
-				internal void iyu(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame __p1)
+				internal void ApplyFadeOutKeyFrame(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame __p1)
 				{
 					__that._component_2 = __p1;
-					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_2, iwh.__nameScope);
+					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_2, owner.__nameScope);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
 				}
