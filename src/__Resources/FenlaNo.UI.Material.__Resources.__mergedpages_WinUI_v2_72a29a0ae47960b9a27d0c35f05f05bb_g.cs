@@ -4,10 +4,10 @@ namespace FenlaNo.UI.Material.__Resources
 	{
 		public partial class __ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class zn {
-				internal void jdp(global::FenlaNo.UI.TabBarSelectionIndicatorPresenter __p1)
+			internal sealed partial class BuildScope {
+				internal void ApplyAboveSelectionIndicatorPresenter(global::FenlaNo.UI.TabBarSelectionIndicatorPresenter __p1)
 				{
-					jdf.__nameScope.RegisterName("AboveSelectionIndicatorPresenter", __p1);
+					owner.__nameScope.RegisterName("AboveSelectionIndicatorPresenter", __p1);
 					__that.AboveSelectionIndicatorPresenter = __p1;
 					global::Microsoft.UI.Xaml.Automation.AutomationProperties.SetAutomationId(__p1, @"AboveSelectionIndicatorPresenter");
 					__p1.SetBinding(
@@ -55,9 +55,9 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void jdq(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void ApplyTabBarGrid(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					jdf.__nameScope.RegisterName("TabBarGrid", __p1);
+					owner.__nameScope.RegisterName("TabBarGrid", __p1);
 					__that.TabBarGrid = __p1;
 				global::Microsoft.UI.Xaml.Controls.Grid s = __p1;
 global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(s, new global::Microsoft.UI.Xaml.VisualStateGroup[] {
@@ -65,25 +65,25 @@ global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(s, new global:
 							
 							States =
 							{
-								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState { }, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Horizontal")), jdr),
-								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState { }, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Vertical")), jds),
+								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState { }, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Horizontal")), BuildHorizontalState),
+								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState { }, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Vertical")), BuildVerticalState),
 							},
-						}, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "OrientationStates")), jdt),
+						}, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "OrientationStates")), BuildOrientationStatesGroup),
 						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualStateGroup {
 							
 							States =
 							{
-								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState { }, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Above")), jdu),
-								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState { }, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Below")), jdv),
+								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState { }, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Above")), BuildAboveState),
+								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState { }, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Below")), BuildBelowState),
 							},
-						}, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "IndicatorPlacementStates")), jdw)
+						}, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "IndicatorPlacementStates")), BuildIndicatorPlacementStatesGroup)
 					});
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 }
-				internal void jdr(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildHorizontalState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					jdf.__nameScope.RegisterName("Horizontal", __p1);
+					owner.__nameScope.RegisterName("Horizontal", __p1);
 					__that.Horizontal = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
@@ -91,32 +91,32 @@ global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(s, new global:
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
-						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(jdf._BelowSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("VerticalContentAlignment")),
+						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._BelowSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("VerticalContentAlignment")),
 						Value = "Stretch",
 					});
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
-						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(jdf._BelowSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("HorizontalContentAlignment")),
+						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._BelowSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("HorizontalContentAlignment")),
 						Value = "Left",
 					});
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
-						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(jdf._AboveSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("VerticalContentAlignment")),
+						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._AboveSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("VerticalContentAlignment")),
 						Value = "Stretch",
 					});
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
-						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(jdf._AboveSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("HorizontalContentAlignment")),
+						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._AboveSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("HorizontalContentAlignment")),
 						Value = "Left",
 					});
 					});
 				}
-				internal void jds(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildVerticalState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					jdf.__nameScope.RegisterName("Vertical", __p1);
+					owner.__nameScope.RegisterName("Vertical", __p1);
 					__that.Vertical = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
@@ -124,42 +124,42 @@ global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(s, new global:
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
-						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(jdf._BelowSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("VerticalContentAlignment")),
+						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._BelowSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("VerticalContentAlignment")),
 						Value = "Top",
 					});
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
-						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(jdf._BelowSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("HorizontalContentAlignment")),
+						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._BelowSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("HorizontalContentAlignment")),
 						Value = "Stretch",
 					});
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
-						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(jdf._AboveSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("VerticalContentAlignment")),
+						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._AboveSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("VerticalContentAlignment")),
 						Value = "Top",
 					});
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
-						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(jdf._AboveSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("HorizontalContentAlignment")),
+						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._AboveSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("HorizontalContentAlignment")),
 						Value = "Stretch",
 					});
 					});
 				}
-				internal void jdt(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void BuildOrientationStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					jdf.__nameScope.RegisterName("OrientationStates", __p1);
+					owner.__nameScope.RegisterName("OrientationStates", __p1);
 					__that.OrientationStates = __p1;
 				}
-				internal void jdu(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildAboveState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					jdf.__nameScope.RegisterName("Above", __p1);
+					owner.__nameScope.RegisterName("Above", __p1);
 					__that.Above = __p1;
 				}
-				internal void jdv(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildBelowState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					jdf.__nameScope.RegisterName("Below", __p1);
+					owner.__nameScope.RegisterName("Below", __p1);
 					__that.Below = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
@@ -167,20 +167,20 @@ global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(s, new global:
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
-						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(jdf._BelowSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("Visibility")),
+						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._BelowSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("Visibility")),
 						Value = "Visible",
 					});
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
-						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(jdf._AboveSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("Visibility")),
+						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._AboveSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("Visibility")),
 						Value = "Collapsed",
 					});
 					});
 				}
-				internal void jdw(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void BuildIndicatorPlacementStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					jdf.__nameScope.RegisterName("IndicatorPlacementStates", __p1);
+					owner.__nameScope.RegisterName("IndicatorPlacementStates", __p1);
 					__that.IndicatorPlacementStates = __p1;
 				}
 			}
@@ -202,19 +202,19 @@ global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(s, new global:
 			private global::Microsoft.UI.Xaml.UIElement __rootInstance;
 			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				var __resourceLocalScope_0 = new zr();
-				__resourceLocalScope_0.jed = this;
+				var __resourceLocalScope_0 = new BuildScope();
+				__resourceLocalScope_0.owner = this;
 				__resourceLocalScope_0.__that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				var __that = this;
 				global::Microsoft.UI.Xaml.Controls.Grid WasInitialized_13 = new global::Microsoft.UI.Xaml.Controls.Grid() { IsParsing = true, Name = @"TabBarGrid" };
-				WasInitialized_13.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border() { IsParsing = true, Name = @"BackgroundBorder" }, __resourceLocalScope_0.jek));
-				WasInitialized_13.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border() { IsParsing = true, Name = @"TintBorder" }, __resourceLocalScope_0.jel));
-				WasInitialized_13.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::FenlaNo.UI.TabBarSelectionIndicatorPresenter() { IsParsing = true, Name = @"BelowSelectionIndicatorPresenter", Opacity = 0.0, Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed }, __resourceLocalScope_0.jem));
-				WasInitialized_13.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Controls.ItemsPresenter() { IsParsing = true, Name = @"TabBarItemsPresenter" }, __resourceLocalScope_0.jen));
-				WasInitialized_13.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::FenlaNo.UI.TabBarSelectionIndicatorPresenter() { IsParsing = true, Name = @"AboveSelectionIndicatorPresenter", Opacity = 0.0 }, __resourceLocalScope_0.jeo));
+				WasInitialized_13.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border() { IsParsing = true, Name = @"BackgroundBorder" }, __resourceLocalScope_0.ApplyBackgroundBorder));
+				WasInitialized_13.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border() { IsParsing = true, Name = @"TintBorder" }, __resourceLocalScope_0.ApplyTintBorder));
+				WasInitialized_13.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::FenlaNo.UI.TabBarSelectionIndicatorPresenter() { IsParsing = true, Name = @"BelowSelectionIndicatorPresenter", Opacity = 0.0, Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed }, __resourceLocalScope_0.ApplyBelowSelectionIndicatorPresenter));
+				WasInitialized_13.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Controls.ItemsPresenter() { IsParsing = true, Name = @"TabBarItemsPresenter" }, __resourceLocalScope_0.ApplyTabBarItemsPresenter));
+				WasInitialized_13.Children.Add(mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::FenlaNo.UI.TabBarSelectionIndicatorPresenter() { IsParsing = true, Name = @"AboveSelectionIndicatorPresenter", Opacity = 0.0 }, __resourceLocalScope_0.ApplyAboveSelectionIndicatorPresenter));
 
-				__that.__rootInstance = mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(WasInitialized_13, __resourceLocalScope_0.jep);
+				__that.__rootInstance = mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(WasInitialized_13, __resourceLocalScope_0.ApplyTabBarGrid);
 
 				Microsoft.UI.Xaml.FrameworkElement __element_1 = __rootInstance as global::Microsoft.UI.Xaml.FrameworkElement;
 				if (__element_1 != null)

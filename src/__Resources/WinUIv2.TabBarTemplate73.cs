@@ -6,13 +6,13 @@ namespace FenlaNo.UI.Material.__Resources
 	{
 		public partial class __ResDicΞ73_StyΞ2_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class zr
+			internal sealed partial class BuildScope
 			{
 				public global::FenlaNo.UI.Material.__Resources.__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ73_StyΞ2_Set_ValΞ0_ConTem __that;
-				public global::FenlaNo.UI.Material.__Resources.__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ73_StyΞ2_Set_ValΞ0_ConTem jed;
-				internal void jek(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				public global::FenlaNo.UI.Material.__Resources.__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ73_StyΞ2_Set_ValΞ0_ConTem owner;
+				internal void ApplyBackgroundBorder(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
-					jed.__nameScope.RegisterName("BackgroundBorder", __p1);
+					owner.__nameScope.RegisterName("BackgroundBorder", __p1);
 					__that.BackgroundBorder = __p1;
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("Background"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("BorderBrush"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
@@ -21,10 +21,10 @@ namespace FenlaNo.UI.Material.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 				}
-				internal void jel(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void ApplyTintBorder(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					__that._component_0 = __p1;
-					jed.__nameScope.RegisterName("TintBorder", __p1);
+					owner.__nameScope.RegisterName("TintBorder", __p1);
 					__that.TintBorder = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "NavigationTabBarTintBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.UIElement.OpacityProperty, "NavigationTabBarTintOpacity", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
@@ -32,9 +32,9 @@ namespace FenlaNo.UI.Material.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 				}
-				internal void jem(global::FenlaNo.UI.TabBarSelectionIndicatorPresenter __p1)
+				internal void ApplyBelowSelectionIndicatorPresenter(global::FenlaNo.UI.TabBarSelectionIndicatorPresenter __p1)
 				{
-					jed.__nameScope.RegisterName("BelowSelectionIndicatorPresenter", __p1);
+					owner.__nameScope.RegisterName("BelowSelectionIndicatorPresenter", __p1);
 					__that.BelowSelectionIndicatorPresenter = __p1;
 					global::Microsoft.UI.Xaml.Automation.AutomationProperties.SetAutomationId(__p1, @"BelowSelectionIndicatorPresenter");
 					__p1.SetBinding(
@@ -81,17 +81,17 @@ namespace FenlaNo.UI.Material.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 				}
-				internal void jen(global::Microsoft.UI.Xaml.Controls.ItemsPresenter __p1)
+				internal void ApplyTabBarItemsPresenter(global::Microsoft.UI.Xaml.Controls.ItemsPresenter __p1)
 				{
-					jed.__nameScope.RegisterName("TabBarItemsPresenter", __p1);
+					owner.__nameScope.RegisterName("TabBarItemsPresenter", __p1);
 					__that.TabBarItemsPresenter = __p1;
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("Padding"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 				}
-				internal void jeo(global::FenlaNo.UI.TabBarSelectionIndicatorPresenter __p1)
+				internal void ApplyAboveSelectionIndicatorPresenter(global::FenlaNo.UI.TabBarSelectionIndicatorPresenter __p1)
 				{
-					jed.__nameScope.RegisterName("AboveSelectionIndicatorPresenter", __p1);
+					owner.__nameScope.RegisterName("AboveSelectionIndicatorPresenter", __p1);
 					__that.AboveSelectionIndicatorPresenter = __p1;
 					global::Microsoft.UI.Xaml.Automation.AutomationProperties.SetAutomationId(__p1, @"AboveSelectionIndicatorPresenter");
 					__p1.SetBinding(
@@ -139,9 +139,9 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void jep(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void ApplyTabBarGrid(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					jed.__nameScope.RegisterName("TabBarGrid", __p1);
+					owner.__nameScope.RegisterName("TabBarGrid", __p1);
 					__that.TabBarGrid = __p1;
 				global::Microsoft.UI.Xaml.Controls.Grid s = __p1;
 global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(s, new global::Microsoft.UI.Xaml.VisualStateGroup[] {
@@ -149,25 +149,25 @@ global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(s, new global:
 							
 							States =
 							{
-								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState { }, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Horizontal")), jeq),
-								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState { }, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Vertical")), jer),
+								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState { }, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Horizontal")), BuildHorizontalState),
+								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState { }, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Vertical")), BuildVerticalState),
 							},
-						}, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "OrientationStates")), jes),
+						}, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "OrientationStates")), BuildOrientationStatesGroup),
 						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualStateGroup {
 							
 							States =
 							{
-								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState { }, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Above")), jet),
-								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState { }, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Below")), jeu),
+								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState { }, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Above")), BuildAboveState),
+								mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState { }, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Below")), BuildBelowState),
 							},
-						}, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "IndicatorPlacementStates")), jev)
+						}, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "IndicatorPlacementStates")), BuildIndicatorPlacementStatesGroup)
 					});
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					__p1.CreationComplete();
 }
-				internal void jeq(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildHorizontalState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					jed.__nameScope.RegisterName("Horizontal", __p1);
+					owner.__nameScope.RegisterName("Horizontal", __p1);
 					__that.Horizontal = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
@@ -175,32 +175,32 @@ global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(s, new global:
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
-						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(jed._BelowSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("VerticalContentAlignment")),
+						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._BelowSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("VerticalContentAlignment")),
 						Value = "Stretch",
 					});
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
-						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(jed._BelowSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("HorizontalContentAlignment")),
+						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._BelowSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("HorizontalContentAlignment")),
 						Value = "Left",
 					});
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
-						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(jed._AboveSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("VerticalContentAlignment")),
+						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._AboveSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("VerticalContentAlignment")),
 						Value = "Stretch",
 					});
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
-						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(jed._AboveSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("HorizontalContentAlignment")),
+						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._AboveSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("HorizontalContentAlignment")),
 						Value = "Left",
 					});
 					});
 				}
-				internal void jer(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildVerticalState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					jed.__nameScope.RegisterName("Vertical", __p1);
+					owner.__nameScope.RegisterName("Vertical", __p1);
 					__that.Vertical = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
@@ -208,42 +208,42 @@ global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(s, new global:
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
-						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(jed._BelowSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("VerticalContentAlignment")),
+						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._BelowSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("VerticalContentAlignment")),
 						Value = "Top",
 					});
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
-						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(jed._BelowSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("HorizontalContentAlignment")),
+						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._BelowSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("HorizontalContentAlignment")),
 						Value = "Stretch",
 					});
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
-						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(jed._AboveSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("VerticalContentAlignment")),
+						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._AboveSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("VerticalContentAlignment")),
 						Value = "Top",
 					});
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
-						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(jed._AboveSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("HorizontalContentAlignment")),
+						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._AboveSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("HorizontalContentAlignment")),
 						Value = "Stretch",
 					});
 					});
 				}
-				internal void jes(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void BuildOrientationStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					jed.__nameScope.RegisterName("OrientationStates", __p1);
+					owner.__nameScope.RegisterName("OrientationStates", __p1);
 					__that.OrientationStates = __p1;
 				}
-				internal void jet(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildAboveState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					jed.__nameScope.RegisterName("Above", __p1);
+					owner.__nameScope.RegisterName("Above", __p1);
 					__that.Above = __p1;
 				}
-				internal void jeu(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildBelowState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					jed.__nameScope.RegisterName("Below", __p1);
+					owner.__nameScope.RegisterName("Below", __p1);
 					__that.Below = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
@@ -251,20 +251,20 @@ global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(s, new global:
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
-						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(jed._BelowSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("Visibility")),
+						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._BelowSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("Visibility")),
 						Value = "Visible",
 					});
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
-						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(jed._AboveSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("Visibility")),
+						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._AboveSelectionIndicatorPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("Visibility")),
 						Value = "Collapsed",
 					});
 					});
 				}
-				internal void jev(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void BuildIndicatorPlacementStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					jed.__nameScope.RegisterName("IndicatorPlacementStates", __p1);
+					owner.__nameScope.RegisterName("IndicatorPlacementStates", __p1);
 					__that.IndicatorPlacementStates = __p1;
 				}
 			}

@@ -228,10 +228,10 @@ namespace FenlaNo.UI.Material.__Resources
 		}
 		public partial class __ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class zn
+			internal sealed partial class BuildScope
 			{
 				public __mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem __that;
-				public __mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem jdf;
+				public __mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem owner;
 			}
 		}
 	}
