@@ -100,10 +100,10 @@ namespace FenlaNo.UI.Material.__Resources
 				get => (global::Microsoft.UI.Xaml.Controls.Viewbox)_IconBoxSubject.ElementInstance;
 				set => _IconBoxSubject.ElementInstance = value;
 			}
-			internal sealed partial class zz
+			internal sealed partial class BuildScope
 			{
 				public __mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ78_StyΞ9_Set_ValΞ0_ConTem __that;
-				public __mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ78_StyΞ9_Set_ValΞ0_ConTem jfm;
+				public __mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.__ResDicΞ78_StyΞ9_Set_ValΞ0_ConTem owner;
 			}
 		}
 		public partial class __ResDicΞ82_StyΞ8_Set_ValΞ0_ConTem

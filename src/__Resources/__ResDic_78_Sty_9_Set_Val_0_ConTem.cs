@@ -20,7 +20,7 @@ namespace FenlaNo.UI.Material.__Resources
 	{
 		public partial class __ResDicΞ78_StyΞ9_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class zz
+			internal sealed partial class BuildScope
 			{
 				internal void BuildBadgeText( global::Microsoft.UI.Xaml.Controls.TextBlock element)
 				{
@@ -55,7 +55,7 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void BuildActiveIndicator( global::Microsoft.UI.Xaml.Controls.Grid element)
 				{
 					__that._component_5 = element;
-					jfm.__nameScope.RegisterName("ActiveIndicator", element);
+					owner.__nameScope.RegisterName("ActiveIndicator", element);
 					__that.ActiveIndicator = element;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(element, global::Microsoft.UI.Xaml.FrameworkElement.WidthProperty, "NavigationTabBarItemActiveIndicatorWidth", true, false, global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(element, global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, "NavigationTabBarItemActiveIndicatorHeight", true, false, global::FenlaNo.UI.Material.GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
@@ -67,7 +67,7 @@ namespace FenlaNo.UI.Material.__Resources
 				
 				internal void BuildContentPresenter( global::Microsoft.UI.Xaml.Controls.ContentPresenter element)
 				{
-					jfm.__nameScope.RegisterName("ContentPresenter", element);
+					owner.__nameScope.RegisterName("ContentPresenter", element);
 					__that.ContentPresenter = element;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(element, 1);
 					element.SetBinding(
@@ -117,7 +117,7 @@ namespace FenlaNo.UI.Material.__Resources
 				
 				internal void BuildContentGrid( global::Microsoft.UI.Xaml.Controls.Grid element)
 				{
-					jfm.__nameScope.RegisterName("ContentGrid", element);
+					owner.__nameScope.RegisterName("ContentGrid", element);
 					__that.ContentGrid = element;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(element, __baseUri_mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb);
 					element.CreationComplete();
@@ -126,7 +126,7 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void BuildRippleControl( global::Uno.Material.Ripple element)
 				{
 					__that._component_6 = element;
-					jfm.__nameScope.RegisterName("RippleControl", element);
+					owner.__nameScope.RegisterName("RippleControl", element);
 					__that.RippleControl = element;
 					element.SetBinding(
 						global::Microsoft.UI.Xaml.Controls.Control.PaddingProperty,
