@@ -6,55 +6,55 @@ namespace FenlaNo.UI.Material.__Resources
 	internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa
 	{
 		public partial class __ResDicΞ21_StyΞ2_Set_ValΞ0_ConTem {
-			internal sealed partial class hv {
-				internal void dsf(global::Microsoft.UI.Xaml.VisualState __p1)
+			internal sealed partial class VisualStatesScope {
+				internal void BuildDisabledState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					drc.__nameScope.RegisterName("Disabled", __p1);
+					owner.__nameScope.RegisterName("Disabled", __p1);
 					__that.Disabled = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Disabled");
-					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter{Target=new global::Microsoft.UI.Xaml.TargetPropertyPath(drc._HoverOverlaySubject, @"Opacity"), Value=@"0"});
-					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter{Target=new global::Microsoft.UI.Xaml.TargetPropertyPath(drc._FocusedOverlaySubject, @"Opacity"), Value=@"0"});
-					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter{Target=new global::Microsoft.UI.Xaml.TargetPropertyPath(drc._GridRootSubject, @"Opacity"), Value=@"0.38"});
+					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter{Target=new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._HoverOverlaySubject, @"Opacity"), Value=@"0"});
+					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter{Target=new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, @"Opacity"), Value=@"0"});
+					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter{Target=new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._GridRootSubject, @"Opacity"), Value=@"0.38"});
 					return;
 					});
 				}
-				internal void dsg(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void BuildCommonStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					drc.__nameScope.RegisterName("CommonStates", __p1);
+					owner.__nameScope.RegisterName("CommonStates", __p1);
 					__that.CommonStates = __p1;
 				}
-				internal void dsh(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildFocusedState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					drc.__nameScope.RegisterName("Focused", __p1);
+					owner.__nameScope.RegisterName("Focused", __p1);
 					__that.Focused = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Focused");
-					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter{Target=new global::Microsoft.UI.Xaml.TargetPropertyPath(drc._FocusedOverlaySubject, @"Opacity"), Value=@"1"});
+					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter{Target=new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, @"Opacity"), Value=@"1"});
 					return;
 					});
 				}
-				internal void dsi(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildPointerFocusedState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					drc.__nameScope.RegisterName("PointerFocused", __p1);
+					owner.__nameScope.RegisterName("PointerFocused", __p1);
 					__that.PointerFocused = __p1;
 				}
-				internal void dsj(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildUnfocusedState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					drc.__nameScope.RegisterName("Unfocused", __p1);
+					owner.__nameScope.RegisterName("Unfocused", __p1);
 					__that.Unfocused = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Unfocused");
-					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter{Target=new global::Microsoft.UI.Xaml.TargetPropertyPath(drc._FocusedOverlaySubject, @"Opacity"), Value=@"0"});
+					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter{Target=new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, @"Opacity"), Value=@"0"});
 					return;
 					});
 				}
-				internal void dsk(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void BuildFocusStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					drc.__nameScope.RegisterName("FocusStates", __p1);
+					owner.__nameScope.RegisterName("FocusStates", __p1);
 					__that.FocusStates = __p1;
 				}
 			}

@@ -7,7 +7,7 @@ namespace FenlaNo.UI.Material.__Resources
 	{
 		public partial class __ResDicΞ18_StyΞ4_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class hg
+			internal sealed partial class BuildScope
 			{
 				internal void RegisterDisabledState(VisualState __p1)
 				{
@@ -98,8 +98,8 @@ namespace FenlaNo.UI.Material.__Resources
 
 			public UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				var handlers = new hn();
-				handlers.dpe = this;
+				var handlers = new BuildScope();
+				handlers.owner = this;
 				handlers.__that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 
@@ -126,7 +126,7 @@ namespace FenlaNo.UI.Material.__Resources
 					Opacity = 0d,
 				};
 				gridRoot.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
-					hoverOverlay, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler5(handlers.dpr)));
+					hoverOverlay, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler5(handlers.ApplyHoverOverlay)));
 
 				var focusedOverlay = new Border()
 				{
@@ -135,7 +135,7 @@ namespace FenlaNo.UI.Material.__Resources
 					Opacity = 0d,
 				};
 				gridRoot.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
-					focusedOverlay, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler5(handlers.dps)));
+					focusedOverlay, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler5(handlers.ApplyFocusedOverlay)));
 
 				var mediaContentPresenter = new ContentPresenter()
 				{
@@ -144,7 +144,7 @@ namespace FenlaNo.UI.Material.__Resources
 					IsHitTestVisible = false,
 				};
 				gridRoot.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
-					mediaContentPresenter, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler8(handlers.dpt)));
+					mediaContentPresenter, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler8(handlers.ApplyMediaContentPresenter)));
 
 				var headerContentPresenter = new ContentPresenter()
 				{
@@ -152,7 +152,7 @@ namespace FenlaNo.UI.Material.__Resources
 					Name = "HeaderContentPresenter",
 				};
 				gridRoot.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
-					headerContentPresenter, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler8(handlers.dpu)));
+					headerContentPresenter, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler8(handlers.ApplyHeaderContentPresenter)));
 
 				var subHeaderContentPresenter = new ContentPresenter()
 				{
@@ -160,14 +160,14 @@ namespace FenlaNo.UI.Material.__Resources
 					Name = "SubHeaderContentPresenter",
 				};
 				gridRoot.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
-					subHeaderContentPresenter, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler8(handlers.dpv)));
+					subHeaderContentPresenter, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler8(handlers.ApplySubHeaderContentPresenter)));
 
 				var ripple = new global::Uno.Material.Ripple()
 				{
 					IsParsing = true,
 				};
 				gridRoot.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
-					ripple, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler9(handlers.dpw)));
+					ripple, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler9(handlers.ApplyRipple)));
 
 				var supportingContentPresenter = new ContentPresenter()
 				{
@@ -175,7 +175,7 @@ namespace FenlaNo.UI.Material.__Resources
 					Name = "SupportingContentPresenter",
 				};
 				gridRoot.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
-					supportingContentPresenter, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler8(handlers.dpx)));
+					supportingContentPresenter, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler8(handlers.ApplySupportingContentPresenter)));
 
 				var iconsContentPresenter = new ContentPresenter()
 				{
@@ -183,13 +183,13 @@ namespace FenlaNo.UI.Material.__Resources
 					Name = "IconsContentPresenter",
 				};
 				gridRoot.Children.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
-					iconsContentPresenter, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler8(handlers.dpy)));
+					iconsContentPresenter, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler8(handlers.ApplyIconsContentPresenter)));
 
 				elevatedRoot.ElevatedContent = mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
-					gridRoot, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler10(handlers.dpz));
+					gridRoot, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler10(handlers.ApplyGridRoot));
 
 				__rootInstance = mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
-					elevatedRoot, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler15(handlers.dqa));
+					elevatedRoot, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler15(handlers.ApplyElevatedRoot));
 
 				if (__rootInstance is FrameworkElement feUnloadingAwareRootInstance)
 				{
