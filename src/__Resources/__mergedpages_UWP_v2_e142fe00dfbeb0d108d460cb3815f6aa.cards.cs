@@ -303,18 +303,18 @@ namespace FenlaNo.UI.Material.__Resources
 
 		public partial class __ResDicΞ23_StyΞ3_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class id
+			internal sealed partial class BuildScope
 			{
-				public global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ23_StyΞ3_Set_ValΞ0_ConTem dta;
+				public global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ23_StyΞ3_Set_ValΞ0_ConTem owner;
 				public global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ23_StyΞ3_Set_ValΞ0_ConTem __that;
 
-				public global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler13 dte;
-				public global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler13 dtf;
+				public global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler13 hoverAnimationHandler;
+				public global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler13 focusAnimationHandler;
 
-				internal void dtn(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void ApplyHoverOverlay(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					__that._component_0 = __p1;
-					dta.__nameScope.RegisterName("HoverOverlay", __p1);
+					owner.__nameScope.RegisterName("HoverOverlay", __p1);
 					__that.HoverOverlay = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1, 3);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 3);
@@ -323,10 +323,10 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void dto(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void ApplyFocusedOverlay(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					__that._component_1 = __p1;
-					dta.__nameScope.RegisterName("FocusedOverlay", __p1);
+					owner.__nameScope.RegisterName("FocusedOverlay", __p1);
 					__that.FocusedOverlay = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1, 3);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 3);
@@ -335,9 +335,9 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void dtp(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplyAvatarContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					dta.__nameScope.RegisterName("AvatarContentPresenter", __p1);
+					owner.__nameScope.RegisterName("AvatarContentPresenter", __p1);
 					__that.AvatarContentPresenter = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 0);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 0);
@@ -347,9 +347,9 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void dtq(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplyHeaderContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					dta.__nameScope.RegisterName("HeaderContentPresenter", __p1);
+					owner.__nameScope.RegisterName("HeaderContentPresenter", __p1);
 					__that.HeaderContentPresenter = __p1;
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Header", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "HeaderContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
@@ -357,9 +357,9 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void dtr(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplySubHeaderContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					dta.__nameScope.RegisterName("SubHeaderContentPresenter", __p1);
+					owner.__nameScope.RegisterName("SubHeaderContentPresenter", __p1);
 					__that.SubHeaderContentPresenter = __p1;
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "SubHeader", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "SubHeaderContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
@@ -367,7 +367,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void dts(global::Uno.Material.Ripple __p1)
+				internal void ApplyRipple(global::Uno.Material.Ripple __p1)
 				{
 					__that._component_2 = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1, 3);
@@ -378,9 +378,9 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void dtt(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplyIconsContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					dta.__nameScope.RegisterName("IconsContentPresenter", __p1);
+					owner.__nameScope.RegisterName("IconsContentPresenter", __p1);
 					__that.IconsContentPresenter = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 2);
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "IconsContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
@@ -389,9 +389,9 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void dtu(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplyMediaContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					dta.__nameScope.RegisterName("MediaContentPresenter", __p1);
+					owner.__nameScope.RegisterName("MediaContentPresenter", __p1);
 					__that.MediaContentPresenter = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 3);
@@ -401,9 +401,9 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void dtv(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplySupportingContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					dta.__nameScope.RegisterName("SupportingContentPresenter", __p1);
+					owner.__nameScope.RegisterName("SupportingContentPresenter", __p1);
 					__that.SupportingContentPresenter = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 2);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 3);
@@ -413,36 +413,36 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void dtw(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void ApplyGridRoot(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					dta.__nameScope.RegisterName("GridRoot", __p1);
+					owner.__nameScope.RegisterName("GridRoot", __p1);
 					__that.GridRoot = __p1;
 					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p1, new global::Microsoft.UI.Xaml.VisualStateGroup[]
 					{
 						global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualStateGroup(), __g =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.SetXName(__g, "CommonStates");
-							__g.States.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s => global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Normal")), new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(__p2 => { dta.__nameScope.RegisterName("Normal", __p2); __that.Normal = __p2; })));
-							__g.States.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s => global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "PointerOver")), new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(__p2 => { dta.__nameScope.RegisterName("PointerOver", __p2); __that.PointerOver = __p2; global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p2, () => { __p2.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(dta._HoverOverlaySubject, "Opacity"), Value = "1" }); }); })));
-							__g.States.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s => global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Pressed")), new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(dub)));
-							__g.States.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s => global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Disabled")), new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(due)));
-						}), new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14(duf)),
+							__g.States.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s => global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Normal")), new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(__p2 => { owner.__nameScope.RegisterName("Normal", __p2); __that.Normal = __p2; })));
+							__g.States.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s => global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "PointerOver")), new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(__p2 => { owner.__nameScope.RegisterName("PointerOver", __p2); __that.PointerOver = __p2; global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p2, () => { __p2.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._HoverOverlaySubject, "Opacity"), Value = "1" }); }); })));
+							__g.States.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s => global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Pressed")), new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(BuildPressedState)));
+							__g.States.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s => global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Disabled")), new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(BuildDisabledState)));
+						}), new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14(BuildCommonStatesGroup)),
 						global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualStateGroup(), __g =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.SetXName(__g, "FocusStates");
-							__g.States.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s => global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Focused")), new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(dug)));
-							__g.States.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s => global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "PointerFocused")), new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(duh)));
-							__g.States.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s => global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Unfocused")), new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(dui)));
-						}), new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14(duj)),
+							__g.States.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s => global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Focused")), new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(BuildFocusedState)));
+							__g.States.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s => global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "PointerFocused")), new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(BuildPointerFocusedState)));
+							__g.States.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s => global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Unfocused")), new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(BuildUnfocusedState)));
+						}), new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14(BuildFocusStatesGroup)),
 					});
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa);
 					__p1.CreationComplete();
 				}
 
-				internal void dtx(global::Uno.UI.Xaml.Controls.ElevatedView __p1)
+				internal void ApplyElevatedRoot(global::Uno.UI.Xaml.Controls.ElevatedView __p1)
 				{
 					__that._component_4 = __p1;
-					dta.__nameScope.RegisterName("ElevatedRoot", __p1);
+					owner.__nameScope.RegisterName("ElevatedRoot", __p1);
 					__that.ElevatedRoot = __p1;
 					__p1.SetBinding(global::Uno.UI.Xaml.Controls.ElevatedView.ElevationProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Elevation", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 					__p1.SetBinding(global::Uno.UI.Xaml.Controls.ElevatedView.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });

@@ -127,8 +127,8 @@ namespace FenlaNo.UI.Material.__Resources
 
 			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				var d = new id();
-				d.dta = this;
+				var d = new BuildScope();
+				d.owner = this;
 				d.__that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				global::Uno.UI.Xaml.Controls.ElevatedView __rootInstance_1 = new global::Uno.UI.Xaml.Controls.ElevatedView()
@@ -149,20 +149,20 @@ namespace FenlaNo.UI.Material.__Resources
 							IsParsing=true, 
 							Name="HoverOverlay", 
 							Opacity=0
-						}.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler5(d.dtn)), 
+						}.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler5(d.ApplyHoverOverlay)), 
 						new global::Microsoft.UI.Xaml.Controls.Border()
 						{
 							IsParsing=true, 
 							Name="FocusedOverlay", 
 							Opacity=0
-						}.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler5(d.dto)), 
+						}.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler5(d.ApplyFocusedOverlay)), 
 						new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
 						{
 							IsParsing=true, 
 							Name="AvatarContentPresenter", 
 							Margin=new global::Microsoft.UI.Xaml.Thickness(16, 0, 0, 0), 
 							IsHitTestVisible=false
-						}.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler8(d.dtp)), 
+						}.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler8(d.ApplyAvatarContentPresenter)), 
 						new global::Microsoft.UI.Xaml.Controls.StackPanel()
 						{
 							IsParsing=true, 
@@ -173,12 +173,12 @@ namespace FenlaNo.UI.Material.__Resources
 								{
 									IsParsing=true, 
 									Name="HeaderContentPresenter"
-								}.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler8(d.dtq)), 
+								}.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler8(d.ApplyHeaderContentPresenter)), 
 								new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
 								{
 									IsParsing=true, 
 									Name="SubHeaderContentPresenter"
-								}.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler8(d.dtr))
+								}.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler8(d.ApplySubHeaderContentPresenter))
 							}
 						}.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler17(__p1 => 
 						{
@@ -189,27 +189,27 @@ namespace FenlaNo.UI.Material.__Resources
 						new global::Uno.Material.Ripple()
 						{
 							IsParsing=true
-						}.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler9(d.dts)), 
+						}.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler9(d.ApplyRipple)), 
 						new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
 						{
 							IsParsing=true, 
 							Name="IconsContentPresenter"
-						}.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler8(d.dtt)), 
+						}.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler8(d.ApplyIconsContentPresenter)), 
 						new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
 						{
 							IsParsing=true, 
 							Name="MediaContentPresenter", 
 							IsHitTestVisible=false
-						}.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler8(d.dtu)), 
+						}.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler8(d.ApplyMediaContentPresenter)), 
 						new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
 						{
 							IsParsing=true, 
 							Name="SupportingContentPresenter"
-						}.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler8(d.dtv))
+						}.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler8(d.ApplySupportingContentPresenter))
 					}
 				};
-				__rootInstance_1.ElevatedContent = __elevatedRoot_ElevatedContent.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler10(d.dtw));
-				this.__rootInstance = __rootInstance_1.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler15(d.dtx));
+				__rootInstance_1.ElevatedContent = __elevatedRoot_ElevatedContent.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler10(d.ApplyGridRoot));
+				this.__rootInstance = __rootInstance_1.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler15(d.ApplyElevatedRoot));
 				global::Microsoft.UI.Xaml.FrameworkElement __caster = __rootInstance as global::Microsoft.UI.Xaml.FrameworkElement;
 				if(__caster != null)
 				{

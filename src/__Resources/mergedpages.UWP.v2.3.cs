@@ -5,11 +5,11 @@ namespace FenlaNo.UI.Material.__Resources {
     [System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
     public partial class __ResDicΞ23_StyΞ3_Set_ValΞ0_ConTem
     {
-      internal sealed partial class id
+      internal sealed partial class BuildScope
       {
-        internal void dub(global::Microsoft.UI.Xaml.VisualState __p1)
+        internal void BuildPressedState(global::Microsoft.UI.Xaml.VisualState __p1)
         {
-          dta.__nameScope.RegisterName("Pressed", (object)__p1);
+          owner.__nameScope.RegisterName("Pressed", (object)__p1);
           __that.Pressed = __p1;
           global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
           {
@@ -23,16 +23,16 @@ namespace FenlaNo.UI.Material.__Resources {
             global::Microsoft.UI.Xaml.Media.Animation.CubicEase hoverEase = new global::Microsoft.UI.Xaml.Media.Animation.CubicEase();
             hoverEase.EasingMode = global::Microsoft.UI.Xaml.Media.Animation.EasingMode.EaseOut;
             hoverAnimationSetup.EasingFunction = hoverEase;
-            mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler13 hoverHandler = dte;
+            mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler13 hoverHandler = hoverAnimationHandler;
             if(hoverHandler == default)
             {
               mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler13 handler;
-              dte = handler = (animation) =>
+              hoverAnimationHandler = handler = (animation) =>
                {
                  __that._component_5 = animation;
-                 global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_5, dta.__nameScope);
+                 global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_5, owner.__nameScope);
                  global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, @"HoverOverlay");
-                 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, dta._HoverOverlaySubject);
+                 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, owner._HoverOverlaySubject);
                  global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, @"Opacity");
                  global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(animation, global::Microsoft.UI.Xaml.Media.Animation.Timeline.DurationProperty, @"MaterialAnimationDuration", false, false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
                };
@@ -46,16 +46,16 @@ namespace FenlaNo.UI.Material.__Resources {
             global::Microsoft.UI.Xaml.Media.Animation.CubicEase focusEase = new global::Microsoft.UI.Xaml.Media.Animation.CubicEase();
             focusEase.EasingMode = global::Microsoft.UI.Xaml.Media.Animation.EasingMode.EaseOut;
             focusAnimationSetup.EasingFunction = focusEase;
-            mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler13 focusHandler = dtf;
+            mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler13 focusHandler = focusAnimationHandler;
             if(focusHandler == default)
             {
               mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler13 handler;
-              dtf = handler = (animation) =>
+              focusAnimationHandler = handler = (animation) =>
                {
                  __that._component_6 = animation;
-                 global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_6, dta.__nameScope);
+                 global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_6, owner.__nameScope);
                  global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, @"FocusedOverlay");
-                 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, dta._FocusedOverlaySubject);
+                 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, owner._FocusedOverlaySubject);
                  global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, @"Opacity");
                  global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(animation, global::Microsoft.UI.Xaml.Media.Animation.Timeline.DurationProperty, @"MaterialAnimationDuration", false, false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
                };
@@ -66,59 +66,59 @@ namespace FenlaNo.UI.Material.__Resources {
             return;
           });
         }
-        internal void due(global::Microsoft.UI.Xaml.VisualState __p1)
+        internal void BuildDisabledState(global::Microsoft.UI.Xaml.VisualState __p1)
         {
-          dta.__nameScope.RegisterName("Disabled", (object)__p1);
+          owner.__nameScope.RegisterName("Disabled", (object)__p1);
           __that.Disabled = __p1;
           global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
           {
             global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Disabled");
             (__p1.Setters).Add(new global::Microsoft.UI.Xaml.Setter()
-            {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(dta._HoverOverlaySubject, "Opacity"), Value = "0"});
+            {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._HoverOverlaySubject, "Opacity"), Value = "0"});
             (__p1.Setters).Add(new global::Microsoft.UI.Xaml.Setter()
-            {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(dta._FocusedOverlaySubject, "Opacity"), Value = "0"});
+            {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, "Opacity"), Value = "0"});
             (__p1.Setters).Add(new global::Microsoft.UI.Xaml.Setter()
-            {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(dta._GridRootSubject, "Opacity"), Value = "0.38"});
+            {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._GridRootSubject, "Opacity"), Value = "0.38"});
             return;
           });
         }
-        internal void duf(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+        internal void BuildCommonStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
         {
-          dta.__nameScope.RegisterName("CommonStates", (object)__p1);
+          owner.__nameScope.RegisterName("CommonStates", (object)__p1);
           __that.CommonStates = __p1;
         }
-        internal void dug(global::Microsoft.UI.Xaml.VisualState __p1)
+        internal void BuildFocusedState(global::Microsoft.UI.Xaml.VisualState __p1)
         {
-          dta.__nameScope.RegisterName("Focused", (object)__p1);
+          owner.__nameScope.RegisterName("Focused", (object)__p1);
           __that.Focused = __p1;
           global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
           {
             global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Focused");
             (__p1.Setters).Add(new global::Microsoft.UI.Xaml.Setter()
-            {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(dta._FocusedOverlaySubject, "Opacity"), Value = "1"});
+            {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, "Opacity"), Value = "1"});
             return;
           });
         }
-        internal void duh(global::Microsoft.UI.Xaml.VisualState __p1)
+        internal void BuildPointerFocusedState(global::Microsoft.UI.Xaml.VisualState __p1)
         {
-          dta.__nameScope.RegisterName("PointerFocused", (object)__p1);
+          owner.__nameScope.RegisterName("PointerFocused", (object)__p1);
           __that.PointerFocused = __p1;
         }
-        internal void dui(global::Microsoft.UI.Xaml.VisualState __p1)
+        internal void BuildUnfocusedState(global::Microsoft.UI.Xaml.VisualState __p1)
         {
-          dta.__nameScope.RegisterName("Unfocused", (object)__p1);
+          owner.__nameScope.RegisterName("Unfocused", (object)__p1);
           __that.Unfocused = __p1;
           global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
           {
             global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Unfocused");
             (__p1.Setters).Add(new global::Microsoft.UI.Xaml.Setter()
-            {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(dta._FocusedOverlaySubject, "Opacity"), Value = "0"});
+            {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, "Opacity"), Value = "0"});
             return;
           });
         }
-        internal void duj(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+        internal void BuildFocusStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
         {
-          dta.__nameScope.RegisterName("FocusStates", (object)__p1);
+          owner.__nameScope.RegisterName("FocusStates", (object)__p1);
           __that.FocusStates = __p1;
         }
       }
