@@ -458,15 +458,15 @@ namespace FenlaNo.UI.Material.__Resources
 
 		public partial class __ResDicΞ24_StyΞ2_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class im
+			internal sealed partial class BuildScope
 			{
-				public global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ24_StyΞ2_Set_ValΞ0_ConTem duz;
+				public global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ24_StyΞ2_Set_ValΞ0_ConTem owner;
 				public global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ24_StyΞ2_Set_ValΞ0_ConTem __that;
 
-				internal void dvm(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void ApplyHoverOverlay(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					__that._component_0 = __p1;
-					duz.__nameScope.RegisterName("HoverOverlay", __p1);
+					owner.__nameScope.RegisterName("HoverOverlay", __p1);
 					__that.HoverOverlay = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1, 3);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 3);
@@ -475,10 +475,10 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void dvn(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void ApplyFocusedOverlay(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					__that._component_1 = __p1;
-					duz.__nameScope.RegisterName("FocusedOverlay", __p1);
+					owner.__nameScope.RegisterName("FocusedOverlay", __p1);
 					__that.FocusedOverlay = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1, 3);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 3);
@@ -487,9 +487,9 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void dvo(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplyMediaContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					duz.__nameScope.RegisterName("MediaContentPresenter", __p1);
+					owner.__nameScope.RegisterName("MediaContentPresenter", __p1);
 					__that.MediaContentPresenter = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1, 3);
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "MediaContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
@@ -498,9 +498,9 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void dvp(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplyHeaderContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					duz.__nameScope.RegisterName("HeaderContentPresenter", __p1);
+					owner.__nameScope.RegisterName("HeaderContentPresenter", __p1);
 					__that.HeaderContentPresenter = __p1;
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Header", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "HeaderContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
@@ -508,9 +508,9 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void dvq(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplySubHeaderContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					duz.__nameScope.RegisterName("SubHeaderContentPresenter", __p1);
+					owner.__nameScope.RegisterName("SubHeaderContentPresenter", __p1);
 					__that.SubHeaderContentPresenter = __p1;
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "SubHeader", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "SubHeaderContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
@@ -518,7 +518,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void dvr(global::Uno.Material.Ripple __p1)
+				internal void ApplyRipple(global::Uno.Material.Ripple __p1)
 				{
 					__that._component_2 = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1, 3);
@@ -529,9 +529,9 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void dvs(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplySupportingContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					duz.__nameScope.RegisterName("SupportingContentPresenter", __p1);
+					owner.__nameScope.RegisterName("SupportingContentPresenter", __p1);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "SupportingContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
@@ -540,9 +540,9 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void dvt(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplyIconsContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					duz.__nameScope.RegisterName("IconsContentPresenter", __p1);
+					owner.__nameScope.RegisterName("IconsContentPresenter", __p1);
 					__that.IconsContentPresenter = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 2);
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "IconsContent", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
@@ -551,10 +551,10 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void dvu(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void ApplyGridRoot(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					__that._component_4 = __p1;
-					duz.__nameScope.RegisterName("GridRoot", __p1);
+					owner.__nameScope.RegisterName("GridRoot", __p1);
 					__that.GridRoot = __p1;
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "BorderBrush", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
@@ -566,9 +566,9 @@ namespace FenlaNo.UI.Material.__Resources
 						global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualStateGroup(), __g =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.SetXName(__g, "CommonStates");
-							__g.States.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s => global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Normal")), new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(__p2 => { duz.__nameScope.RegisterName("Normal", __p2); __that.Normal = __p2; })));
-							__g.States.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s => global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "PointerOver")), new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(__p2 => { duz.__nameScope.RegisterName("PointerOver", __p2); __that.PointerOver = __p2; global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p2, () => { __p2.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(duz._HoverOverlaySubject, "Opacity"), Value = "1" }); }); })));
-							__g.States.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s => global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Pressed")), new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(__p2 => { duz.__nameScope.RegisterName("Pressed", __p2); __that.Pressed = __p2; global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p2, () => { __p2.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(duz._HoverOverlaySubject, "Opacity"), Value = "1" }); }); })));
+							__g.States.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s => global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Normal")), new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(__p2 => { owner.__nameScope.RegisterName("Normal", __p2); __that.Normal = __p2; })));
+							__g.States.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s => global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "PointerOver")), new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(__p2 => { owner.__nameScope.RegisterName("PointerOver", __p2); __that.PointerOver = __p2; global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p2, () => { __p2.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._HoverOverlaySubject, "Opacity"), Value = "1" }); }); })));
+							__g.States.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s => global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Pressed")), new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(__p2 => { owner.__nameScope.RegisterName("Pressed", __p2); __that.Pressed = __p2; global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p2, () => { __p2.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._HoverOverlaySubject, "Opacity"), Value = "1" }); }); })));
 							__g.States.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s => global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Disabled")), new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(ApplyDisabled)));
 						}), new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14(ApplyCommonStates)),
 						global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualStateGroup(), __g =>

@@ -137,8 +137,8 @@ namespace FenlaNo.UI.Material.__Resources {
       private global::Microsoft.UI.Xaml.UIElement __rootInstance;
       public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
       {
-        global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ24_StyΞ2_Set_ValΞ0_ConTem.im builder = new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ24_StyΞ2_Set_ValΞ0_ConTem.im();
-        builder.duz = this;
+        global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ24_StyΞ2_Set_ValΞ0_ConTem.BuildScope builder = new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ24_StyΞ2_Set_ValΞ0_ConTem.BuildScope();
+        builder.owner = this;
         builder.__that = this;
         this.__ResourceOwner_1 = __ResourceOwner_1;
         global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ24_StyΞ2_Set_ValΞ0_ConTem owner = this;
@@ -162,19 +162,19 @@ namespace FenlaNo.UI.Material.__Resources {
         hoverOverlay.IsParsing = true;
         hoverOverlay.Name = @"HoverOverlay";
         hoverOverlay.Opacity = 0d;
-        hoverChildren.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(hoverOverlay, builder.dvm));
+        hoverChildren.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(hoverOverlay, builder.ApplyHoverOverlay));
         global::Microsoft.UI.Xaml.Controls.UIElementCollection focusedChildren = (gridRoot.Children);
         global::Microsoft.UI.Xaml.Controls.Border focusedOverlay = new global::Microsoft.UI.Xaml.Controls.Border();
         focusedOverlay.IsParsing = true;
         focusedOverlay.Name = @"FocusedOverlay";
         focusedOverlay.Opacity = 0d;
-        focusedChildren.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(focusedOverlay, builder.dvn));
+        focusedChildren.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(focusedOverlay, builder.ApplyFocusedOverlay));
         global::Microsoft.UI.Xaml.Controls.UIElementCollection mediaChildren = (gridRoot.Children);
         global::Microsoft.UI.Xaml.Controls.ContentPresenter mediaPresenter = new global::Microsoft.UI.Xaml.Controls.ContentPresenter();
         mediaPresenter.IsParsing = true;
         mediaPresenter.Name = @"MediaContentPresenter";
         mediaPresenter.IsHitTestVisible = false;
-        mediaChildren.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(mediaPresenter, builder.dvo));
+        mediaChildren.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(mediaPresenter, builder.ApplyMediaContentPresenter));
         global::Microsoft.UI.Xaml.Controls.UIElementCollection headerChildren = (gridRoot.Children);
         global::Microsoft.UI.Xaml.Controls.StackPanel headerPanel = new global::Microsoft.UI.Xaml.Controls.StackPanel();
         headerPanel.IsParsing = true;
@@ -182,12 +182,12 @@ namespace FenlaNo.UI.Material.__Resources {
         global::Microsoft.UI.Xaml.Controls.ContentPresenter headerPresenter = new global::Microsoft.UI.Xaml.Controls.ContentPresenter();
         headerPresenter.IsParsing = true;
         headerPresenter.Name = @"HeaderContentPresenter";
-        headerPanelChildren.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(headerPresenter, builder.dvp));
+        headerPanelChildren.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(headerPresenter, builder.ApplyHeaderContentPresenter));
         global::Microsoft.UI.Xaml.Controls.UIElementCollection subHeaderChildren = (headerPanel.Children);
         global::Microsoft.UI.Xaml.Controls.ContentPresenter subHeaderPresenter = new global::Microsoft.UI.Xaml.Controls.ContentPresenter();
         subHeaderPresenter.IsParsing = true;
         subHeaderPresenter.Name = @"SubHeaderContentPresenter";
-        subHeaderChildren.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(subHeaderPresenter, builder.dvq));
+        subHeaderChildren.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(subHeaderPresenter, builder.ApplySubHeaderContentPresenter));
         headerChildren.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(headerPanel, (global::Microsoft.UI.Xaml.Controls.StackPanel __p1) =>
         {
           global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
@@ -198,18 +198,18 @@ namespace FenlaNo.UI.Material.__Resources {
         global::Microsoft.UI.Xaml.Controls.UIElementCollection rippleChildren = (gridRoot.Children);
         global::Uno.Material.Ripple ripple = new global::Uno.Material.Ripple();
         ripple.IsParsing = true;
-        rippleChildren.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(ripple, builder.dvr));
+        rippleChildren.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(ripple, builder.ApplyRipple));
         global::Microsoft.UI.Xaml.Controls.UIElementCollection supportingChildren = (gridRoot.Children);
         global::Microsoft.UI.Xaml.Controls.ContentPresenter supportingPresenter = new global::Microsoft.UI.Xaml.Controls.ContentPresenter();
         supportingPresenter.IsParsing = true;
         supportingPresenter.Name = @"SupportingContentPresenter";
-        supportingChildren.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(supportingPresenter, builder.dvs));
+        supportingChildren.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(supportingPresenter, builder.ApplySupportingContentPresenter));
         global::Microsoft.UI.Xaml.Controls.UIElementCollection iconsChildren = (gridRoot.Children);
         global::Microsoft.UI.Xaml.Controls.ContentPresenter iconsPresenter = new global::Microsoft.UI.Xaml.Controls.ContentPresenter();
         iconsPresenter.IsParsing = true;
         iconsPresenter.Name = @"IconsContentPresenter";
-        iconsChildren.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(iconsPresenter, builder.dvt));
-        owner.__rootInstance = mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(gridRoot, builder.dvu);
+        iconsChildren.Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(iconsPresenter, builder.ApplyIconsContentPresenter));
+        owner.__rootInstance = mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(gridRoot, builder.ApplyGridRoot);
         if(__rootInstance is global::Microsoft.UI.Xaml.FrameworkElement rootElement)
         {
           rootElement.Loading += __UpdateBindingsAndResources;

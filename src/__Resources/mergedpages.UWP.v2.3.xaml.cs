@@ -4,58 +4,58 @@ namespace FenlaNo.UI.Material.__Resources
 	{
 		public partial class __ResDicΞ24_StyΞ2_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class im
+			internal sealed partial class BuildScope
 			{
 				internal void ApplyDisabled(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					duz.__nameScope.RegisterName("Disabled", __p1);
+					owner.__nameScope.RegisterName("Disabled", __p1);
 					__that.Disabled = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
-						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(duz._HoverOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
-						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(duz._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
-						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(duz._GridRootSubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0.38" });
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._HoverOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._GridRootSubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0.38" });
 					});
 				}
 
 				internal void ApplyCommonStates(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					duz.__nameScope.RegisterName("CommonStates", __p1);
+					owner.__nameScope.RegisterName("CommonStates", __p1);
 					__that.CommonStates = __p1;
 				}
 
 				internal void ApplyFocused(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					duz.__nameScope.RegisterName("Focused", __p1);
+					owner.__nameScope.RegisterName("Focused", __p1);
 					__that.Focused = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Focused");
-						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(duz._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "1" });
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "1" });
 					});
 				}
 
 				internal void ApplyPointerFocused(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					duz.__nameScope.RegisterName("PointerFocused", __p1);
+					owner.__nameScope.RegisterName("PointerFocused", __p1);
 					__that.PointerFocused = __p1;
 				}
 
 				internal void ApplyUnfocused(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					duz.__nameScope.RegisterName("Unfocused", __p1);
+					owner.__nameScope.RegisterName("Unfocused", __p1);
 					__that.Unfocused = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unfocused");
-						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(duz._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
 					});
 				}
 
 				internal void ApplyFocusStates(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					duz.__nameScope.RegisterName("FocusStates", __p1);
+					owner.__nameScope.RegisterName("FocusStates", __p1);
 					__that.FocusStates = __p1;
 				}
 			}
