@@ -4,7 +4,7 @@ namespace FenlaNo.UI.Material.__Resources
 	{
 		public partial class __ResDicΞ57_StyΞ10_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class kl
+			internal sealed partial class BuildScope
 			{
 				internal void ApplySplineKeyFrame(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame __p1)
 				{
@@ -34,7 +34,7 @@ namespace FenlaNo.UI.Material.__Resources
 					style.TargetType = typeof(global::Microsoft.UI.Xaml.Controls.SplitButton);
 					return mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
 						style,
-						eje ??= new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler1(ApplySplitButtonStyle));
+						splitButtonStyleHandler ??= new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler1(ApplySplitButtonStyle));
 				}
 
 				internal void ApplySplitButtonStyle(global::Microsoft.UI.Xaml.Style __p1)
@@ -53,7 +53,7 @@ namespace FenlaNo.UI.Material.__Resources
 					style.TargetType = typeof(global::Microsoft.UI.Xaml.Controls.ToggleSplitButton);
 					return mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
 						style,
-						ejf ??= new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler1(ApplyToggleSplitButtonStyle));
+						toggleSplitButtonStyleHandler ??= new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler1(ApplyToggleSplitButtonStyle));
 				}
 
 				internal void ApplyToggleSplitButtonStyle(global::Microsoft.UI.Xaml.Style __p1)
@@ -72,7 +72,7 @@ namespace FenlaNo.UI.Material.__Resources
 					style.TargetType = typeof(global::Microsoft.UI.Xaml.Controls.AppBarButton);
 					return mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
 						style,
-						ejg ??= new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler1(ApplyAppBarButtonStyle));
+						appBarButtonStyleHandler ??= new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler1(ApplyAppBarButtonStyle));
 				}
 
 				internal void ApplyAppBarButtonStyle(global::Microsoft.UI.Xaml.Style __p1)
@@ -320,7 +320,7 @@ namespace FenlaNo.UI.Material.__Resources
 					border.Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed;
 					return mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
 						border,
-						ejh ??= new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler20(ApplyHighContrastBorder));
+						highContrastBorderHandler ??= new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler20(ApplyHighContrastBorder));
 				}
 
 				internal void ApplyHighContrastBorder(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)

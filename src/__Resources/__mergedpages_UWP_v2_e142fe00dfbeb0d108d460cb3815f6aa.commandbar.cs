@@ -5,9 +5,9 @@ namespace FenlaNo.UI.Material.__Resources
 	{
 		public partial class __ResDicΞ57_StyΞ10_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class kl
+			internal sealed partial class BuildScope
 			{
-				internal void elo(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame __p1)
+				internal void ApplyFadeOutKeyFrame(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame __p1)
 				{
 						__that._component_2 = __p1;
 						global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_2, ejb.__nameScope);

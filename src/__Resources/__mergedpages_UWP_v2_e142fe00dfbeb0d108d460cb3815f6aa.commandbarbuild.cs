@@ -32,7 +32,7 @@ namespace FenlaNo.UI.Material.__Resources
 			}
 			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				var scope = new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ57_StyΞ10_Set_ValΞ0_ConTem.kl();
+				var scope = new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ57_StyΞ10_Set_ValΞ0_ConTem.BuildScope();
 				scope.__that = this;
 				scope.ejb = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
