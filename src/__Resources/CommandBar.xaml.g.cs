@@ -10,21 +10,21 @@ namespace FenlaNo.UI.Material.__Resources
 	{
 		public partial class __ResDicΞ63_StyΞ10_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class kz
+			internal sealed partial class BuildScope
 			{
-				public mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler1 eqr;
+				public mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler1 splitButtonStyleHandler;
 
-				public mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler1 eqs;
+				public mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler1 toggleSplitButtonStyleHandler;
 
-				public mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler1 eqt;
+				public mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler1 appBarButtonStyleHandler;
 
-				public mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler20 equ;
+				public mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler20 highContrastBorderHandler;
 
 				public global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ63_StyΞ10_Set_ValΞ0_ConTem __that;
 
 				public global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ63_StyΞ10_Set_ValΞ0_ConTem eqo;
 
-				internal void etb(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame __p1)
+				internal void ApplySplineKeyFrame(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame __p1)
 				{
 					__that._component_2 = __p1;
 					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_2, this.eqo.__nameScope);
@@ -32,76 +32,76 @@ namespace FenlaNo.UI.Material.__Resources
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, (object)"ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
 				}
 
-				internal object etc(object __ResourceOwner_2)
+				internal object BuildSplitButtonStyle(object __ResourceOwner_2)
 				{
 					return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Style
 					{
 						TargetType = typeof(global::Microsoft.UI.Xaml.Controls.SplitButton)
-					}, eqr ?? (eqr = etd));
+					}, splitButtonStyleHandler ?? (splitButtonStyleHandler = ApplySplitButtonStyle));
 				}
 
-				internal void etd(global::Microsoft.UI.Xaml.Style __p1)
+				internal void ApplySplitButtonStyle(global::Microsoft.UI.Xaml.Style __p1)
 				{
 					__that._component_3 = __p1;
 					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_3, this.eqo.__nameScope);
 					__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonCommandBarStyle", typeof(global::Microsoft.UI.Xaml.Style), GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
 				}
 
-				internal object ete(object __ResourceOwner_2)
+				internal object BuildToggleSplitButtonStyle(object __ResourceOwner_2)
 				{
 					return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Style
 					{
 						TargetType = typeof(global::Microsoft.UI.Xaml.Controls.ToggleSplitButton)
-					}, eqs ?? (eqs = etf));
+					}, toggleSplitButtonStyleHandler ?? (toggleSplitButtonStyleHandler = ApplyToggleSplitButtonStyle));
 				}
 
-				internal void etf(global::Microsoft.UI.Xaml.Style __p1)
+				internal void ApplyToggleSplitButtonStyle(global::Microsoft.UI.Xaml.Style __p1)
 				{
 					__that._component_4 = __p1;
 					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_4, this.eqo.__nameScope);
 					__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonCommandBarStyle", typeof(global::Microsoft.UI.Xaml.Style), GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
 				}
 
-				internal object etg(object __ResourceOwner_2)
+				internal object BuildAppBarButtonStyle(object __ResourceOwner_2)
 				{
 					return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new global::Microsoft.UI.Xaml.Style
 					{
 						TargetType = typeof(global::Microsoft.UI.Xaml.Controls.AppBarButton)
-					}, eqt ?? (eqt = eth));
+					}, appBarButtonStyleHandler ?? (appBarButtonStyleHandler = ApplyAppBarButtonStyle));
 				}
 
-				internal void eth(global::Microsoft.UI.Xaml.Style __p1)
+				internal void ApplyAppBarButtonStyle(global::Microsoft.UI.Xaml.Style __p1)
 				{
 					__that._component_5 = __p1;
 					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_5, this.eqo.__nameScope);
 					__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialPrimaryAppBarButtonStyle", typeof(global::Microsoft.UI.Xaml.Style), GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
 				}
 
-				internal void eti(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
+				internal void ApplyContentTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
 				{
 					this.eqo.__nameScope.RegisterName("ContentTransform", __p1);
 					__that.ContentTransform = __p1;
 				}
 
-				internal void etj(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				internal void ApplyMainCommandColumnDefinition(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
 					this.eqo.__nameScope.RegisterName("MainCommandColumnDefinition", __p1);
 					__that.MainCommandColumnDefinition = __p1;
 				}
 
-				internal void etk(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				internal void ApplyContentControlColumnDefinition(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
 					this.eqo.__nameScope.RegisterName("ContentControlColumnDefinition", __p1);
 					__that.ContentControlColumnDefinition = __p1;
 				}
 
-				internal void etl(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				internal void ApplyPrimaryItemsControlColumnDefinition(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
 					this.eqo.__nameScope.RegisterName("PrimaryItemsControlColumnDefinition", __p1);
 					__that.PrimaryItemsControlColumnDefinition = __p1;
 				}
 
-				internal void etm(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void ApplyMainCommandPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
 					this.eqo.__nameScope.RegisterName("MainCommandPresenter", __p1);
 					__that.MainCommandPresenter = __p1;
@@ -114,7 +114,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void etn(global::Microsoft.UI.Xaml.Controls.ContentControl __p1)
+				internal void ApplyContentControl(global::Microsoft.UI.Xaml.Controls.ContentControl __p1)
 				{
 					__that._component_6 = __p1;
 					this.eqo.__nameScope.RegisterName("ContentControl", __p1);
@@ -168,7 +168,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void eto(global::Microsoft.UI.Xaml.Controls.ItemsControl __p1)
+				internal void ApplyPrimaryItemsControl(global::Microsoft.UI.Xaml.Controls.ItemsControl __p1)
 				{
 					__that._component_7 = __p1;
 					this.eqo.__nameScope.RegisterName("PrimaryItemsControl", __p1);
@@ -179,7 +179,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void etp(global::Microsoft.UI.Xaml.Controls.FontIcon __p1)
+				internal void ApplyEllipsisIcon(global::Microsoft.UI.Xaml.Controls.FontIcon __p1)
 				{
 					__that._component_8 = __p1;
 					this.eqo.__nameScope.RegisterName("EllipsisIcon", __p1);
@@ -189,7 +189,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void etq(global::Microsoft.UI.Xaml.Controls.Button __p1)
+				internal void ApplyMoreButton(global::Microsoft.UI.Xaml.Controls.Button __p1)
 				{
 					__that._component_9 = __p1;
 					this.eqo.__nameScope.RegisterName("MoreButton", __p1);
@@ -208,7 +208,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal object etr()
+				internal object BuildHighContrastBorder()
 				{
 					global::Microsoft.UI.Xaml.Shapes.Rectangle result = new global::Microsoft.UI.Xaml.Shapes.Rectangle
 					{
@@ -219,10 +219,10 @@ namespace FenlaNo.UI.Material.__Resources
 						StrokeThickness = 1.0,
 						Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed
 					};
-					return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(result, equ ?? (equ = ets));
+					return global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(result, highContrastBorderHandler ?? (highContrastBorderHandler = ApplyHighContrastBorder));
 				}
 
-				internal void ets(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
+				internal void ApplyHighContrastBorder(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
 				{
 					this.eqo.__nameScope.RegisterName("HighContrastBorder", __p1);
 					__that.HighContrastBorder = __p1;
@@ -231,13 +231,13 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void ett(global::Microsoft.UI.Xaml.ElementStub __p1)
+				internal void ApplyHighContrastBorderStub(global::Microsoft.UI.Xaml.ElementStub __p1)
 				{
 					__p1.Name = "HighContrastBorder";
 					this.eqo._HighContrastBorderSubject.ElementInstance = __p1;
 				}
 
-				internal void etu(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void ApplyOpenBorder(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					this.eqo.__nameScope.RegisterName("OpenBorder", __p1);
 					__that.OpenBorder = __p1;
@@ -251,7 +251,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void etv(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void ApplyContentRoot(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					__that._component_10 = __p1;
 					this.eqo.__nameScope.RegisterName("ContentRoot", __p1);
@@ -271,13 +271,13 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void etw(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
+				internal void ApplyOverflowContentRootMarginOffsetTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
 				{
 					this.eqo.__nameScope.RegisterName("OverflowContentRootMarginOffsetTransform", __p1);
 					__that.OverflowContentRootMarginOffsetTransform = __p1;
 				}
 
-				internal void etx(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
+				internal void ApplyOverflowContentRootTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
 				{
 					this.eqo.__nameScope.RegisterName("OverflowContentRootTransform", __p1);
 					__that.OverflowContentRootTransform = __p1;
@@ -288,19 +288,19 @@ namespace FenlaNo.UI.Material.__Resources
 					});
 				}
 
-				internal void ety(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
+				internal void ApplyOverflowContentRootClipTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
 				{
 					this.eqo.__nameScope.RegisterName("OverflowContentRootClipTransform", __p1);
 					__that.OverflowContentRootClipTransform = __p1;
 				}
 
-				internal void etz(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
+				internal void ApplyOverflowContentTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
 				{
 					this.eqo.__nameScope.RegisterName("OverflowContentTransform", __p1);
 					__that.OverflowContentTransform = __p1;
 				}
 
-				internal void eua(global::Microsoft.UI.Xaml.Controls.CommandBarOverflowPresenter __p1)
+				internal void ApplySecondaryItemsControl(global::Microsoft.UI.Xaml.Controls.CommandBarOverflowPresenter __p1)
 				{
 					this.eqo.__nameScope.RegisterName("SecondaryItemsControl", __p1);
 					__that.SecondaryItemsControl = __p1;
@@ -313,7 +313,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void eub(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void ApplySecondaryItemsControlShadowWrapper(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					__that._component_11 = __p1;
 					this.eqo.__nameScope.RegisterName("SecondaryItemsControlShadowWrapper", __p1);
@@ -323,7 +323,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void euc(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
+				internal void ApplyWindowedPopupPadding(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
 				{
 					this.eqo.__nameScope.RegisterName("WindowedPopupPadding", __p1);
 					__that.WindowedPopupPadding = __p1;
