@@ -1,15 +1,15 @@
-// mergedpages.UWP.v2: the element and state handlers of the TabBar template ResDic73 (scope class lr).
+// mergedpages.UWP.v2: the element and state handlers of the TabBar template ResDic73 (scope class BuildScope).
 namespace FenlaNo.UI.Material.__Resources
 {
 	internal partial class __mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa
 	{
 		public partial class __ResDicΞ73_StyΞ2_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class lr
+			internal sealed partial class BuildScope
 			{
-				internal void eyr(global::Microsoft.UI.Xaml.Controls.Border __rsp)
+				internal void ApplyBackgroundBorder(global::Microsoft.UI.Xaml.Controls.Border __rsp)
 				{
-					eyk.__nameScope.RegisterName("BackgroundBorder", (object)__rsp);
+					owner.__nameScope.RegisterName("BackgroundBorder", (object)__rsp);
 					__that.BackgroundBorder = __rsp;
 					__rsp.SetBinding(
 						global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, 
@@ -31,9 +31,9 @@ namespace FenlaNo.UI.Material.__Resources
 					__rsp.CreationComplete();
 				}
 
-				internal void eys(global::Microsoft.UI.Xaml.Controls.Border __rsp)
+				internal void ApplyTintBorder(global::Microsoft.UI.Xaml.Controls.Border __rsp)
 				{
-					eyk.__nameScope.RegisterName("TintBorder", (object)__rsp);
+					owner.__nameScope.RegisterName("TintBorder", (object)__rsp);
 					__that.TintBorder = __rsp;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rsp, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "NavigationTabBarTintBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rsp, global::Microsoft.UI.Xaml.UIElement.OpacityProperty, "NavigationTabBarTintOpacity", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
@@ -45,9 +45,9 @@ namespace FenlaNo.UI.Material.__Resources
 					__rsp.CreationComplete();
 				}
 
-				internal void eyt(global::FenlaNo.UI.TabBarSelectionIndicatorPresenter __rsp)
+				internal void ApplyBelowSelectionIndicatorPresenter(global::FenlaNo.UI.TabBarSelectionIndicatorPresenter __rsp)
 				{
-					eyk.__nameScope.RegisterName("BelowSelectionIndicatorPresenter", (object)__rsp);
+					owner.__nameScope.RegisterName("BelowSelectionIndicatorPresenter", (object)__rsp);
 					__that.BelowSelectionIndicatorPresenter = __rsp;
 					global::Microsoft.UI.Xaml.Automation.AutomationProperties.SetAutomationId(__rsp, "BelowSelectionIndicatorPresenter");
 					__rsp.SetBinding(
@@ -78,9 +78,9 @@ namespace FenlaNo.UI.Material.__Resources
 					__rsp.CreationComplete();
 				}
 
-				internal void eyu(global::Microsoft.UI.Xaml.Controls.ItemsPresenter __rsp)
+				internal void ApplyTabBarItemsPresenter(global::Microsoft.UI.Xaml.Controls.ItemsPresenter __rsp)
 				{
-					eyk.__nameScope.RegisterName("TabBarItemsPresenter", (object)__rsp);
+					owner.__nameScope.RegisterName("TabBarItemsPresenter", (object)__rsp);
 					__that.TabBarItemsPresenter = __rsp;
 					__rsp.SetBinding(
 						global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, 
@@ -90,9 +90,9 @@ namespace FenlaNo.UI.Material.__Resources
 					__rsp.CreationComplete();
 				}
 
-				internal void eyv(global::FenlaNo.UI.TabBarSelectionIndicatorPresenter __rsp)
+				internal void ApplyAboveSelectionIndicatorPresenter(global::FenlaNo.UI.TabBarSelectionIndicatorPresenter __rsp)
 				{
-					eyk.__nameScope.RegisterName("AboveSelectionIndicatorPresenter", (object)__rsp);
+					owner.__nameScope.RegisterName("AboveSelectionIndicatorPresenter", (object)__rsp);
 					__that.AboveSelectionIndicatorPresenter = __rsp;
 					global::Microsoft.UI.Xaml.Automation.AutomationProperties.SetAutomationId(__rsp, "AboveSelectionIndicatorPresenter");
 					__rsp.SetBinding(
@@ -123,9 +123,9 @@ namespace FenlaNo.UI.Material.__Resources
 					__rsp.CreationComplete();
 				}
 
-				internal void eyw(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void ApplyTabBarGrid(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					eyk.__nameScope.RegisterName("TabBarGrid", __p1);
+					owner.__nameScope.RegisterName("TabBarGrid", __p1);
 					__that.TabBarGrid = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid grid = __p1;
 					global::Microsoft.UI.Xaml.VisualStateGroup[] groups = new global::Microsoft.UI.Xaml.VisualStateGroup[2];
@@ -136,11 +136,11 @@ namespace FenlaNo.UI.Material.__Resources
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> horizontalStates = orientationGroup.States;
 					global::Microsoft.UI.Xaml.VisualState horizontalState = new global::Microsoft.UI.Xaml.VisualState();
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(horizontalState, "Horizontal");
-					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 horizontalHandler = eyl;
+					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 horizontalHandler = horizontalStateHandler;
 					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 stateHandler;
 					if (horizontalHandler == null)
 					{
-						eyl = stateHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(exy);
+						horizontalStateHandler = stateHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(BuildHorizontalState);
 						horizontalHandler = stateHandler;
 					}
 
@@ -148,19 +148,19 @@ namespace FenlaNo.UI.Material.__Resources
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> verticalStates = orientationGroup.States;
 					global::Microsoft.UI.Xaml.VisualState verticalState = new global::Microsoft.UI.Xaml.VisualState();
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(verticalState, "Vertical");
-					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 verticalHandler = eym;
+					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 verticalHandler = verticalStateHandler;
 					if (verticalHandler == null)
 					{
-						eym = stateHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(exz);
+						verticalStateHandler = stateHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(BuildVerticalState);
 						verticalHandler = stateHandler;
 					}
 
 					verticalStates.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(verticalState, verticalHandler! ));
-					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 orientationHandler = eyn;
+					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 orientationHandler = orientationStatesHandler;
 					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 groupHandler;
 					if (orientationHandler == null)
 					{
-						eyn = groupHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14(eya);
+						orientationStatesHandler = groupHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14(BuildOrientationStatesGroup);
 						orientationHandler = groupHandler;
 					}
 
@@ -172,10 +172,10 @@ namespace FenlaNo.UI.Material.__Resources
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> aboveStates = placementGroup.States;
 					global::Microsoft.UI.Xaml.VisualState aboveState = new global::Microsoft.UI.Xaml.VisualState();
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(aboveState, "Above");
-					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 aboveHandler = eyo;
+					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 aboveHandler = aboveStateHandler;
 					if (aboveHandler == null)
 					{
-						eyo = stateHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(eyb);
+						aboveStateHandler = stateHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(BuildAboveState);
 						aboveHandler = stateHandler;
 					}
 
@@ -183,18 +183,18 @@ namespace FenlaNo.UI.Material.__Resources
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> belowStates = placementGroup.States;
 					global::Microsoft.UI.Xaml.VisualState belowState = new global::Microsoft.UI.Xaml.VisualState();
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(belowState, "Below");
-					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 belowHandler = eyp;
+					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 belowHandler = belowStateHandler;
 					if (belowHandler == null)
 					{
-						eyp = stateHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(eyc);
+						belowStateHandler = stateHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(BuildBelowState);
 						belowHandler = stateHandler;
 					}
 
 					belowStates.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(belowState, belowHandler! ));
-					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 placementHandler = eyq;
+					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 placementHandler = indicatorPlacementStatesHandler;
 					if (placementHandler == null)
 					{
-						eyq = groupHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14(eyd);
+						indicatorPlacementStatesHandler = groupHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14(BuildIndicatorPlacementStatesGroup);
 						placementHandler = groupHandler;
 					}
 
@@ -207,16 +207,16 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void exy(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildHorizontalState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					eyk.__nameScope.RegisterName("Horizontal", __p1);
+					owner.__nameScope.RegisterName("Horizontal", __p1);
 					__that.Horizontal = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					 {
 						 global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Horizontal");
 						 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						 {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
-							 eyk._BelowSelectionIndicatorPresenterSubject
+							 owner._BelowSelectionIndicatorPresenterSubject
 							 ,new global::Microsoft.UI.Xaml.PropertyPath(
 								 "VerticalContentAlignment"
 							 )
@@ -226,7 +226,7 @@ namespace FenlaNo.UI.Material.__Resources
 						 );
 						 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						 {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
-							 eyk._BelowSelectionIndicatorPresenterSubject
+							 owner._BelowSelectionIndicatorPresenterSubject
 							 ,new global::Microsoft.UI.Xaml.PropertyPath(
 								 "HorizontalContentAlignment"
 							 )
@@ -236,7 +236,7 @@ namespace FenlaNo.UI.Material.__Resources
 						 );
 						 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						 {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
-							 eyk._AboveSelectionIndicatorPresenterSubject
+							 owner._AboveSelectionIndicatorPresenterSubject
 							 ,new global::Microsoft.UI.Xaml.PropertyPath(
 								 "VerticalContentAlignment"
 							 )
@@ -246,7 +246,7 @@ namespace FenlaNo.UI.Material.__Resources
 						 );
 						 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						 {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
-							 eyk._AboveSelectionIndicatorPresenterSubject
+							 owner._AboveSelectionIndicatorPresenterSubject
 							 ,new global::Microsoft.UI.Xaml.PropertyPath(
 								 "HorizontalContentAlignment"
 							 )
@@ -258,16 +258,16 @@ namespace FenlaNo.UI.Material.__Resources
 					);
 				}
 
-				internal void exz(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildVerticalState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					eyk.__nameScope.RegisterName("Vertical", __p1);
+					owner.__nameScope.RegisterName("Vertical", __p1);
 					__that.Vertical = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					 {
 						 global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Vertical");
 						 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						 {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
-							 eyk._BelowSelectionIndicatorPresenterSubject
+							 owner._BelowSelectionIndicatorPresenterSubject
 							 ,new global::Microsoft.UI.Xaml.PropertyPath(
 								 "VerticalContentAlignment"
 							 )
@@ -277,7 +277,7 @@ namespace FenlaNo.UI.Material.__Resources
 						 );
 						 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						 {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
-							 eyk._BelowSelectionIndicatorPresenterSubject
+							 owner._BelowSelectionIndicatorPresenterSubject
 							 ,new global::Microsoft.UI.Xaml.PropertyPath(
 								 "HorizontalContentAlignment"
 							 )
@@ -287,7 +287,7 @@ namespace FenlaNo.UI.Material.__Resources
 						 );
 						 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						 {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
-							 eyk._AboveSelectionIndicatorPresenterSubject
+							 owner._AboveSelectionIndicatorPresenterSubject
 							 ,new global::Microsoft.UI.Xaml.PropertyPath(
 								 "VerticalContentAlignment"
 							 )
@@ -297,7 +297,7 @@ namespace FenlaNo.UI.Material.__Resources
 						 );
 						 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						 {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
-							 eyk._AboveSelectionIndicatorPresenterSubject
+							 owner._AboveSelectionIndicatorPresenterSubject
 							 ,new global::Microsoft.UI.Xaml.PropertyPath(
 								 "HorizontalContentAlignment"
 							 )
@@ -309,28 +309,28 @@ namespace FenlaNo.UI.Material.__Resources
 					);
 				}
 
-				internal void eya(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void BuildOrientationStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					eyk.__nameScope.RegisterName("OrientationStates", __p1);
+					owner.__nameScope.RegisterName("OrientationStates", __p1);
 					__that.OrientationStates = __p1;
 				}
 
-				internal void eyb(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildAboveState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					eyk.__nameScope.RegisterName("Above", __p1);
+					owner.__nameScope.RegisterName("Above", __p1);
 					__that.Above = __p1;
 				}
 
-				internal void eyc(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildBelowState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					eyk.__nameScope.RegisterName("Below", __p1);
+					owner.__nameScope.RegisterName("Below", __p1);
 					__that.Below = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					 {
 						 global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Below");
 						 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						 {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
-							 eyk._BelowSelectionIndicatorPresenterSubject
+							 owner._BelowSelectionIndicatorPresenterSubject
 							 ,new global::Microsoft.UI.Xaml.PropertyPath(
 								 "Visibility"
 							 )
@@ -340,7 +340,7 @@ namespace FenlaNo.UI.Material.__Resources
 						 );
 						 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						 {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
-							 eyk._AboveSelectionIndicatorPresenterSubject
+							 owner._AboveSelectionIndicatorPresenterSubject
 							 ,new global::Microsoft.UI.Xaml.PropertyPath(
 								 "Visibility"
 							 )
@@ -352,9 +352,9 @@ namespace FenlaNo.UI.Material.__Resources
 					);
 				}
 
-				internal void eyd(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void BuildIndicatorPlacementStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					eyk.__nameScope.RegisterName("IndicatorPlacementStates", __p1);
+					owner.__nameScope.RegisterName("IndicatorPlacementStates", __p1);
 					__that.IndicatorPlacementStates = __p1;
 				}
 			}

@@ -123,7 +123,7 @@ namespace FenlaNo.UI.Material.__Resources
 			/// </summary>
 			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				var scope = new ln();
+				var scope = new BuildScope();
 				scope.exm = this;
 				scope.__that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -166,7 +166,7 @@ namespace FenlaNo.UI.Material.__Resources
 					,
 				}
 				;
-				_this.__rootInstance = mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(rootGrid, scope.exx);
+				_this.__rootInstance = mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(rootGrid, scope.ApplyTabBarGrid);
 				if (__rootInstance is global::Microsoft.UI.Xaml.DependencyObject __rootDO_104)
 				{
 					if (global::Microsoft.UI.Xaml.NameScope.GetNameScope(__rootDO_104) == null)
@@ -301,16 +301,16 @@ namespace FenlaNo.UI.Material.__Resources
 				}
 			}
 
-			internal sealed partial class ln
+			internal sealed partial class BuildScope
 			{
 				public global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem exm;
 				public global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem __that;
-				public mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 exn;
-				public mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 exo;
-				public mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 exp;
-				public mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 exq;
-				public mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 exr;
-				public mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 exs;
+				public mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 horizontalStateHandler;
+				public mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 verticalStateHandler;
+				public mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 orientationStatesHandler;
+				public mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 aboveStateHandler;
+				public mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 belowStateHandler;
+				public mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 indicatorPlacementStatesHandler;
 
 				internal void ApplyBackgroundBorder(global::Microsoft.UI.Xaml.Controls.Border __rsp)
 				{

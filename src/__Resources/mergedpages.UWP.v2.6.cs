@@ -4,9 +4,9 @@ namespace FenlaNo.UI.Material.__Resources
 	{
 		public partial class __ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class ln
+			internal sealed partial class BuildScope
 			{
-				internal void exx(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void ApplyTabBarGrid(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					exm.__nameScope.RegisterName("TabBarGrid", __p1);
 					__that.TabBarGrid = __p1;
@@ -19,11 +19,11 @@ namespace FenlaNo.UI.Material.__Resources
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> horizontalStates = orientationGroup.States;
 					global::Microsoft.UI.Xaml.VisualState horizontalState = new global::Microsoft.UI.Xaml.VisualState();
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(horizontalState, "Horizontal");
-					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 horizontalHandler = exn;
+					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 horizontalHandler = horizontalStateHandler;
 					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 stateHandler;
 					if (horizontalHandler == null)
 					{
-						exn = stateHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(exy);
+						horizontalStateHandler = stateHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(BuildHorizontalState);
 						horizontalHandler = stateHandler;
 					}
 
@@ -31,19 +31,19 @@ namespace FenlaNo.UI.Material.__Resources
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> verticalStates = orientationGroup.States;
 					global::Microsoft.UI.Xaml.VisualState verticalState = new global::Microsoft.UI.Xaml.VisualState();
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(verticalState, "Vertical");
-					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 verticalHandler = exo;
+					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 verticalHandler = verticalStateHandler;
 					if (verticalHandler == null)
 					{
-						exo = stateHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(exz);
+						verticalStateHandler = stateHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(BuildVerticalState);
 						verticalHandler = stateHandler;
 					}
 
 					verticalStates.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(verticalState, verticalHandler! ));
-					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 orientationHandler = exp;
+					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 orientationHandler = orientationStatesHandler;
 					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 groupHandler;
 					if (orientationHandler == null)
 					{
-						exp = groupHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14(eya);
+						orientationStatesHandler = groupHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14(BuildOrientationStatesGroup);
 						orientationHandler = groupHandler;
 					}
 
@@ -55,10 +55,10 @@ namespace FenlaNo.UI.Material.__Resources
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> aboveStates = placementGroup.States;
 					global::Microsoft.UI.Xaml.VisualState aboveState = new global::Microsoft.UI.Xaml.VisualState();
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(aboveState, "Above");
-					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 aboveHandler = exq;
+					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 aboveHandler = aboveStateHandler;
 					if (aboveHandler == null)
 					{
-						exq = stateHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(eyb);
+						aboveStateHandler = stateHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(BuildAboveState);
 						aboveHandler = stateHandler;
 					}
 
@@ -66,18 +66,18 @@ namespace FenlaNo.UI.Material.__Resources
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> belowStates = placementGroup.States;
 					global::Microsoft.UI.Xaml.VisualState belowState = new global::Microsoft.UI.Xaml.VisualState();
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(belowState, "Below");
-					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 belowHandler = exr;
+					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 belowHandler = belowStateHandler;
 					if (belowHandler == null)
 					{
-						exr = stateHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(eyc);
+						belowStateHandler = stateHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11(BuildBelowState);
 						belowHandler = stateHandler;
 					}
 
 					belowStates.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(belowState, belowHandler! ));
-					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 placementHandler = exs;
+					global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 placementHandler = indicatorPlacementStatesHandler;
 					if (placementHandler == null)
 					{
-						exs = groupHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14(eyd);
+						indicatorPlacementStatesHandler = groupHandler = new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14(BuildIndicatorPlacementStatesGroup);
 						placementHandler = groupHandler;
 					}
 
@@ -90,7 +90,7 @@ namespace FenlaNo.UI.Material.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void exy(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildHorizontalState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					exm.__nameScope.RegisterName("Horizontal", __p1);
 					__that.Horizontal = __p1;
@@ -141,7 +141,7 @@ namespace FenlaNo.UI.Material.__Resources
 					);
 				}
 
-				internal void exz(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildVerticalState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					exm.__nameScope.RegisterName("Vertical", __p1);
 					__that.Vertical = __p1;
@@ -192,19 +192,19 @@ namespace FenlaNo.UI.Material.__Resources
 					);
 				}
 
-				internal void eya(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void BuildOrientationStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					exm.__nameScope.RegisterName("OrientationStates", __p1);
 					__that.OrientationStates = __p1;
 				}
 
-				internal void eyb(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildAboveState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					exm.__nameScope.RegisterName("Above", __p1);
 					__that.Above = __p1;
 				}
 
-				internal void eyc(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildBelowState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					exm.__nameScope.RegisterName("Below", __p1);
 					__that.Below = __p1;
@@ -235,7 +235,7 @@ namespace FenlaNo.UI.Material.__Resources
 					);
 				}
 
-				internal void eyd(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void BuildIndicatorPlacementStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					exm.__nameScope.RegisterName("IndicatorPlacementStates", __p1);
 					__that.IndicatorPlacementStates = __p1;
@@ -258,8 +258,8 @@ namespace FenlaNo.UI.Material.__Resources
 
 			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ73_StyΞ2_Set_ValΞ0_ConTem.lr scope = new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ73_StyΞ2_Set_ValΞ0_ConTem.lr();
-				scope.eyk = this;
+				global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ73_StyΞ2_Set_ValΞ0_ConTem.BuildScope scope = new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ73_StyΞ2_Set_ValΞ0_ConTem.BuildScope();
+				scope.owner = this;
 				scope.__that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ73_StyΞ2_Set_ValΞ0_ConTem owner = this;
@@ -270,12 +270,12 @@ namespace FenlaNo.UI.Material.__Resources
 				global::Microsoft.UI.Xaml.Controls.Border backgroundBorder = new global::Microsoft.UI.Xaml.Controls.Border
 				{IsParsing = true, Name = "BackgroundBorder"}
 				;
-				backgroundChildren.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(backgroundBorder, new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler5(scope.eyr)));
+				backgroundChildren.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(backgroundBorder, new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler5(scope.ApplyBackgroundBorder)));
 				global::Microsoft.UI.Xaml.Controls.UIElementCollection tintChildren = (global::Microsoft.UI.Xaml.Controls.UIElementCollection)tabBarGrid.Children;
 				global::Microsoft.UI.Xaml.Controls.Border tintBorder = new global::Microsoft.UI.Xaml.Controls.Border
 				{IsParsing = true, Name = "TintBorder"}
 				;
-				tintChildren.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(tintBorder, new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler5(scope.eys)));
+				tintChildren.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(tintBorder, new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler5(scope.ApplyTintBorder)));
 				global::Microsoft.UI.Xaml.Controls.UIElementCollection belowChildren = (global::Microsoft.UI.Xaml.Controls.UIElementCollection)tabBarGrid.Children;
 				TabBarSelectionIndicatorPresenter belowPresenter = new TabBarSelectionIndicatorPresenter
 				{
@@ -285,12 +285,12 @@ namespace FenlaNo.UI.Material.__Resources
 					Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed
 				}
 				;
-				belowChildren.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(belowPresenter, new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler39(scope.eyt)));
+				belowChildren.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(belowPresenter, new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler39(scope.ApplyBelowSelectionIndicatorPresenter)));
 				global::Microsoft.UI.Xaml.Controls.UIElementCollection itemsChildren = (global::Microsoft.UI.Xaml.Controls.UIElementCollection)tabBarGrid.Children;
 				global::Microsoft.UI.Xaml.Controls.ItemsPresenter itemsPresenter = new global::Microsoft.UI.Xaml.Controls.ItemsPresenter
 				{IsParsing = true, Name = "TabBarItemsPresenter"}
 				;
-				itemsChildren.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(itemsPresenter, new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler40(scope.eyu)));
+				itemsChildren.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(itemsPresenter, new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler40(scope.ApplyTabBarItemsPresenter)));
 				global::Microsoft.UI.Xaml.Controls.UIElementCollection aboveChildren = (global::Microsoft.UI.Xaml.Controls.UIElementCollection)tabBarGrid.Children;
 				TabBarSelectionIndicatorPresenter abovePresenter = new TabBarSelectionIndicatorPresenter
 				{
@@ -299,8 +299,8 @@ namespace FenlaNo.UI.Material.__Resources
 					Opacity = 0
 				}
 				;
-				aboveChildren.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(abovePresenter, new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler39(scope.eyv)));
-				owner.__rootInstance = global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(tabBarGrid, new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler10(scope.eyw));
+				aboveChildren.Add(global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(abovePresenter, new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler39(scope.ApplyAboveSelectionIndicatorPresenter)));
+				owner.__rootInstance = global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(tabBarGrid, new global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler10(scope.ApplyTabBarGrid));
 				global::Microsoft.UI.Xaml.FrameworkElement rootElement = __rootInstance as global::Microsoft.UI.Xaml.FrameworkElement;
 				if (rootElement != null)
 				{
@@ -361,16 +361,16 @@ namespace FenlaNo.UI.Material.__Resources
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _VerticalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
 
 
-			internal sealed partial class lr
+			internal sealed partial class BuildScope
 			{
-				public global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ73_StyΞ2_Set_ValΞ0_ConTem eyk;
+				public global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ73_StyΞ2_Set_ValΞ0_ConTem owner;
 				public global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ73_StyΞ2_Set_ValΞ0_ConTem __that;
-				public global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 eyl;
-				public global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 eym;
-				public global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 eyn;
-				public global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 eyo;
-				public global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 eyp;
-				public global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 eyq;
+				public global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 horizontalStateHandler;
+				public global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 verticalStateHandler;
+				public global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 orientationStatesHandler;
+				public global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 aboveStateHandler;
+				public global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 belowStateHandler;
+				public global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 indicatorPlacementStatesHandler;
 			}
 		}
 	}
