@@ -8,10 +8,10 @@ namespace FenlaNo.UI.Material.__Resources
         [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
         public partial class __ResDicΞ83_StyΞ1_Set_ValΞ0_ConTem
         {
-            internal sealed partial class mu
+            internal sealed partial class BuildScope
             {
                 public global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ83_StyΞ1_Set_ValΞ0_ConTem __that;
-                public global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ83_StyΞ1_Set_ValΞ0_ConTem fis;
+                public global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ83_StyΞ1_Set_ValΞ0_ConTem owner;
                 public global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 fit;
                 public global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0 fiu;
                 public global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0 fiv;
@@ -59,15 +59,15 @@ namespace FenlaNo.UI.Material.__Resources
                 public global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 fkl;
                 public global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler14 fkm;
 
-                public mu()
+                public BuildScope()
                 {
                 }
 
 
-                internal void fkn(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
+                internal void ApplyPointerRectangle(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
                 {
                     __that._component_0 = __p1;
-                    fis.__nameScope.RegisterName("PointerRectangle", __p1);
+                    owner.__nameScope.RegisterName("PointerRectangle", __p1);
                     __that.PointerRectangle = __p1;
                     global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "ColoredTopTabBarItemPointerFillBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context:GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
                     global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa);
@@ -75,21 +75,21 @@ namespace FenlaNo.UI.Material.__Resources
                 }
 
 
-                internal void fko(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+                internal void ApplyIconRow(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
                 {
-                    fis.__nameScope.RegisterName("IconRow", __p1);
+                    owner.__nameScope.RegisterName("IconRow", __p1);
                     __that.IconRow = __p1;
                 }
 
-                internal void fkp(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+                internal void ApplyContentRow(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
                 {
-                    fis.__nameScope.RegisterName("ContentRow", __p1);
+                    owner.__nameScope.RegisterName("ContentRow", __p1);
                     __that.ContentRow = __p1;
                 }
 
-                internal void fkq(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+                internal void ApplyIcon(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
                 {
-                    fis.__nameScope.RegisterName("Icon", __p1);
+                    owner.__nameScope.RegisterName("Icon", __p1);
                     __that.Icon = __p1;
                     __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Icon", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
                     __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ForegroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Foreground", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
@@ -97,10 +97,10 @@ namespace FenlaNo.UI.Material.__Resources
                     __p1.CreationComplete();
                 }
 
-                internal void fkr(global::Microsoft.UI.Xaml.Controls.Viewbox __p1)
+                internal void ApplyIconBox(global::Microsoft.UI.Xaml.Controls.Viewbox __p1)
                 {
                     __that._component_1 = __p1;
-                    fis.__nameScope.RegisterName("IconBox", __p1);
+                    owner.__nameScope.RegisterName("IconBox", __p1);
                     __that.IconBox = __p1;
                     global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.WidthProperty, "TopTabBarItemIconHeight", isThemeResourceExtension: true, isHotReloadSupported: false, context:GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
                     global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, "TopTabBarItemIconHeight", isThemeResourceExtension: true, isHotReloadSupported: false, context:GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
@@ -108,10 +108,10 @@ namespace FenlaNo.UI.Material.__Resources
                     __p1.CreationComplete();
                 }
 
-                internal void fks(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+                internal void ApplyContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
                 {
                     __that._component_2 = __p1;
-                    fis.__nameScope.RegisterName("ContentPresenter", __p1);
+                    owner.__nameScope.RegisterName("ContentPresenter", __p1);
                     __that.ContentPresenter = __p1;
                     global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
                     global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, "TopTabBarItemContentMargin", isThemeResourceExtension: true, isHotReloadSupported: false, context:GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
@@ -130,19 +130,19 @@ namespace FenlaNo.UI.Material.__Resources
                     __p1.CreationComplete();
                 }
 
-                internal void fkt(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+                internal void ApplyContentGrid(global::Microsoft.UI.Xaml.Controls.Grid __p1)
                 {
-                    fis.__nameScope.RegisterName("ContentGrid", __p1);
+                    owner.__nameScope.RegisterName("ContentGrid", __p1);
                     __that.ContentGrid = __p1;
                     global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa);
                     __p1.CreationComplete();
                 }
 
 
-                internal void fku(global::Uno.Material.Ripple __p1)
+                internal void ApplyRippleControl(global::Uno.Material.Ripple __p1)
                 {
                     __that._component_3 = __p1;
-                    fis.__nameScope.RegisterName("RippleControl", __p1);
+                    owner.__nameScope.RegisterName("RippleControl", __p1);
                     __that.RippleControl = __p1;
                     __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.PaddingProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Padding", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
                     global::Microsoft.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView(__p1, global::Microsoft.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
