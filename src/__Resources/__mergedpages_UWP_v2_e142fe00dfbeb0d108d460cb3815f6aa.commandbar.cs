@@ -48,10 +48,10 @@ namespace FenlaNo.UI.Material.__Resources
  				__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ63_StyΞ10_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ0_GriΞ2_IteCon_ItePanΞ0_ItePanTem d = this;
 				this.__ResourceOwner_1 = (global::System.Object)__ResourceOwner_1;
 				__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ63_StyΞ10_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ0_GriΞ2_IteCon_ItePanΞ0_ItePanTem s = d;
-				global::Microsoft.UI.Xaml.Controls.StackPanel @as = new global::Microsoft.UI.Xaml.Controls.StackPanel();
-				@as.IsParsing = true;
-				@as.Orientation = global::Microsoft.UI.Xaml.Controls.Orientation.Horizontal;
-				__rootInstance = global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(@as , (global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler17) (p1 =>
+				global::Microsoft.UI.Xaml.Controls.StackPanel stackPanel = new global::Microsoft.UI.Xaml.Controls.StackPanel();
+				stackPanel.IsParsing = true;
+				stackPanel.Orientation = global::Microsoft.UI.Xaml.Controls.Orientation.Horizontal;
+				__rootInstance = global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(stackPanel , (global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler17) (p1 =>
 				{
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(p1, __baseUri_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa);
 					p1.CreationComplete();

@@ -22,10 +22,10 @@ namespace FenlaNo.UI.Material.__Resources
  				__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ57_StyΞ10_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ0_GriΞ2_IteCon_ItePanΞ0_ItePanTem d = this;
 				this.__ResourceOwner_1 = (global::System.Object)__ResourceOwner_1;
 				__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ57_StyΞ10_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ0_GriΞ2_IteCon_ItePanΞ0_ItePanTem s = d;
-				global::Microsoft.UI.Xaml.Controls.StackPanel @as = new global::Microsoft.UI.Xaml.Controls.StackPanel();
-				@as.IsParsing = true;
-				@as.Orientation = global::Microsoft.UI.Xaml.Controls.Orientation.Horizontal;
-				__rootInstance = global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(@as , (global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler17) (p1 =>
+				global::Microsoft.UI.Xaml.Controls.StackPanel stackPanel = new global::Microsoft.UI.Xaml.Controls.StackPanel();
+				stackPanel.IsParsing = true;
+				stackPanel.Orientation = global::Microsoft.UI.Xaml.Controls.Orientation.Horizontal;
+				__rootInstance = global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(stackPanel , (global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler17) (p1 =>
 				{
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(p1, __baseUri_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa);
 					p1.CreationComplete();
@@ -65,13 +65,13 @@ namespace FenlaNo.UI.Material.__Resources
  				var __that = this/* __ResDicΞ62_StyΞ0_Set_ValΞ0_ConTem */;
  				this.__ResourceOwner_1 = (global::System.Object)__ResourceOwner_1;
 				__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ62_StyΞ0_Set_ValΞ0_ConTem s = this/* __ResDicΞ62_StyΞ0_Set_ValΞ0_ConTem */;
-				global::Microsoft.UI.Xaml.Controls.Grid by = new global::Microsoft.UI.Xaml.Controls.Grid();
-				by.IsParsing = true;
-				global::Microsoft.UI.Xaml.Controls.UIElementCollection @do = by.Children;
-				global::Microsoft.UI.Xaml.Controls.CommandBar @if = new global::Microsoft.UI.Xaml.Controls.CommandBar();
-				@if.IsParsing = true;
-				@if.Name = "XamlNavigationBarCommandBar";
-				@do.Add((global::Microsoft.UI.Xaml.UIElement) global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(@if , (global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler23) (p1 =>
+				global::Microsoft.UI.Xaml.Controls.Grid rootGrid = new global::Microsoft.UI.Xaml.Controls.Grid();
+				rootGrid.IsParsing = true;
+				global::Microsoft.UI.Xaml.Controls.UIElementCollection rootChildren = rootGrid.Children;
+				global::Microsoft.UI.Xaml.Controls.CommandBar commandBar = new global::Microsoft.UI.Xaml.Controls.CommandBar();
+				commandBar.IsParsing = true;
+				commandBar.Name = "XamlNavigationBarCommandBar";
+				rootChildren.Add((global::Microsoft.UI.Xaml.UIElement) global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(commandBar , (global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler23) (p1 =>
 				{
 					_component_0 = p1;
 					__nameScope.RegisterName("XamlNavigationBarCommandBar", p1);
@@ -92,7 +92,7 @@ namespace FenlaNo.UI.Material.__Resources
 					p1.CreationComplete();
 				}
 				)));
-				__rootInstance = global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(by , (global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler10) (p1 =>
+				__rootInstance = global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(rootGrid , (global::FenlaNo.UI.Material.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler10) (p1 =>
 				{
 					p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding ()
 					{Path = (global::Microsoft.UI.Xaml.PropertyPath)("Background"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)}
