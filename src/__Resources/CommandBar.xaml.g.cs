@@ -22,12 +22,12 @@ namespace FenlaNo.UI.Material.__Resources
 
 				public global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ63_StyΞ10_Set_ValΞ0_ConTem __that;
 
-				public global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ63_StyΞ10_Set_ValΞ0_ConTem eqo;
+				public global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ63_StyΞ10_Set_ValΞ0_ConTem owner;
 
 				internal void ApplySplineKeyFrame(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame __p1)
 				{
 					__that._component_2 = __p1;
-					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_2, this.eqo.__nameScope);
+					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_2, this.owner.__nameScope);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, (object)"ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, (object)"ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
 				}
@@ -43,7 +43,7 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void ApplySplitButtonStyle(global::Microsoft.UI.Xaml.Style __p1)
 				{
 					__that._component_3 = __p1;
-					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_3, this.eqo.__nameScope);
+					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_3, this.owner.__nameScope);
 					__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonCommandBarStyle", typeof(global::Microsoft.UI.Xaml.Style), GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
 				}
 
@@ -58,7 +58,7 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void ApplyToggleSplitButtonStyle(global::Microsoft.UI.Xaml.Style __p1)
 				{
 					__that._component_4 = __p1;
-					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_4, this.eqo.__nameScope);
+					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_4, this.owner.__nameScope);
 					__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonCommandBarStyle", typeof(global::Microsoft.UI.Xaml.Style), GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
 				}
 
@@ -73,37 +73,37 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void ApplyAppBarButtonStyle(global::Microsoft.UI.Xaml.Style __p1)
 				{
 					__that._component_5 = __p1;
-					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_5, this.eqo.__nameScope);
+					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_5, this.owner.__nameScope);
 					__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialPrimaryAppBarButtonStyle", typeof(global::Microsoft.UI.Xaml.Style), GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
 				}
 
 				internal void ApplyContentTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
 				{
-					this.eqo.__nameScope.RegisterName("ContentTransform", __p1);
+					this.owner.__nameScope.RegisterName("ContentTransform", __p1);
 					__that.ContentTransform = __p1;
 				}
 
 				internal void ApplyMainCommandColumnDefinition(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
-					this.eqo.__nameScope.RegisterName("MainCommandColumnDefinition", __p1);
+					this.owner.__nameScope.RegisterName("MainCommandColumnDefinition", __p1);
 					__that.MainCommandColumnDefinition = __p1;
 				}
 
 				internal void ApplyContentControlColumnDefinition(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
-					this.eqo.__nameScope.RegisterName("ContentControlColumnDefinition", __p1);
+					this.owner.__nameScope.RegisterName("ContentControlColumnDefinition", __p1);
 					__that.ContentControlColumnDefinition = __p1;
 				}
 
 				internal void ApplyPrimaryItemsControlColumnDefinition(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
-					this.eqo.__nameScope.RegisterName("PrimaryItemsControlColumnDefinition", __p1);
+					this.owner.__nameScope.RegisterName("PrimaryItemsControlColumnDefinition", __p1);
 					__that.PrimaryItemsControlColumnDefinition = __p1;
 				}
 
 				internal void ApplyMainCommandPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					this.eqo.__nameScope.RegisterName("MainCommandPresenter", __p1);
+					this.owner.__nameScope.RegisterName("MainCommandPresenter", __p1);
 					__that.MainCommandPresenter = __p1;
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding
 					{
@@ -117,7 +117,7 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void ApplyContentControl(global::Microsoft.UI.Xaml.Controls.ContentControl __p1)
 				{
 					__that._component_6 = __p1;
-					this.eqo.__nameScope.RegisterName("ContentControl", __p1);
+					this.owner.__nameScope.RegisterName("ContentControl", __p1);
 					__that.ContentControl = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, (object)"MaterialNavigationBarContentMargin", isThemeResourceExtension: true, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
@@ -171,7 +171,7 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void ApplyPrimaryItemsControl(global::Microsoft.UI.Xaml.Controls.ItemsControl __p1)
 				{
 					__that._component_7 = __p1;
-					this.eqo.__nameScope.RegisterName("PrimaryItemsControl", __p1);
+					this.owner.__nameScope.RegisterName("PrimaryItemsControl", __p1);
 					__that.PrimaryItemsControl = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 2);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, (object)"AppBarThemeCompactHeight", isThemeResourceExtension: true, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
@@ -182,7 +182,7 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void ApplyEllipsisIcon(global::Microsoft.UI.Xaml.Controls.FontIcon __p1)
 				{
 					__that._component_8 = __p1;
-					this.eqo.__nameScope.RegisterName("EllipsisIcon", __p1);
+					this.owner.__nameScope.RegisterName("EllipsisIcon", __p1);
 					__that.EllipsisIcon = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.FontIcon.FontFamilyProperty, (object)"SymbolThemeFontFamily", isThemeResourceExtension: true, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa);
@@ -192,7 +192,7 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void ApplyMoreButton(global::Microsoft.UI.Xaml.Controls.Button __p1)
 				{
 					__that._component_9 = __p1;
-					this.eqo.__nameScope.RegisterName("MoreButton", __p1);
+					this.owner.__nameScope.RegisterName("MoreButton", __p1);
 					__that.MoreButton = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 3);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, (object)"AppBarThemeCompactHeight", isThemeResourceExtension: true, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
@@ -224,7 +224,7 @@ namespace FenlaNo.UI.Material.__Resources
 
 				internal void ApplyHighContrastBorder(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
 				{
-					this.eqo.__nameScope.RegisterName("HighContrastBorder", __p1);
+					this.owner.__nameScope.RegisterName("HighContrastBorder", __p1);
 					__that.HighContrastBorder = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 3);
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa);
@@ -234,12 +234,12 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void ApplyHighContrastBorderStub(global::Microsoft.UI.Xaml.ElementStub __p1)
 				{
 					__p1.Name = "HighContrastBorder";
-					this.eqo._HighContrastBorderSubject.ElementInstance = __p1;
+					this.owner._HighContrastBorderSubject.ElementInstance = __p1;
 				}
 
 				internal void ApplyOpenBorder(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
-					this.eqo.__nameScope.RegisterName("OpenBorder", __p1);
+					this.owner.__nameScope.RegisterName("OpenBorder", __p1);
 					__that.OpenBorder = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 3);
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding
@@ -254,7 +254,7 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void ApplyContentRoot(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					__that._component_10 = __p1;
-					this.eqo.__nameScope.RegisterName("ContentRoot", __p1);
+					this.owner.__nameScope.RegisterName("ContentRoot", __p1);
 					__that.ContentRoot = __p1;
 					__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, new global::Microsoft.UI.Xaml.Data.Binding
 					{
@@ -273,13 +273,13 @@ namespace FenlaNo.UI.Material.__Resources
 
 				internal void ApplyOverflowContentRootMarginOffsetTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
 				{
-					this.eqo.__nameScope.RegisterName("OverflowContentRootMarginOffsetTransform", __p1);
+					this.owner.__nameScope.RegisterName("OverflowContentRootMarginOffsetTransform", __p1);
 					__that.OverflowContentRootMarginOffsetTransform = __p1;
 				}
 
 				internal void ApplyOverflowContentRootTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
 				{
-					this.eqo.__nameScope.RegisterName("OverflowContentRootTransform", __p1);
+					this.owner.__nameScope.RegisterName("OverflowContentRootTransform", __p1);
 					__that.OverflowContentRootTransform = __p1;
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Media.TranslateTransform.XProperty, new global::Microsoft.UI.Xaml.Data.Binding
 					{
@@ -290,19 +290,19 @@ namespace FenlaNo.UI.Material.__Resources
 
 				internal void ApplyOverflowContentRootClipTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
 				{
-					this.eqo.__nameScope.RegisterName("OverflowContentRootClipTransform", __p1);
+					this.owner.__nameScope.RegisterName("OverflowContentRootClipTransform", __p1);
 					__that.OverflowContentRootClipTransform = __p1;
 				}
 
 				internal void ApplyOverflowContentTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
 				{
-					this.eqo.__nameScope.RegisterName("OverflowContentTransform", __p1);
+					this.owner.__nameScope.RegisterName("OverflowContentTransform", __p1);
 					__that.OverflowContentTransform = __p1;
 				}
 
 				internal void ApplySecondaryItemsControl(global::Microsoft.UI.Xaml.Controls.CommandBarOverflowPresenter __p1)
 				{
-					this.eqo.__nameScope.RegisterName("SecondaryItemsControl", __p1);
+					this.owner.__nameScope.RegisterName("SecondaryItemsControl", __p1);
 					__that.SecondaryItemsControl = __p1;
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.StyleProperty, new global::Microsoft.UI.Xaml.Data.Binding
 					{
@@ -316,7 +316,7 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void ApplySecondaryItemsControlShadowWrapper(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					__that._component_11 = __p1;
-					this.eqo.__nameScope.RegisterName("SecondaryItemsControlShadowWrapper", __p1);
+					this.owner.__nameScope.RegisterName("SecondaryItemsControlShadowWrapper", __p1);
 					__that.SecondaryItemsControlShadowWrapper = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Grid.CornerRadiusProperty, (object)"OverlayCornerRadius", isThemeResourceExtension: true, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa);
@@ -325,7 +325,7 @@ namespace FenlaNo.UI.Material.__Resources
 
 				internal void ApplyWindowedPopupPadding(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
 				{
-					this.eqo.__nameScope.RegisterName("WindowedPopupPadding", __p1);
+					this.owner.__nameScope.RegisterName("WindowedPopupPadding", __p1);
 					__that.WindowedPopupPadding = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
 					__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, new global::Microsoft.UI.Xaml.Data.Binding

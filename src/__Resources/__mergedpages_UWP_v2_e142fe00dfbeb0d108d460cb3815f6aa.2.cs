@@ -9,7 +9,7 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void ApplySplineKeyFrame(global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame __p1)
 				{
 					__that._component_2 = __p1;
-					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_2, ejb.__nameScope);
+					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_2, owner.__nameScope);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 						__p1,
 						global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty,
@@ -40,7 +40,7 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void ApplySplitButtonStyle(global::Microsoft.UI.Xaml.Style __p1)
 				{
 					__that._component_3 = __p1;
-					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_3, ejb.__nameScope);
+					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_3, owner.__nameScope);
 					__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 						"SplitButtonCommandBarStyle",
 						typeof(global::Microsoft.UI.Xaml.Style),
@@ -59,7 +59,7 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void ApplyToggleSplitButtonStyle(global::Microsoft.UI.Xaml.Style __p1)
 				{
 					__that._component_4 = __p1;
-					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_4, ejb.__nameScope);
+					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_4, owner.__nameScope);
 					__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 						"SplitButtonCommandBarStyle",
 						typeof(global::Microsoft.UI.Xaml.Style),
@@ -78,7 +78,7 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void ApplyAppBarButtonStyle(global::Microsoft.UI.Xaml.Style __p1)
 				{
 					__that._component_5 = __p1;
-					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_5, ejb.__nameScope);
+					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_5, owner.__nameScope);
 					__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 						"MaterialAppBarButtonStyle",
 						typeof(global::Microsoft.UI.Xaml.Style),
@@ -87,31 +87,31 @@ namespace FenlaNo.UI.Material.__Resources
 
 				internal void ApplyContentTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
 				{
-					ejb.__nameScope.RegisterName("ContentTransform", __p1);
+					owner.__nameScope.RegisterName("ContentTransform", __p1);
 					__that.ContentTransform = __p1;
 				}
 
 				internal void ApplyMainCommandColumnDefinition(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
-					ejb.__nameScope.RegisterName("MainCommandColumnDefinition", __p1);
+					owner.__nameScope.RegisterName("MainCommandColumnDefinition", __p1);
 					__that.MainCommandColumnDefinition = __p1;
 				}
 
 				internal void ApplyContentControlColumnDefinition(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
-					ejb.__nameScope.RegisterName("ContentControlColumnDefinition", __p1);
+					owner.__nameScope.RegisterName("ContentControlColumnDefinition", __p1);
 					__that.ContentControlColumnDefinition = __p1;
 				}
 
 				internal void ApplyPrimaryItemsControlColumnDefinition(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
-					ejb.__nameScope.RegisterName("PrimaryItemsControlColumnDefinition", __p1);
+					owner.__nameScope.RegisterName("PrimaryItemsControlColumnDefinition", __p1);
 					__that.PrimaryItemsControlColumnDefinition = __p1;
 				}
 
 				internal void ApplyMainCommandPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
-					ejb.__nameScope.RegisterName("MainCommandPresenter", __p1);
+					owner.__nameScope.RegisterName("MainCommandPresenter", __p1);
 					__that.MainCommandPresenter = __p1;
 					__p1.SetBinding(
 						global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty,
@@ -128,7 +128,7 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void ApplyContentControl(global::Microsoft.UI.Xaml.Controls.ContentControl __p1)
 				{
 					__that._component_6 = __p1;
-					ejb.__nameScope.RegisterName("ContentControl", __p1);
+					owner.__nameScope.RegisterName("ContentControl", __p1);
 					__that.ContentControl = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
@@ -234,7 +234,7 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void ApplyPrimaryItemsControl(global::Microsoft.UI.Xaml.Controls.ItemsControl __p1)
 				{
 					__that._component_7 = __p1;
-					ejb.__nameScope.RegisterName("PrimaryItemsControl", __p1);
+					owner.__nameScope.RegisterName("PrimaryItemsControl", __p1);
 					__that.PrimaryItemsControl = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 2);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
@@ -252,7 +252,7 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void ApplyEllipsisIcon(global::Microsoft.UI.Xaml.Controls.FontIcon __p1)
 				{
 					__that._component_8 = __p1;
-					ejb.__nameScope.RegisterName("EllipsisIcon", __p1);
+					owner.__nameScope.RegisterName("EllipsisIcon", __p1);
 					__that.EllipsisIcon = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 						__p1,
@@ -269,7 +269,7 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void ApplyMoreButton(global::Microsoft.UI.Xaml.Controls.Button __p1)
 				{
 					__that._component_9 = __p1;
-					ejb.__nameScope.RegisterName("MoreButton", __p1);
+					owner.__nameScope.RegisterName("MoreButton", __p1);
 					__that.MoreButton = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 3);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
@@ -325,7 +325,7 @@ namespace FenlaNo.UI.Material.__Resources
 
 				internal void ApplyHighContrastBorder(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
 				{
-					ejb.__nameScope.RegisterName("HighContrastBorder", __p1);
+					owner.__nameScope.RegisterName("HighContrastBorder", __p1);
 					__that.HighContrastBorder = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 3);
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa);
@@ -335,12 +335,12 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void ApplyHighContrastBorderStub(global::Microsoft.UI.Xaml.ElementStub __p1)
 				{
 					__p1.Name = "HighContrastBorder";
-					ejb._HighContrastBorderSubject.ElementInstance = __p1;
+					owner._HighContrastBorderSubject.ElementInstance = __p1;
 				}
 
 				internal void ApplyOpenBorder(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
-					ejb.__nameScope.RegisterName("OpenBorder", __p1);
+					owner.__nameScope.RegisterName("OpenBorder", __p1);
 					__that.OpenBorder = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 3);
 					__p1.SetBinding(
@@ -358,7 +358,7 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void ApplyContentRoot(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					__that._component_10 = __p1;
-					ejb.__nameScope.RegisterName("ContentRoot", __p1);
+					owner.__nameScope.RegisterName("ContentRoot", __p1);
 					__that.ContentRoot = __p1;
 					__p1.SetBinding(
 						global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty,
@@ -390,13 +390,13 @@ namespace FenlaNo.UI.Material.__Resources
 
 				internal void ApplyOverflowContentRootMarginOffsetTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
 				{
-					ejb.__nameScope.RegisterName("OverflowContentRootMarginOffsetTransform", __p1);
+					owner.__nameScope.RegisterName("OverflowContentRootMarginOffsetTransform", __p1);
 					__that.OverflowContentRootMarginOffsetTransform = __p1;
 				}
 
 				internal void ApplyOverflowContentRootTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
 				{
-					ejb.__nameScope.RegisterName("OverflowContentRootTransform", __p1);
+					owner.__nameScope.RegisterName("OverflowContentRootTransform", __p1);
 					__that.OverflowContentRootTransform = __p1;
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, 
 						global::Microsoft.UI.Xaml.Media.TranslateTransform.XProperty,
@@ -410,19 +410,19 @@ namespace FenlaNo.UI.Material.__Resources
 
 				internal void ApplyOverflowContentRootClipTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
 				{
-					ejb.__nameScope.RegisterName("OverflowContentRootClipTransform", __p1);
+					owner.__nameScope.RegisterName("OverflowContentRootClipTransform", __p1);
 					__that.OverflowContentRootClipTransform = __p1;
 				}
 
 				internal void ApplyOverflowContentTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
 				{
-					ejb.__nameScope.RegisterName("OverflowContentTransform", __p1);
+					owner.__nameScope.RegisterName("OverflowContentTransform", __p1);
 					__that.OverflowContentTransform = __p1;
 				}
 
 				internal void ApplySecondaryItemsControl(global::Microsoft.UI.Xaml.Controls.CommandBarOverflowPresenter __p1)
 				{
-					ejb.__nameScope.RegisterName("SecondaryItemsControl", __p1);
+					owner.__nameScope.RegisterName("SecondaryItemsControl", __p1);
 					__that.SecondaryItemsControl = __p1;
 					__p1.SetBinding(
 						global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty,
@@ -439,7 +439,7 @@ namespace FenlaNo.UI.Material.__Resources
 				internal void ApplySecondaryItemsControlShadowWrapper(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					__that._component_11 = __p1;
-					ejb.__nameScope.RegisterName("SecondaryItemsControlShadowWrapper", __p1);
+					owner.__nameScope.RegisterName("SecondaryItemsControlShadowWrapper", __p1);
 					__that.SecondaryItemsControlShadowWrapper = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 						__p1,
@@ -455,7 +455,7 @@ namespace FenlaNo.UI.Material.__Resources
 
 				internal void ApplyWindowedPopupPadding(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
 				{
-					ejb.__nameScope.RegisterName("WindowedPopupPadding", __p1);
+					owner.__nameScope.RegisterName("WindowedPopupPadding", __p1);
 					__that.WindowedPopupPadding = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
 					__p1.SetBinding(

@@ -34,7 +34,7 @@ namespace FenlaNo.UI.Material.__Resources
 			{
 				var scope = new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ57_StyΞ10_Set_ValΞ0_ConTem.BuildScope();
 				scope.__that = this;
-				scope.ejb = this;
+				scope.owner = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				var layoutRoot = new global::Microsoft.UI.Xaml.Controls.Grid() { IsParsing = true, Name = "LayoutRoot" };
 				layoutRoot.Resources[typeof(global::Microsoft.UI.Xaml.Controls.SplitButton)] = scope.CreateSplitButtonStyle(__ResourceOwner_1);
@@ -231,7 +231,7 @@ namespace FenlaNo.UI.Material.__Resources
 			{
 				var scope = new global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ63_StyΞ10_Set_ValΞ0_ConTem.BuildScope();
 				scope.__that = this;
-				scope.eqo = this;
+				scope.owner = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				var layoutRoot = new global::Microsoft.UI.Xaml.Controls.Grid() { IsParsing = true, Name = "LayoutRoot" };
 				layoutRoot.Resources[typeof(global::Microsoft.UI.Xaml.Controls.SplitButton)] = scope.BuildSplitButtonStyle(__ResourceOwner_1);

@@ -124,7 +124,7 @@ namespace FenlaNo.UI.Material.__Resources
 			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var scope = new BuildScope();
-				scope.exm = this;
+				scope.owner = this;
 				scope.__that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				// __ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem
@@ -303,7 +303,7 @@ namespace FenlaNo.UI.Material.__Resources
 
 			internal sealed partial class BuildScope
 			{
-				public global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem exm;
+				public global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem owner;
 				public global::FenlaNo.UI.Material.__Resources.__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.__ResDicΞ72_StyΞ2_Set_ValΞ0_ConTem __that;
 				public mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 horizontalStateHandler;
 				public mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler11 verticalStateHandler;
@@ -314,7 +314,7 @@ namespace FenlaNo.UI.Material.__Resources
 
 				internal void ApplyBackgroundBorder(global::Microsoft.UI.Xaml.Controls.Border __rsp)
 				{
-					exm.__nameScope.RegisterName("BackgroundBorder", (object)__rsp);
+					owner.__nameScope.RegisterName("BackgroundBorder", (object)__rsp);
 					__that.BackgroundBorder = __rsp;
 					__rsp.SetBinding(
 						global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, 
@@ -338,7 +338,7 @@ namespace FenlaNo.UI.Material.__Resources
 
 				internal void ApplyBelowSelectionIndicatorPresenter(global::FenlaNo.UI.TabBarSelectionIndicatorPresenter __rsp)
 				{
-					exm.__nameScope.RegisterName("BelowSelectionIndicatorPresenter", (object)__rsp);
+					owner.__nameScope.RegisterName("BelowSelectionIndicatorPresenter", (object)__rsp);
 					__that.BelowSelectionIndicatorPresenter = __rsp;
 					global::Microsoft.UI.Xaml.Automation.AutomationProperties.SetAutomationId(__rsp, "BelowSelectionIndicatorPresenter");
 					__rsp.SetBinding(
@@ -371,7 +371,7 @@ namespace FenlaNo.UI.Material.__Resources
 
 				internal void ApplyTabBarItemsPresenter(global::Microsoft.UI.Xaml.Controls.ItemsPresenter __rsp)
 				{
-					exm.__nameScope.RegisterName("TabBarItemsPresenter", (object)__rsp);
+					owner.__nameScope.RegisterName("TabBarItemsPresenter", (object)__rsp);
 					__that.TabBarItemsPresenter = __rsp;
 					__rsp.SetBinding(
 						global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, 
@@ -383,7 +383,7 @@ namespace FenlaNo.UI.Material.__Resources
 
 				internal void ApplyAboveSelectionIndicatorPresenter(global::FenlaNo.UI.TabBarSelectionIndicatorPresenter __rsp)
 				{
-					exm.__nameScope.RegisterName("AboveSelectionIndicatorPresenter", (object)__rsp);
+					owner.__nameScope.RegisterName("AboveSelectionIndicatorPresenter", (object)__rsp);
 					__that.AboveSelectionIndicatorPresenter = __rsp;
 					global::Microsoft.UI.Xaml.Automation.AutomationProperties.SetAutomationId(__rsp, "AboveSelectionIndicatorPresenter");
 					__rsp.SetBinding(

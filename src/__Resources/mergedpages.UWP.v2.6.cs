@@ -8,7 +8,7 @@ namespace FenlaNo.UI.Material.__Resources
 			{
 				internal void ApplyTabBarGrid(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
-					exm.__nameScope.RegisterName("TabBarGrid", __p1);
+					owner.__nameScope.RegisterName("TabBarGrid", __p1);
 					__that.TabBarGrid = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid grid = __p1;
 					global::Microsoft.UI.Xaml.VisualStateGroup[] groups = new global::Microsoft.UI.Xaml.VisualStateGroup[2];
@@ -92,14 +92,14 @@ namespace FenlaNo.UI.Material.__Resources
 
 				internal void BuildHorizontalState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					exm.__nameScope.RegisterName("Horizontal", __p1);
+					owner.__nameScope.RegisterName("Horizontal", __p1);
 					__that.Horizontal = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					 {
 						 global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Horizontal");
 						 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						 {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
-							 exm._BelowSelectionIndicatorPresenterSubject
+							 owner._BelowSelectionIndicatorPresenterSubject
 							 ,new global::Microsoft.UI.Xaml.PropertyPath(
 								 "VerticalContentAlignment"
 							 )
@@ -109,7 +109,7 @@ namespace FenlaNo.UI.Material.__Resources
 						 );
 						 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						 {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
-							 exm._BelowSelectionIndicatorPresenterSubject
+							 owner._BelowSelectionIndicatorPresenterSubject
 							 ,new global::Microsoft.UI.Xaml.PropertyPath(
 								 "HorizontalContentAlignment"
 							 )
@@ -119,7 +119,7 @@ namespace FenlaNo.UI.Material.__Resources
 						 );
 						 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						 {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
-							 exm._AboveSelectionIndicatorPresenterSubject
+							 owner._AboveSelectionIndicatorPresenterSubject
 							 ,new global::Microsoft.UI.Xaml.PropertyPath(
 								 "VerticalContentAlignment"
 							 )
@@ -129,7 +129,7 @@ namespace FenlaNo.UI.Material.__Resources
 						 );
 						 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						 {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
-							 exm._AboveSelectionIndicatorPresenterSubject
+							 owner._AboveSelectionIndicatorPresenterSubject
 							 ,new global::Microsoft.UI.Xaml.PropertyPath(
 								 "HorizontalContentAlignment"
 							 )
@@ -143,14 +143,14 @@ namespace FenlaNo.UI.Material.__Resources
 
 				internal void BuildVerticalState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					exm.__nameScope.RegisterName("Vertical", __p1);
+					owner.__nameScope.RegisterName("Vertical", __p1);
 					__that.Vertical = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					 {
 						 global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Vertical");
 						 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						 {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
-							 exm._BelowSelectionIndicatorPresenterSubject
+							 owner._BelowSelectionIndicatorPresenterSubject
 							 ,new global::Microsoft.UI.Xaml.PropertyPath(
 								 "VerticalContentAlignment"
 							 )
@@ -160,7 +160,7 @@ namespace FenlaNo.UI.Material.__Resources
 						 );
 						 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						 {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
-							 exm._BelowSelectionIndicatorPresenterSubject
+							 owner._BelowSelectionIndicatorPresenterSubject
 							 ,new global::Microsoft.UI.Xaml.PropertyPath(
 								 "HorizontalContentAlignment"
 							 )
@@ -170,7 +170,7 @@ namespace FenlaNo.UI.Material.__Resources
 						 );
 						 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						 {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
-							 exm._AboveSelectionIndicatorPresenterSubject
+							 owner._AboveSelectionIndicatorPresenterSubject
 							 ,new global::Microsoft.UI.Xaml.PropertyPath(
 								 "VerticalContentAlignment"
 							 )
@@ -180,7 +180,7 @@ namespace FenlaNo.UI.Material.__Resources
 						 );
 						 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						 {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
-							 exm._AboveSelectionIndicatorPresenterSubject
+							 owner._AboveSelectionIndicatorPresenterSubject
 							 ,new global::Microsoft.UI.Xaml.PropertyPath(
 								 "HorizontalContentAlignment"
 							 )
@@ -194,26 +194,26 @@ namespace FenlaNo.UI.Material.__Resources
 
 				internal void BuildOrientationStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					exm.__nameScope.RegisterName("OrientationStates", __p1);
+					owner.__nameScope.RegisterName("OrientationStates", __p1);
 					__that.OrientationStates = __p1;
 				}
 
 				internal void BuildAboveState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					exm.__nameScope.RegisterName("Above", __p1);
+					owner.__nameScope.RegisterName("Above", __p1);
 					__that.Above = __p1;
 				}
 
 				internal void BuildBelowState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					exm.__nameScope.RegisterName("Below", __p1);
+					owner.__nameScope.RegisterName("Below", __p1);
 					__that.Below = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					 {
 						 global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Below");
 						 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						 {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
-							 exm._BelowSelectionIndicatorPresenterSubject
+							 owner._BelowSelectionIndicatorPresenterSubject
 							 ,new global::Microsoft.UI.Xaml.PropertyPath(
 								 "Visibility"
 							 )
@@ -223,7 +223,7 @@ namespace FenlaNo.UI.Material.__Resources
 						 );
 						 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 						 {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
-							 exm._AboveSelectionIndicatorPresenterSubject
+							 owner._AboveSelectionIndicatorPresenterSubject
 							 ,new global::Microsoft.UI.Xaml.PropertyPath(
 								 "Visibility"
 							 )
@@ -237,7 +237,7 @@ namespace FenlaNo.UI.Material.__Resources
 
 				internal void BuildIndicatorPlacementStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					exm.__nameScope.RegisterName("IndicatorPlacementStates", __p1);
+					owner.__nameScope.RegisterName("IndicatorPlacementStates", __p1);
 					__that.IndicatorPlacementStates = __p1;
 				}
 			}

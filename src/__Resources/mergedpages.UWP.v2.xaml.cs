@@ -11,7 +11,7 @@ namespace FenlaNo.UI.Material.__Resources
 			{
 				internal void RegisterDisabledState(VisualState __p1)
 				{
-					dnk.__nameScope.RegisterName("Disabled", __p1);
+					owner.__nameScope.RegisterName("Disabled", __p1);
 					__that.Disabled = __p1;
 
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
@@ -19,29 +19,29 @@ namespace FenlaNo.UI.Material.__Resources
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 						__p1.Setters.Add(new Setter()
 						{
-							Target = new TargetPropertyPath(dnk._HoverOverlaySubject, "Opacity"),
+							Target = new TargetPropertyPath(owner._HoverOverlaySubject, "Opacity"),
 							Value = "0",
 						});
 						__p1.Setters.Add(new Setter()
 						{
-							Target = new TargetPropertyPath(dnk._FocusedOverlaySubject, "Opacity"),
+							Target = new TargetPropertyPath(owner._FocusedOverlaySubject, "Opacity"),
 							Value = "0",
 						});
 						__p1.Setters.Add(new Setter()
 						{
-							Target = new TargetPropertyPath(dnk._GridRootSubject, "Opacity"),
+							Target = new TargetPropertyPath(owner._GridRootSubject, "Opacity"),
 							Value = "0.38",
 						});
 					});
 				}
 				internal void RegisterCommonStatesGroup(VisualStateGroup __p1)
 				{
-					dnk.__nameScope.RegisterName("CommonStates", __p1);
+					owner.__nameScope.RegisterName("CommonStates", __p1);
 					__that.CommonStates = __p1;
 				}
 				internal void RegisterFocusedState(VisualState __p1)
 				{
-					dnk.__nameScope.RegisterName("Focused", __p1);
+					owner.__nameScope.RegisterName("Focused", __p1);
 					__that.Focused = __p1;
 
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
@@ -49,19 +49,19 @@ namespace FenlaNo.UI.Material.__Resources
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Focused");
 						__p1.Setters.Add(new Setter()
 						{
-							Target = new TargetPropertyPath(dnk._FocusedOverlaySubject, "Opacity"),
+							Target = new TargetPropertyPath(owner._FocusedOverlaySubject, "Opacity"),
 							Value = "1",
 						});
 					});
 				}
 				internal void RegisterPointerFocusedState(VisualState __p1)
 				{
-					dnk.__nameScope.RegisterName("PointerFocused", __p1);
+					owner.__nameScope.RegisterName("PointerFocused", __p1);
 					__that.PointerFocused = __p1;
 				}
 				internal void RegisterUnfocusedState(VisualState __p1)
 				{
-					dnk.__nameScope.RegisterName("Unfocused", __p1);
+					owner.__nameScope.RegisterName("Unfocused", __p1);
 					__that.Unfocused = __p1;
 
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
@@ -69,14 +69,14 @@ namespace FenlaNo.UI.Material.__Resources
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unfocused");
 						__p1.Setters.Add(new Setter()
 						{
-							Target = new TargetPropertyPath(dnk._FocusedOverlaySubject, "Opacity"),
+							Target = new TargetPropertyPath(owner._FocusedOverlaySubject, "Opacity"),
 							Value = "0",
 						});
 					});
 				}
 				internal void RegisterFocusStatesGroup(VisualStateGroup __p1)
 				{
-					dnk.__nameScope.RegisterName("FocusStates", __p1);
+					owner.__nameScope.RegisterName("FocusStates", __p1);
 					__that.FocusStates = __p1;
 				}
 			}
