@@ -136,10 +136,8 @@ namespace FenlaNo.UI.Material
 				= global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"DefaultSmallMediaSupportingContentTemplate",typeof(object), __ParseContext_);
 			}
 			));
-			// The Template setter is added through a local reference to the same Setters
-			// collection and ends up last. Setter order does not matter here, because each setter
-			// targets a different property.
-			global::Microsoft.UI.Xaml.SetterBaseCollection jwy = d.Setters;
+			// The Template setter is added to the same Setters collection and ends up last. Setter
+			// order does not matter here, because each setter targets a different property.
 			global::Microsoft.UI.Xaml.Setter e = new global::Microsoft.UI.Xaml.Setter();
 			e.Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty;
 			// The ControlTemplate keeps the resource owner passed into this getter and stores the
@@ -147,7 +145,7 @@ namespace FenlaNo.UI.Material
 			// template is applied to a control, and each of the three styles points at its own
 			// builder.
 			e.Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate((global::System.Object)__ResourceOwner_1, new global::Uno.UI.FrameworkTemplateBuilder(Build_ResDicΞ44_StyΞ14_Set_ValΞ0_ConTem));
-			((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)jwy).Add((global::Microsoft.UI.Xaml.SetterBase)e);
+			d.Setters.Add(e);
 			// The style is returned only after the lambda has set BasedOn, so the caller always
 			// receives a style already linked to its base.
 			return mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(
@@ -260,15 +258,13 @@ namespace FenlaNo.UI.Material
 				= global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"DefaultSmallMediaSupportingContentTemplate",typeof(object), __ParseContext_);
 			}
 			));
-			// As in Get_45, the Template setter goes in last through a local reference to the
-			// Setters collection.
-			global::Microsoft.UI.Xaml.SetterBaseCollection jww = d.Setters;
+			// As in Get_45, the Template setter goes in last.
 			global::Microsoft.UI.Xaml.Setter e = new global::Microsoft.UI.Xaml.Setter();
 			e.Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty;
 			// This builder is separate from Get_45's, so the two Card styles can build different
 			// trees even though most setters match.
 			e.Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate((global::System.Object)__ResourceOwner_1, new global::Uno.UI.FrameworkTemplateBuilder(Build_ResDicΞ45_StyΞ13_Set_ValΞ0_ConTem));
-			((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)jww).Add((global::Microsoft.UI.Xaml.SetterBase)e);
+			d.Setters.Add(e);
 			// The style is returned with BasedOn applied, using the same base key as Get_45, so
 			// both Card styles share whatever setters the base holds.
 			return mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(
@@ -362,15 +358,13 @@ namespace FenlaNo.UI.Material
 			{Property = global::Microsoft.UI.Xaml.FrameworkElement.VerticalAlignmentProperty,Value = (object)global::Microsoft.UI.Xaml.VerticalAlignment.Stretch});
 			((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters).Add((global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter()
 			{Property = global::Microsoft.UI.Xaml.Controls.Control.VerticalContentAlignmentProperty,Value = (object)global::Microsoft.UI.Xaml.VerticalAlignment.Stretch});
-			// The Template setter is again added last through a local reference to the same
-			// collection.
-			global::Microsoft.UI.Xaml.SetterBaseCollection jws = d.Setters;
+			// The Template setter is again added last.
 			global::Microsoft.UI.Xaml.Setter e = new global::Microsoft.UI.Xaml.Setter();
 			e.Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty;
 			// The ControlTemplate holds the resource owner and this style's own builder delegate,
 			// which is not called until the template is applied.
 			e.Value = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate((global::System.Object)__ResourceOwner_1, new global::Uno.UI.FrameworkTemplateBuilder(Build_ResDicΞ46_StyΞ11_Set_ValΞ0_ConTem));
-			((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)jws).Add((global::Microsoft.UI.Xaml.SetterBase)e);
+			d.Setters.Add(e);
 			// The style is returned directly with no BasedOn. Every styled value a
 			// CardContentControl gets from this style comes from the setters above, and anything
 			// unset falls back to styling defined outside this style.
