@@ -1,4 +1,4 @@
-// mergedpages.WinUI.v1: the card content templates and CardContentControl templates (ResDic26, 31, 46, 47).
+// mergedpages.WinUI.v1: the card content templates and CardContentControl templates (ResDic31, 46, 47).
 using Uno.UI.Helpers.Xaml;
 
 namespace FenlaNo.UI.Material.__Resources

@@ -1,4 +1,4 @@
-// mergedpages.WinUI.v1: the TabBar and TabBarItem templates (ResDic120, 121, 149, 150).
+// mergedpages.WinUI.v1: the TabBar and TabBarItem templates (ResDic26, 120, 121, 149, 150).
 using Uno.UI.Helpers.Xaml;
 
 namespace FenlaNo.UI.Material.__Resources
