@@ -1,10 +1,11 @@
 // Stand-in for the FenlaNo.UI toolkit's Card and CardContentControl (the toolkit is not served by any registry):
 // the content/template properties and Elevation the library's card styles and templates set, and the
 // CommonStates/FocusStates (Normal, PointerOver, Pressed, Disabled / Focused, Unfocused, PointerFocused)
-// their templates define.
+// their templates define, also where an elevated template keeps them on the content of its ElevatedView.
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Input;
+using Microsoft.UI.Xaml.Media;
 
 namespace FenlaNo.UI
 {
@@ -111,16 +112,16 @@ namespace FenlaNo.UI
 		public void Update(bool useTransitions)
 		{
 			var common = !_control.IsEnabled ? "Disabled" : _isPressed ? "Pressed" : _isOver ? "PointerOver" : "Normal";
-			VisualStateManager.GoToState(_control, common, useTransitions);
+			GoToState( common, useTransitions);
 			if (_isSelected != null)
 			{
 				if (!_isSelected())
 				{
-					VisualStateManager.GoToState(_control, "Unselected", useTransitions);
+					GoToState( "Unselected", useTransitions);
 				}
-				else if (!VisualStateManager.GoToState(_control, common == "Normal" ? "Selected" : "Selected" + common, useTransitions))
+				else if (!GoToState( common == "Normal" ? "Selected" : "Selected" + common, useTransitions))
 				{
-					VisualStateManager.GoToState(_control, "Selected", useTransitions);
+					GoToState( "Selected", useTransitions);
 				}
 			}
 
@@ -130,7 +131,37 @@ namespace FenlaNo.UI
 				FocusState.Pointer => "PointerFocused",
 				_ => "Focused",
 			};
-			VisualStateManager.GoToState(_control, focus, useTransitions);
+			GoToState( focus, useTransitions);
+		}
+
+		// The library's elevated templates keep their groups on the GridRoot inside the ElevatedView that is their root.
+		private bool GoToState(string stateName, bool useTransitions)
+		{
+			if (VisualStateManager.GoToState(_control, stateName, useTransitions))
+			{
+				return true;
+			}
+			if (VisualTreeHelper.GetChildrenCount(_control) > 0
+				&& VisualTreeHelper.GetChild(_control, 0) is Uno.UI.Xaml.Controls.ElevatedView { ElevatedContent: FrameworkElement content })
+			{
+				foreach (var group in VisualStateManager.GetVisualStateGroups(content))
+				{
+					foreach (var state in group.States)
+					{
+						if (state.Name == stateName)
+						{
+							return new ContentStates().GoToState(_control, content, stateName, group, state, useTransitions);
+						}
+					}
+				}
+			}
+			return false;
+		}
+
+		private sealed class ContentStates : VisualStateManager
+		{
+			public bool GoToState(Control control, FrameworkElement content, string stateName, VisualStateGroup group, VisualState state, bool useTransitions)
+				=> GoToStateCore(control, content, stateName, group, state, useTransitions);
 		}
 	}
 }

@@ -2,6 +2,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Windows.UI.Input.Preview.Injection;
 using FenlaNo.UI;
 using Xunit;
 
@@ -70,6 +71,47 @@ public class CardTests
 		var media = VisualTreeHelperEx.Find<ContentPresenter>(card, "MediaContentPresenter");
 		Assert.Equal(0, media.TransformToVisual(header).TransformPoint(default).Y);
 		Assert.Equal(supporting.TransformToVisual(header).TransformPoint(default).Y + supporting.ActualHeight, media.ActualHeight);
+	});
+
+	[Theory]
+	[InlineData(Ui.V1, "MaterialOutlinedCardStyle")]
+	[InlineData(Ui.V1, "MaterialElevatedCardStyle")]
+	[InlineData(Ui.V1, "MaterialAvatarOutlinedCardStyle")]
+	[InlineData(Ui.V1, "MaterialAvatarElevatedCardStyle")]
+	[InlineData(Ui.V1, "MaterialSmallMediaOutlinedCardStyle")]
+	[InlineData(Ui.V1, "MaterialSmallMediaElevatedCardStyle")]
+	[InlineData(Ui.WinUiV1, "MaterialOutlinedCardStyle")]
+	[InlineData(Ui.WinUiV1, "MaterialElevatedCardStyle")]
+	[InlineData(Ui.WinUiV1, "MaterialAvatarOutlinedCardStyle")]
+	[InlineData(Ui.WinUiV1, "MaterialAvatarElevatedCardStyle")]
+	[InlineData(Ui.WinUiV1, "MaterialSmallMediaOutlinedCardStyle")]
+	[InlineData(Ui.WinUiV1, "MaterialSmallMediaElevatedCardStyle")]
+	[InlineData(Ui.V2, "MaterialElevatedCardStyle")]
+	public Task CardShowsItsOverlaysWhenPointedAtPressedFocusedAndDisabled(string dictionary, string style) => UiHost.Run(async () =>
+	{
+		UiHost.Merge(dictionary);
+		var card = await ShowCard(style);
+		var hover = VisualTreeHelperEx.Find<Border>(card, "HoverOverlay");
+		var focused = VisualTreeHelperEx.Find<Border>(card, "FocusedOverlay");
+		var mouse = InputInjector.TryCreate();
+		var at = card.TransformToVisual(null).TransformPoint(new Windows.Foundation.Point(20, 20));
+		void Inject(InjectedInputMouseOptions options) => mouse.InjectMouseInput(new[] { new InjectedInputMouseInfo { DeltaX = (int)at.X, DeltaY = (int)at.Y, MouseOptions = options | InjectedInputMouseOptions.Absolute } });
+
+		Inject(InjectedInputMouseOptions.Move);
+		Assert.True(card.Focus(FocusState.Keyboard));
+		await Task.Delay(500);
+		Assert.Equal((1d, 1d), (hover.Opacity, focused.Opacity));
+
+		Inject(InjectedInputMouseOptions.LeftDown);
+		await Task.Delay(500);
+		Assert.Equal((0d, 0d), (hover.Opacity, focused.Opacity));
+		Inject(InjectedInputMouseOptions.LeftUp);
+		at = new Windows.Foundation.Point(5000, 5000);
+		Inject(InjectedInputMouseOptions.Move);
+
+		card.IsEnabled = false;
+		await Task.Delay(100);
+		Assert.Equal(0.38, VisualTreeHelperEx.Find<Grid>(card, "GridRoot").Opacity);
 	});
 
 	[Fact]

@@ -8,6 +8,7 @@ namespace FenlaNo.WinUI.Material.Tests;
 static class Ui
 {
 	public const string V1 = "ms-appx:///FenlaNo.WinUI.Material/Generated/mergedpages.UWP.v1.xaml";
+	public const string WinUiV1 = "ms-appx:///FenlaNo.WinUI.Material/Generated/mergedpages.WinUI.v1.xaml";
 	public const string V2 = "ms-appx:///FenlaNo.WinUI.Material/Generated/mergedpages.WinUI.v2.xaml";
 	public const string UwpV2 = "ms-appx:///FenlaNo.WinUI.Material/Generated/mergedpages.UWP.v2.xaml";
 

@@ -883,6 +883,103 @@ namespace FenlaNo.UI.Material.__Resources
 				{
 					owner.__nameScope.RegisterName("GridRoot", __p1);
 					__that.GridRoot = __p1;
+					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p1, new global::Microsoft.UI.Xaml.VisualStateGroup[]
+					{
+						global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualStateGroup(), __g =>
+						{
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__g, "CommonStates");
+							owner.__nameScope.RegisterName("CommonStates", __g);
+							__that.CommonStates = __g;
+							__g.States.Add(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s =>
+							{
+								global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Normal");
+								owner.__nameScope.RegisterName("Normal", __s);
+								__that.Normal = __s;
+							}));
+							__g.States.Add(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s =>
+							{
+								global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "PointerOver");
+								owner.__nameScope.RegisterName("PointerOver", __s);
+								__that.PointerOver = __s;
+								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__s, () =>
+								{
+									__s.Storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
+									__s.Storyboard.Children.Add(__that._component_3 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 1, EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CubicEase { EasingMode = global::Microsoft.UI.Xaml.Media.Animation.EasingMode.EaseIn } });
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_3, owner.__nameScope);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__that._component_3, "HoverOverlay");
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__that._component_3, owner._HoverOverlaySubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__that._component_3, "Opacity");
+									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that._component_3, global::Microsoft.UI.Xaml.Media.Animation.Timeline.DurationProperty, "MaterialAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
+								});
+							}));
+							__g.States.Add(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s =>
+							{
+								global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Pressed");
+								owner.__nameScope.RegisterName("Pressed", __s);
+								__that.Pressed = __s;
+								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__s, () =>
+								{
+									__s.Storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
+									__s.Storyboard.Children.Add(__that._component_5 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 0, EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CubicEase { EasingMode = global::Microsoft.UI.Xaml.Media.Animation.EasingMode.EaseIn } });
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_5, owner.__nameScope);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__that._component_5, "HoverOverlay");
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__that._component_5, owner._HoverOverlaySubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__that._component_5, "Opacity");
+									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that._component_5, global::Microsoft.UI.Xaml.Media.Animation.Timeline.DurationProperty, "MaterialAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
+									__s.Storyboard.Children.Add(__that._component_6 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 0, EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CubicEase { EasingMode = global::Microsoft.UI.Xaml.Media.Animation.EasingMode.EaseIn } });
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_6, owner.__nameScope);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__that._component_6, "FocusedOverlay");
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__that._component_6, owner._FocusedOverlaySubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__that._component_6, "Opacity");
+									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that._component_6, global::Microsoft.UI.Xaml.Media.Animation.Timeline.DurationProperty, "MaterialAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
+								});
+							}));
+							__g.States.Add(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s =>
+							{
+								global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Disabled");
+								owner.__nameScope.RegisterName("Disabled", __s);
+								__that.Disabled = __s;
+								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__s, () =>
+								{
+									__s.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._HoverOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
+									__s.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
+									__s.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._GridRootSubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0.38" });
+								});
+							}));
+						}),
+						global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualStateGroup(), __g =>
+						{
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__g, "FocusStates");
+							owner.__nameScope.RegisterName("FocusStates", __g);
+							__that.FocusStates = __g;
+							__g.States.Add(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s =>
+							{
+								global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Focused");
+								owner.__nameScope.RegisterName("Focused", __s);
+								__that.Focused = __s;
+								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__s, () =>
+								{
+									__s.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "1" });
+								});
+							}));
+							__g.States.Add(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s =>
+							{
+								global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Unfocused");
+								owner.__nameScope.RegisterName("Unfocused", __s);
+								__that.Unfocused = __s;
+								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__s, () =>
+								{
+									__s.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(owner._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
+								});
+							}));
+							__g.States.Add(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s =>
+							{
+								global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "PointerFocused");
+								owner.__nameScope.RegisterName("PointerFocused", __s);
+								__that.PointerFocused = __s;
+							}));
+						}),
+					});
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);
 					__p1.CreationComplete();
 				}

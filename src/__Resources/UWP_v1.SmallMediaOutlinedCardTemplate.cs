@@ -287,6 +287,103 @@ namespace FenlaNo.UI.Material.__Resources {
 							__nsp
 						);
 						this.GridRoot = __nsp;
+						global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__nsp, new global::Microsoft.UI.Xaml.VisualStateGroup[]
+						{
+							global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualStateGroup(), __g =>
+							{
+								global::Uno.UI.Helpers.MarkupHelper.SetXName(__g, "CommonStates");
+								this.__nameScope.RegisterName("CommonStates", __g);
+								this.CommonStates = __g;
+								__g.States.Add(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s =>
+								{
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Normal");
+									this.__nameScope.RegisterName("Normal", __s);
+									this.Normal = __s;
+								}));
+								__g.States.Add(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s =>
+								{
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "PointerOver");
+									this.__nameScope.RegisterName("PointerOver", __s);
+									this.PointerOver = __s;
+									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__s, () =>
+									{
+										__s.Storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
+										__s.Storyboard.Children.Add(this._component_3 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 1, EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CubicEase { EasingMode = global::Microsoft.UI.Xaml.Media.Animation.EasingMode.EaseIn } });
+										global::Microsoft.UI.Xaml.NameScope.SetNameScope(this._component_3, this.__nameScope);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(this._component_3, "HoverOverlay");
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(this._component_3, this._HoverOverlaySubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(this._component_3, "Opacity");
+										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(this._component_3, global::Microsoft.UI.Xaml.Media.Animation.Timeline.DurationProperty, "MaterialAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
+									});
+								}));
+								__g.States.Add(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s =>
+								{
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Pressed");
+									this.__nameScope.RegisterName("Pressed", __s);
+									this.Pressed = __s;
+									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__s, () =>
+									{
+										__s.Storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
+										__s.Storyboard.Children.Add(this._component_5 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 0, EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CubicEase { EasingMode = global::Microsoft.UI.Xaml.Media.Animation.EasingMode.EaseIn } });
+										global::Microsoft.UI.Xaml.NameScope.SetNameScope(this._component_5, this.__nameScope);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(this._component_5, "HoverOverlay");
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(this._component_5, this._HoverOverlaySubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(this._component_5, "Opacity");
+										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(this._component_5, global::Microsoft.UI.Xaml.Media.Animation.Timeline.DurationProperty, "MaterialAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
+										__s.Storyboard.Children.Add(this._component_6 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 0, EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CubicEase { EasingMode = global::Microsoft.UI.Xaml.Media.Animation.EasingMode.EaseIn } });
+										global::Microsoft.UI.Xaml.NameScope.SetNameScope(this._component_6, this.__nameScope);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(this._component_6, "FocusedOverlay");
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(this._component_6, this._FocusedOverlaySubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(this._component_6, "Opacity");
+										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(this._component_6, global::Microsoft.UI.Xaml.Media.Animation.Timeline.DurationProperty, "MaterialAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64.GetParseContext());
+									});
+								}));
+								__g.States.Add(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s =>
+								{
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Disabled");
+									this.__nameScope.RegisterName("Disabled", __s);
+									this.Disabled = __s;
+									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__s, () =>
+									{
+										__s.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(this._HoverOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
+										__s.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(this._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
+										__s.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(this._GridRootSubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0.38" });
+									});
+								}));
+							}),
+							global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualStateGroup(), __g =>
+							{
+								global::Uno.UI.Helpers.MarkupHelper.SetXName(__g, "FocusStates");
+								this.__nameScope.RegisterName("FocusStates", __g);
+								this.FocusStates = __g;
+								__g.States.Add(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s =>
+								{
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Focused");
+									this.__nameScope.RegisterName("Focused", __s);
+									this.Focused = __s;
+									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__s, () =>
+									{
+										__s.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(this._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "1" });
+									});
+								}));
+								__g.States.Add(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s =>
+								{
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "Unfocused");
+									this.__nameScope.RegisterName("Unfocused", __s);
+									this.Unfocused = __s;
+									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__s, () =>
+									{
+										__s.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(this._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
+									});
+								}));
+								__g.States.Add(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __s =>
+								{
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__s, "PointerFocused");
+									this.__nameScope.RegisterName("PointerFocused", __s);
+									this.PointerFocused = __s;
+								}));
+							}),
+						});
 
 						global::Microsoft.UI.Xaml.FrameworkElement instance46 = __nsp;
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(instance46, __baseUri_mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64);

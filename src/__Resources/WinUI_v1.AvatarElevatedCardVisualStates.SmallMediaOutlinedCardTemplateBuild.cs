@@ -18,6 +18,45 @@ namespace FenlaNo.UI.Material.__Resources
 		{
 			internal sealed partial class BuildScope
 			{
+				internal void BuildNormalState(global::Microsoft.UI.Xaml.VisualState __p1)
+				{
+					owner.__nameScope.RegisterName("Normal", __p1);
+					__that.Normal = __p1;
+				}
+				internal void BuildPointerOverState(global::Microsoft.UI.Xaml.VisualState __p1)
+				{
+					owner.__nameScope.RegisterName("PointerOver", __p1);
+					__that.PointerOver = __p1;
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerOver");
+					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
+					{
+						__p1.Storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard()
+						{
+							Children =
+							{
+								mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(
+									new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation()
+									{
+										To = 1,
+										EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CubicEase()
+										{
+											EasingMode = global::Microsoft.UI.Xaml.Media.Animation.EasingMode.EaseIn,
+										},
+									},
+									(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation __p2) =>
+									{
+										__that._component_3 = __p2;
+										global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_3, owner.__nameScope);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p2, "HoverOverlay");
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, owner._HoverOverlaySubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__p2, "Opacity");
+										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p2, global::Microsoft.UI.Xaml.Media.Animation.Timeline.DurationProperty, "MaterialAnimationDuration", false, false, GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
+									}
+								),
+							},
+						};
+					});
+				}
 				internal void BuildPressedState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					owner.__nameScope.RegisterName("Pressed", __p1);
@@ -154,6 +193,7 @@ namespace FenlaNo.UI.Material.__Resources
 			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 					var __that = this;
+					var scope = new BuildScope { owner = this, __that = this };
 					this.__ResourceOwner_1 = __ResourceOwner_1;
 				__rootInstance = mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(
 					new global::Microsoft.UI.Xaml.Controls.Grid()
@@ -329,6 +369,28 @@ namespace FenlaNo.UI.Material.__Resources
 						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "MinHeight", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay });
 						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MinWidthProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "MinWidth", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay });
 						__that.GridRoot = __p1;
+						global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p1, new global::Microsoft.UI.Xaml.VisualStateGroup[]
+						{
+							global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
+							{
+								States =
+								{
+									global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Normal")), scope.BuildNormalState),
+									global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "PointerOver")), scope.BuildPointerOverState),
+									global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Pressed")), scope.BuildPressedState),
+									global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Disabled")), scope.BuildDisabledState),
+								},
+							}, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "CommonStates")), scope.BuildCommonStatesGroup),
+							global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
+							{
+								States =
+								{
+									global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Focused")), scope.BuildFocusedState),
+									global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Unfocused")), scope.BuildUnfocusedState),
+									global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "PointerFocused")), scope.BuildPointerFocusedState),
+								},
+							}, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "FocusStates")), scope.BuildFocusStatesGroup),
+						});
 					}
 				);
 				if (__rootInstance is global::Microsoft.UI.Xaml.FrameworkElement __fe)

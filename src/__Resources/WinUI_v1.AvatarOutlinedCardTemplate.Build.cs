@@ -14,6 +14,7 @@ namespace FenlaNo.UI.Material.__Resources
 			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __that = this;
+				var scope = new BuildScope { owner = this, __that = this };
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				var __ResDicΞ42_StyΞ12_Set_ValΞ0_ConTem = this;
 				this.__rootInstance = mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid
@@ -163,6 +164,28 @@ namespace FenlaNo.UI.Material.__Resources
 				{
 					__that.__nameScope.RegisterName("GridRoot", __p1);
 					__that.GridRoot = __p1;
+					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p1, new global::Microsoft.UI.Xaml.VisualStateGroup[]
+					{
+						global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
+						{
+							States =
+							{
+								global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Normal")), scope.BuildNormalState),
+								global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "PointerOver")), scope.BuildPointerOverState),
+								global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Pressed")), scope.BuildPressedState),
+								global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Disabled")), scope.BuildDisabledState),
+							},
+						}, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "CommonStates")), scope.BuildCommonStatesGroup),
+						global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
+						{
+							States =
+							{
+								global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Focused")), scope.BuildFocusedState),
+								global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Unfocused")), scope.BuildUnfocusedState),
+								global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "PointerFocused")), scope.BuildPointerFocusedState),
+							},
+						}, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "FocusStates")), scope.BuildFocusStatesGroup),
+					});
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
 					__p1.CreationComplete();
 				}));

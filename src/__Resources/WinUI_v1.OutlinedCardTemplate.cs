@@ -180,6 +180,28 @@ namespace FenlaNo.UI.Material.__Resources
 					_component_4 = component_8;
 					__nameScope.RegisterName("GridRoot", component_8);
 					GridRoot = component_8;
+					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(component_8, new global::Microsoft.UI.Xaml.VisualStateGroup[]
+					{
+						global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
+						{
+							States =
+							{
+								global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Normal")), BuildNormalState),
+								global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "PointerOver")), BuildPointerOverState),
+								global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Pressed")), BuildPressedState),
+								global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Disabled")), BuildDisabledState),
+							},
+						}, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "CommonStates")), BuildCommonStatesGroup),
+						global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
+						{
+							States =
+							{
+								global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Focused")), BuildFocusedState),
+								global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "Unfocused")), BuildUnfocusedState),
+								global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(new global::Microsoft.UI.Xaml.VisualState(), __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "PointerFocused")), BuildPointerFocusedState),
+							},
+						}, __xn => global::Uno.UI.Helpers.MarkupHelper.SetXName(__xn, "FocusStates")), BuildFocusStatesGroup),
+					});
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(component_8, __baseUri_mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983);
 					component_8.CreationComplete();
 				}
@@ -200,6 +222,166 @@ namespace FenlaNo.UI.Material.__Resources
 					global::Uno.UI.FrameworkElementHelper.AddObjectReference(s__, __rootTemplate);
 					}
 				return __rootInstance;
+				}
+
+				private void BuildNormalState(global::Microsoft.UI.Xaml.VisualState __p1)
+				{
+					__nameScope.RegisterName("Normal", __p1);
+					Normal = __p1;
+				}
+				private void BuildPointerOverState(global::Microsoft.UI.Xaml.VisualState __p1)
+				{
+					__nameScope.RegisterName("PointerOver", __p1);
+					PointerOver = __p1;
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerOver");
+					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
+					{
+						__p1.Storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard()
+						{
+							Children =
+							{
+								mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(
+									new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation()
+									{
+										To = 1,
+										EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CubicEase()
+										{
+											EasingMode = global::Microsoft.UI.Xaml.Media.Animation.EasingMode.EaseIn,
+										},
+									},
+									(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation __p2) =>
+									{
+										_component_3 = __p2;
+										global::Microsoft.UI.Xaml.NameScope.SetNameScope(_component_3, __nameScope);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p2, "HoverOverlay");
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, _HoverOverlaySubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__p2, "Opacity");
+										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p2, global::Microsoft.UI.Xaml.Media.Animation.Timeline.DurationProperty, "MaterialAnimationDuration", false, false, GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
+									}
+								),
+							},
+						};
+					});
+				}
+				private void BuildPressedState(global::Microsoft.UI.Xaml.VisualState __p1)
+				{
+					__nameScope.RegisterName("Pressed", __p1);
+					Pressed = __p1;
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Pressed");
+					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
+					{
+						__p1.Storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard()
+						{
+							Children =
+							{
+								mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(
+									new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation()
+									{
+										To = 0,
+										EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CubicEase()
+										{
+											EasingMode = global::Microsoft.UI.Xaml.Media.Animation.EasingMode.EaseIn,
+										},
+									},
+									(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation __p2) =>
+									{
+										_component_5 = __p2;
+										global::Microsoft.UI.Xaml.NameScope.SetNameScope(_component_5, __nameScope);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p2, "HoverOverlay");
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, _HoverOverlaySubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__p2, "Opacity");
+										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p2, global::Microsoft.UI.Xaml.Media.Animation.Timeline.DurationProperty, "MaterialAnimationDuration", false, false, GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
+									}
+								),
+								mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(
+									new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation()
+									{
+										To = 0,
+										EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CubicEase()
+										{
+											EasingMode = global::Microsoft.UI.Xaml.Media.Animation.EasingMode.EaseIn,
+										},
+									},
+									(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation __p2) =>
+									{
+										_component_6 = __p2;
+										global::Microsoft.UI.Xaml.NameScope.SetNameScope(_component_6, __nameScope);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p2, "FocusedOverlay");
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, _FocusedOverlaySubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__p2, "Opacity");
+										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p2, global::Microsoft.UI.Xaml.Media.Animation.Timeline.DurationProperty, "MaterialAnimationDuration", false, false, GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983.GetParseContext());
+									}
+								),
+							},
+						};
+					});
+				}
+				private void BuildDisabledState(global::Microsoft.UI.Xaml.VisualState __p1)
+				{
+					__nameScope.RegisterName("Disabled", __p1);
+					Disabled = __p1;
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
+					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
+					{
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
+						{
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_HoverOverlaySubject, "Opacity"),
+							Value = "0",
+						});
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
+						{
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_FocusedOverlaySubject, "Opacity"),
+							Value = "0",
+						});
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
+						{
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_GridRootSubject, "Opacity"),
+							Value = "0.38",
+						});
+					});
+				}
+				private void BuildCommonStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				{
+					__nameScope.RegisterName("CommonStates", __p1);
+					CommonStates = __p1;
+				}
+				private void BuildFocusedState(global::Microsoft.UI.Xaml.VisualState __p1)
+				{
+					__nameScope.RegisterName("Focused", __p1);
+					Focused = __p1;
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Focused");
+					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
+					{
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
+						{
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_FocusedOverlaySubject, "Opacity"),
+							Value = "1",
+						});
+					});
+				}
+				private void BuildPointerFocusedState(global::Microsoft.UI.Xaml.VisualState __p1)
+				{
+					__nameScope.RegisterName("PointerFocused", __p1);
+					PointerFocused = __p1;
+				}
+				private void BuildUnfocusedState(global::Microsoft.UI.Xaml.VisualState __p1)
+				{
+					__nameScope.RegisterName("Unfocused", __p1);
+					Unfocused = __p1;
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unfocused");
+					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
+					{
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
+						{
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_FocusedOverlaySubject, "Opacity"),
+							Value = "0",
+						});
+					});
+				}
+				private void BuildFocusStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				{
+					__nameScope.RegisterName("FocusStates", __p1);
+					FocusStates = __p1;
 				}
 
 
